@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Dorrinor.Models;
+
+namespace Dorrinor.Models;
+
+/// <summary>
+/// Genetic test results for one patient visit; each result field keeps the selected options of its
+/// form question as a list.
+/// </summary>
+public class gene_test
+{
+    [Key]
+    public Guid id { get; set; }
+
+    public Guid? parent_table_id { get; set; }
+
+    public string? parent_table_name { get; set; }
+
+    public Guid? patient_id { get; set; }
+
+    public Guid? patient_event_id { get; set; }
+
+    public List<string>? cnv_cma_result { get; set; }
+
+    public List<string>? gene_test_items { get; set; }
+
+    /// <summary>
+    /// Report date is nullable so a test recorded as pending can be saved without one.
+    /// </summary>
+    public DateTime? gene_test_report_date { get; set; }
+
+    public List<string>? gene_test_status { get; set; }
+
+    public List<string>? karyotype_result { get; set; }
+
+    public List<string>? whole_exome_seq_result { get; set; }
+
+    public Guid? card_id { get; set; }
+
+    public Guid? card_sub_id { get; set; }
+
+    public string? card_name { get; set; }
+
+    public string? form_name { get; set; }
+
+    public string? form_set_name { get; set; }
+
+    public string? project_name { get; set; }
+
+    public Guid? form_id { get; set; }
+
+    public Guid? form_set_id { get; set; }
+
+    public Guid? project_id { get; set; }
+
+    public string? ward_name { get; set; }
+
+    public Guid? ward_id { get; set; }
+
+    public string? department_name { get; set; }
+
+    public Guid? department_id { get; set; }
+
+    public string? region_name { get; set; }
+
+    public Guid? region_id { get; set; }
+
+    public string? hospital_name { get; set; }
+
+    public Guid? hospital_id { get; set; }
+
+    public DateTime created_at { get; set; }
+
+    public Guid? created_by { get; set; }
+
+    public string? created_by_name { get; set; }
+
+    public DateTime updated_at { get; set; }
+
+    public Guid? updated_by { get; set; }
+
+    public string? updated_by_name { get; set; }
+
+    /// <summary>
+    /// New rows start with is_valid false unless set explicitly.
+    /// </summary>
+    public bool is_valid { get; set; }
+
+    public virtual patient? patient { get; set; }
+
+    public virtual patient_event? patient_event { get; set; }
+}

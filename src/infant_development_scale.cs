@@ -1,0 +1,188 @@
+namespace Dorrinor.Models;
+
+/// <summary>
+/// 小婴儿神经行为发育评估量表[form_set_quality_control_55_50406]
+/// </summary>
+public class infant_development_scale
+{
+    /// <summary>
+    /// 主键ID
+    /// </summary>
+    public Guid id { get; set; }
+
+    /// <summary>
+    /// 父表ID
+    /// </summary>
+    public Guid? parent_table_id { get; set; }
+
+    /// <summary>
+    /// 指定表名
+    /// </summary>
+    public string parent_table_name { get; set; }
+
+    /// <summary>
+    /// 受试者ID
+    /// </summary>
+    public Guid? patient_id { get; set; }
+
+    /// <summary>
+    /// 就诊患者事件ID
+    /// </summary>
+    public Guid? patient_event_id { get; set; }
+
+    /// <summary>
+    /// 评估时间
+    /// </summary>
+    public List<string> assessment_time_cdcc { get; set; }
+
+    /// <summary>
+    /// 根据心理发育行为达标评估心理PDI评分，判定神经心理发育情况
+    /// </summary>
+    public List<string> mental_development_evaluation { get; set; }
+
+    /// <summary>
+    /// 心智发育指数，根据值匹配区间，赋值MDI评估结果和MDI数值
+    /// </summary>
+    public decimal? mental_development_index_mdi { get; set; }
+
+    /// <summary>
+    /// 根据各项发育行为结果总分，判定精神运动发育情况
+    /// </summary>
+    public List<string> psychomotor_development_evaluation { get; set; }
+
+    /// <summary>
+    /// 精神运动发育指数，根据值匹配区间，赋值PDI评估结果和PDI数值
+    /// </summary>
+    public decimal? psychomotor_development_index_pdi { get; set; }
+
+    /// <summary>
+    /// 填写卡片ID
+    /// </summary>
+    public Guid? card_id { get; set; }
+
+    /// <summary>
+    /// 填写卡片类型ID
+    /// </summary>
+    public Guid? card_sub_id { get; set; }
+
+    /// <summary>
+    /// 填写卡片类型名称
+    /// </summary>
+    public string card_name { get; set; }
+
+    /// <summary>
+    /// 表名
+    /// </summary>
+    public string form_name { get; set; }
+
+    /// <summary>
+    /// 表类型名称
+    /// </summary>
+    public string form_set_name { get; set; }
+
+    /// <summary>
+    /// 项目名称
+    /// </summary>
+    public string project_name { get; set; }
+
+    /// <summary>
+    /// 表ID
+    /// </summary>
+    public Guid? form_id { get; set; }
+
+    /// <summary>
+    /// 表类型ID
+    /// </summary>
+    public Guid? form_set_id { get; set; }
+
+    /// <summary>
+    /// 项目ID
+    /// </summary>
+    public Guid? project_id { get; set; }
+
+    /// <summary>
+    /// 病区名称
+    /// </summary>
+    public string ward_name { get; set; }
+
+    /// <summary>
+    /// 病区ID
+    /// </summary>
+    public Guid? ward_id { get; set; }
+
+    /// <summary>
+    /// 科室名称
+    /// </summary>
+    public string department_name { get; set; }
+
+    /// <summary>
+    /// 科室ID
+    /// </summary>
+    public Guid? department_id { get; set; }
+
+    /// <summary>
+    /// 地区名称
+    /// </summary>
+    public string region_name { get; set; }
+
+    /// <summary>
+    /// 地区ID
+    /// </summary>
+    public Guid? region_id { get; set; }
+
+    /// <summary>
+    /// 医院名称
+    /// </summary>
+    public string hospital_name { get; set; }
+
+    /// <summary>
+    /// 医院ID
+    /// </summary>
+    public Guid? hospital_id { get; set; }
+
+    /// <summary>
+    /// 创建时间
+    /// </summary>
+    public DateTime created_at { get; set; }
+
+    /// <summary>
+    /// 创建用户
+    /// </summary>
+    public Guid? created_by { get; set; }
+
+    /// <summary>
+    /// 创建用户名称
+    /// </summary>
+    public string created_by_name { get; set; }
+
+    /// <summary>
+    /// 更新时间
+    /// </summary>
+    public DateTime updated_at { get; set; }
+
+    /// <summary>
+    /// 更新用户
+    /// </summary>
+    public Guid? updated_by { get; set; }
+
+    /// <summary>
+    /// 更新用户名称
+    /// </summary>
+    public string updated_by_name { get; set; }
+
+    /// <summary>
+    /// 是否有效
+    /// </summary>
+    public bool is_valid { get; set; }
+
+    /// <summary>
+    /// Infant assessed on this form. It is null when patient_id is empty or the patient was not
+    /// loaded. The evaluation lists can be empty or null independently of the index values.
+    /// </summary>
+    public virtual patient patient { get; set; }
+
+    /// <summary>
+    /// Visit the assessment belongs to. It is null unless loaded.
+    /// </summary>
+    public virtual patient_event patient_event { get; set; }
+}

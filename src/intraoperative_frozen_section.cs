@@ -1,0 +1,244 @@
+#nullable enable
+using System;
+using System.Collections.Generic;
+
+namespace Dorrinor.Models;
+
+/// <summary>
+/// 术中冰冻病理送检
+/// </summary>
+public class intraoperative_frozen_section
+{
+    #region 基本属性
+    /// <summary>
+    /// 数据唯一标识
+    /// </summary>
+    public Guid id { get; set; }
+
+    /// <summary>
+    /// 外部唯一标识
+    /// </summary>
+    public Guid? parent_table_id { get; set; }
+
+    /// <summary>
+    /// 外表名称
+    /// </summary>
+    public string? parent_table_name { get; set; }
+
+    /// <summary>
+    /// 患者信息模块id
+    /// </summary>
+    public Guid? patient_id { get; set; }
+
+    /// <summary>
+    /// 患病事件模块id
+    /// </summary>
+    public Guid? patient_event_id { get; set; }
+
+    /// <summary>
+    /// 送检时间
+    /// </summary>
+    public DateTime? examination_submission_time { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 冰冻病理
+    /// </summary>
+    public string? frozen_section_result { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 免疫组化
+    /// </summary>
+    public string? immunohistochemistry { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断与最终病理是否一致
+    /// </summary>
+    public List<string>? is_consistent_with_final_pathology { get; set; }
+
+    /// <summary>
+    /// 是否需送检
+    /// </summary>
+    public List<string>? is_sent_for_examination { get; set; }
+
+    /// <summary>
+    /// 分子病理诊断 方式
+    /// </summary>
+    public string? molecular_pathology { get; set; }
+
+    /// <summary>
+    /// 分子病理诊断 其他
+    /// </summary>
+    public string? other_pathology { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 石蜡
+    /// </summary>
+    public string? paraffin_pathology { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 病理诊断
+    /// </summary>
+    public string? pathological_diagnosis { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 病理诊断描述
+    /// </summary>
+    public string? pathology_findings { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 已病理诊断方式
+    /// </summary>
+    public List<string>? pathology_performed { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 送检病理类别
+    /// </summary>
+    public List<string>? pathology_type { get; set; }
+
+    /// <summary>
+    /// 术中病理诊断报告结果 病理报告
+    /// </summary>
+    public string? report_link { get; set; }
+
+    /// <summary>
+    /// 标本名称
+    /// </summary>
+    public string? specimen_name { get; set; }
+
+    /// <summary>
+    /// 附卡模块ID
+    /// </summary>
+    public Guid? card_id { get; set; }
+
+    /// <summary>
+    /// 病种附卡模块ID
+    /// </summary>
+    public Guid? card_sub_id { get; set; }
+
+    /// <summary>
+    /// 附卡名称
+    /// </summary>
+    public string? card_name { get; set; }
+
+    /// <summary>
+    /// 表单名称
+    /// </summary>
+    public string? form_name { get; set; }
+
+    /// <summary>
+    /// 表单集名称
+    /// </summary>
+    public string? form_set_name { get; set; }
+
+    /// <summary>
+    /// 项目名称
+    /// </summary>
+    public string? project_name { get; set; }
+
+    /// <summary>
+    /// 表单ID
+    /// </summary>
+    public Guid? form_id { get; set; }
+
+    /// <summary>
+    /// 表单集ID
+    /// </summary>
+    public Guid? form_set_id { get; set; }
+
+    /// <summary>
+    /// 项目ID
+    /// </summary>
+    public Guid? project_id { get; set; }
+
+    /// <summary>
+    /// 病区名称
+    /// </summary>
+    public string? ward_name { get; set; }
+
+    /// <summary>
+    /// 病区ID
+    /// </summary>
+    public Guid? ward_id { get; set; }
+
+    /// <summary>
+    /// 科室名称
+    /// </summary>
+    public string? department_name { get; set; }
+
+    /// <summary>
+    /// 科室ID
+    /// </summary>
+    public Guid? department_id { get; set; }
+
+    /// <summary>
+    /// 区域名称
+    /// </summary>
+    public string? region_name { get; set; }
+
+    /// <summary>
+    /// 区域ID
+    /// </summary>
+    public Guid? region_id { get; set; }
+
+    /// <summary>
+    /// 医院名称
+    /// </summary>
+    public string? hospital_name { get; set; }
+
+    /// <summary>
+    /// 医院ID
+    /// </summary>
+    public Guid? hospital_id { get; set; }
+
+    /// <summary>
+    /// 创建时间
+    /// </summary>
+    public DateTime created_at { get; set; }
+
+    /// <summary>
+    /// 创建人
+    /// </summary>
+    public Guid? created_by { get; set; }
+
+    /// <summary>
+    /// 创建人姓名
+    /// </summary>
+    public string? created_by_name { get; set; }
+
+    /// <summary>
+    /// 最后更新时间
+    /// </summary>
+    public DateTime updated_at { get; set; }
+
+    /// <summary>
+    /// 最后更新人
+    /// </summary>
+    public Guid? updated_by { get; set; }
+
+    /// <summary>
+    /// 最后更新人姓名
+    /// </summary>
+    public string? updated_by_name { get; set; }
+
+    /// <summary>
+    /// 是否有效
+    /// </summary>
+    public bool is_valid { get; set; }
+
+    /// <summary>
+    /// 分子病理诊断 其他
+    /// </summary>
+    public string? other_molecular_pathology { get; set; }
+
+    /// <summary>
+    /// 患者信息
+    /// </summary>
+    public virtual patient? patient { get; set; }
+
+    /// <summary>
+    /// 患病事件信息
+    /// </summary>
+    public virtual patient_event? patient_event { get; set; }
+
+    #endregion
+}

@@ -1,0 +1,209 @@
+#nullable enable
+using System;
+using System.Collections.Generic;
+
+namespace Dorrinor.Models;
+
+/// <summary>
+/// 营养风险筛查问卷（MNA-SF）
+/// </summary>
+public class malnutrition_risk_screening_mna_sf
+{
+    #region 基本属性
+    /// <summary>
+    /// 数据唯一标识
+    /// </summary>
+    public Guid id { get; set; }
+
+    /// <summary>
+    /// 外部唯一标识
+    /// </summary>
+    public Guid? parent_table_id { get; set; }
+
+    /// <summary>
+    /// 外表名称
+    /// </summary>
+    public string? parent_table_name { get; set; }
+
+    /// <summary>
+    /// 患者信息模块id
+    /// </summary>
+    public Guid? patient_id { get; set; }
+
+    /// <summary>
+    /// 患病事件模块id
+    /// </summary>
+    public Guid? patient_event_id { get; set; }
+
+    /// <summary>
+    /// 活动能力情况
+    /// </summary>
+    public List<string>? activity_ability { get; set; }
+
+    /// <summary>
+    /// BMI(kg/m2)
+    /// </summary>
+    public List<string>? bmi_kg_m2 { get; set; }
+
+    /// <summary>
+    /// 如果没有测BMI，使用小腿围(cm)代替
+    /// </summary>
+    public List<string>? if_cannot_obtain_bmi_use_calf_circumference_cm { get; set; }
+
+    /// <summary>
+    /// 神经精神问题
+    /// </summary>
+    public List<string>? neuropsychological_issues { get; set; }
+
+    /// <summary>
+    /// 在过去3个月里，是否有心理问题或急性疾病？
+    /// </summary>
+    public List<string>? psychological_changes_or_acute_illness_past_3_months { get; set; }
+
+    /// <summary>
+    /// 食物摄入量减少
+    /// </summary>
+    public List<string>? reduced_food_intake { get; set; }
+
+    /// <summary>
+    /// 总分
+    /// </summary>
+    public decimal? total_score { get; set; }
+
+    /// <summary>
+    /// 过去３个月的体重改变情况
+    /// </summary>
+    public List<string>? weight_loss_past_3_months { get; set; }
+
+    /// <summary>
+    /// 附卡模块ID
+    /// </summary>
+    public Guid? card_id { get; set; }
+
+    /// <summary>
+    /// 病种附卡模块ID
+    /// </summary>
+    public Guid? card_sub_id { get; set; }
+
+    /// <summary>
+    /// 附卡名称
+    /// </summary>
+    public string? card_name { get; set; }
+
+    /// <summary>
+    /// 表单名称
+    /// </summary>
+    public string? form_name { get; set; }
+
+    /// <summary>
+    /// 表单集名称
+    /// </summary>
+    public string? form_set_name { get; set; }
+
+    /// <summary>
+    /// 项目名称
+    /// </summary>
+    public string? project_name { get; set; }
+
+    /// <summary>
+    /// 表单ID
+    /// </summary>
+    public Guid? form_id { get; set; }
+
+    /// <summary>
+    /// 表单集ID
+    /// </summary>
+    public Guid? form_set_id { get; set; }
+
+    /// <summary>
+    /// 项目ID
+    /// </summary>
+    public Guid? project_id { get; set; }
+
+    /// <summary>
+    /// 病区名称
+    /// </summary>
+    public string? ward_name { get; set; }
+
+    /// <summary>
+    /// 病区ID
+    /// </summary>
+    public Guid? ward_id { get; set; }
+
+    /// <summary>
+    /// 科室名称
+    /// </summary>
+    public string? department_name { get; set; }
+
+    /// <summary>
+    /// 科室ID
+    /// </summary>
+    public Guid? department_id { get; set; }
+
+    /// <summary>
+    /// 区域名称
+    /// </summary>
+    public string? region_name { get; set; }
+
+    /// <summary>
+    /// 区域ID
+    /// </summary>
+    public Guid? region_id { get; set; }
+
+    /// <summary>
+    /// 医院名称
+    /// </summary>
+    public string? hospital_name { get; set; }
+
+    /// <summary>
+    /// 医院ID
+    /// </summary>
+    public Guid? hospital_id { get; set; }
+
+    /// <summary>
+    /// 创建时间
+    /// </summary>
+    public DateTime created_at { get; set; }
+
+    /// <summary>
+    /// 创建人
+    /// </summary>
+    public Guid? created_by { get; set; }
+
+    /// <summary>
+    /// 创建人姓名
+    /// </summary>
+    public string? created_by_name { get; set; }
+
+    /// <summary>
+    /// 最后更新时间
+    /// </summary>
+    public DateTime updated_at { get; set; }
+
+    /// <summary>
+    /// 最后更新人
+    /// </summary>
+    public Guid? updated_by { get; set; }
+
+    /// <summary>
+    /// 最后更新人姓名
+    /// </summary>
+    public string? updated_by_name { get; set; }
+
+    /// <summary>
+    /// 是否有效
+    /// </summary>
+    public bool is_valid { get; set; }
+
+    /// <summary>
+    /// 患者信息
+    /// </summary>
+    public virtual patient? patient { get; set; }
+
+    /// <summary>
+    /// 患病事件信息
+    /// </summary>
+    public virtual patient_event? patient_event { get; set; }
+
+    #endregion
+}

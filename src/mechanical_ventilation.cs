@@ -1,0 +1,244 @@
+#nullable enable
+using System;
+using System.Collections.Generic;
+
+namespace Dorrinor.Models;
+
+/// <summary>
+/// 机械通气
+/// </summary>
+public class mechanical_ventilation
+{
+    #region 基本属性
+    /// <summary>
+    /// 数据唯一标识
+    /// </summary>
+    public Guid id { get; set; }
+
+    /// <summary>
+    /// 外部唯一标识
+    /// </summary>
+    public Guid? parent_table_id { get; set; }
+
+    /// <summary>
+    /// 外表名称
+    /// </summary>
+    public string? parent_table_name { get; set; }
+
+    /// <summary>
+    /// 患者信息模块id
+    /// </summary>
+    public Guid? patient_id { get; set; }
+
+    /// <summary>
+    /// 患病事件模块id
+    /// </summary>
+    public Guid? patient_event_id { get; set; }
+
+    /// <summary>
+    /// 初次撤机时间
+    /// </summary>
+    public DateTime? first_extubation_time { get; set; }
+
+    /// <summary>
+    /// 初次插管/气管切开时间
+    /// </summary>
+    public DateTime? first_intubation_time { get; set; }
+
+    /// <summary>
+    /// 初次机械通气时长
+    /// </summary>
+    public decimal? first_mechanical_ventilation_duration { get; set; }
+
+    /// <summary>
+    /// 机械通气途径
+    /// </summary>
+    public List<string>? mechanical_ventilation_used { get; set; }
+
+    /// <summary>
+    /// ECMO前通气时长
+    /// </summary>
+    public decimal? pre_ecmo_ventilation_duration { get; set; }
+
+    /// <summary>
+    /// 总通气时长
+    /// </summary>
+    public decimal? total_ventilation_duration { get; set; }
+
+    /// <summary>
+    /// 附卡模块ID
+    /// </summary>
+    public Guid? card_id { get; set; }
+
+    /// <summary>
+    /// 病种附卡模块ID
+    /// </summary>
+    public Guid? card_sub_id { get; set; }
+
+    /// <summary>
+    /// 附卡名称
+    /// </summary>
+    public string? card_name { get; set; }
+
+    /// <summary>
+    /// 表单名称
+    /// </summary>
+    public string? form_name { get; set; }
+
+    /// <summary>
+    /// 表单集名称
+    /// </summary>
+    public string? form_set_name { get; set; }
+
+    /// <summary>
+    /// 项目名称
+    /// </summary>
+    public string? project_name { get; set; }
+
+    /// <summary>
+    /// 表单ID
+    /// </summary>
+    public Guid? form_id { get; set; }
+
+    /// <summary>
+    /// 表单集ID
+    /// </summary>
+    public Guid? form_set_id { get; set; }
+
+    /// <summary>
+    /// 项目ID
+    /// </summary>
+    public Guid? project_id { get; set; }
+
+    /// <summary>
+    /// 病区名称
+    /// </summary>
+    public string? ward_name { get; set; }
+
+    /// <summary>
+    /// 病区ID
+    /// </summary>
+    public Guid? ward_id { get; set; }
+
+    /// <summary>
+    /// 科室名称
+    /// </summary>
+    public string? department_name { get; set; }
+
+    /// <summary>
+    /// 科室ID
+    /// </summary>
+    public Guid? department_id { get; set; }
+
+    /// <summary>
+    /// 区域名称
+    /// </summary>
+    public string? region_name { get; set; }
+
+    /// <summary>
+    /// 区域ID
+    /// </summary>
+    public Guid? region_id { get; set; }
+
+    /// <summary>
+    /// 医院名称
+    /// </summary>
+    public string? hospital_name { get; set; }
+
+    /// <summary>
+    /// 医院ID
+    /// </summary>
+    public Guid? hospital_id { get; set; }
+
+    /// <summary>
+    /// 创建时间
+    /// </summary>
+    public DateTime created_at { get; set; }
+
+    /// <summary>
+    /// 创建人
+    /// </summary>
+    public Guid? created_by { get; set; }
+
+    /// <summary>
+    /// 创建人姓名
+    /// </summary>
+    public string? created_by_name { get; set; }
+
+    /// <summary>
+    /// 最后更新时间
+    /// </summary>
+    public DateTime updated_at { get; set; }
+
+    /// <summary>
+    /// 最后更新人
+    /// </summary>
+    public Guid? updated_by { get; set; }
+
+    /// <summary>
+    /// 最后更新人姓名
+    /// </summary>
+    public string? updated_by_name { get; set; }
+
+    /// <summary>
+    /// 是否有效
+    /// </summary>
+    public bool is_valid { get; set; }
+
+    /// <summary>
+    /// 启用无创通气时间
+    /// </summary>
+    public DateTime? start_non_invasive_ventilation_time { get; set; }
+
+    /// <summary>
+    /// 停止有创通气时间
+    /// </summary>
+    public DateTime? stop_invasive_ventilation_time { get; set; }
+
+    /// <summary>
+    /// 机械通气途径
+    /// </summary>
+    public List<string>? mechanical_ventilation_type { get; set; }
+
+    /// <summary>
+    /// 终止无创通气时间
+    /// </summary>
+    public DateTime? stop_non_invasive_ventilation_time { get; set; }
+
+    /// <summary>
+    /// 无创通气模式-本次住院首次
+    /// </summary>
+    public List<string>? mode_of_non_invasive_ventilation { get; set; }
+
+    /// <summary>
+    /// 启用有创通气时间
+    /// </summary>
+    public DateTime? start_invasive_ventilation_time { get; set; }
+
+    /// <summary>
+    /// 无创通气时间
+    /// </summary>
+    public decimal? non_invasive_ventilation_duration { get; set; }
+
+    /// <summary>
+    /// 有创通气模式
+    /// </summary>
+    public List<string>? mode_of_invasive_ventilation { get; set; }
+
+    /// <summary>
+    /// ICU呼吸系统监测 氧合指数（P/F）
+    /// </summary>
+    public string? icu_daily_oxygenation_index_p_f { get; set; }
+
+    /// <summary>
+    /// 患者信息
+    /// </summary>
+    public virtual patient? patient { get; set; }
+
+    /// <summary>
+    /// 患病事件信息
+    /// </summary>
+    public virtual patient_event? patient_event { get; set; }
+
+    #endregion
+}

@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// ECMO - P-PREP
+/// </summary>
+namespace Dorrinor.Models;
+/// <summary>
+/// Respiratory ECMO prediction form. Every criterion, including pH and PaO2/FiO2, is stored as a
+/// selected band in a string list, not as a measured number, so no score can be derived
+/// arithmetically from these columns.
+/// </summary>
+public class p_prep
+{
+
+    /// <summary>
+    /// Primary key, non-nullable.
+    /// </summary>
+    public Guid id { get; set; }
+
+    /// <summary>
+    /// Optional parent link, paired with a text table name.
+    /// </summary>
+    public Guid? parent_table_id { get; set; }
+
+    public string? parent_table_name { get; set; }
+
+    /// <summary>
+    /// Nullable patient link.
+    /// </summary>
+    public Guid? patient_id { get; set; }
+
+    public Guid? patient_event_id { get; set; }
+
+    /// <summary>
+    /// 本次ecmo模式
+    /// </summary>
+    public List<string>? ecmo_type { get; set; }
+
+    /// <summary>
+    /// Primary lung disease diagnosis, multi-select.
+    /// </summary>
+    public List<string>? diagnosed_primary_lung_disease { get; set; }
+
+    /// <summary>
+    /// 存在并发症
+    /// </summary>
+    public List<string>? complication { get; set; }
+
+    /// <summary>
+    /// pH stored as a selected range, not a decimal.
+    /// </summary>
+    public List<string>? ph_value { get; set; }
+
+    /// <summary>
+    /// PaO2/FiO2 stored as a selected range, not a ratio value.
+    /// </summary>
+    public List<string>? pao2_fio2 { get; set; }
+
+    /// <summary>
+    /// 机械通气持续时间
+    /// </summary>
+    public List<string>? mechanical_ventilation_duration { get; set; }
+
+    #region 表单相关字段
+
+    /// <summary>
+    /// 卡片ID
+    /// </summary>
+    public Guid? card_id { get; set; }
+
+    /// <summary>
+    /// 卡片子ID
+    /// </summary>
+    public Guid? card_sub_id { get; set; }
+
+    /// <summary>
+    /// 卡片名称
+    /// </summary>
+    public string? card_name { get; set; }
+
+    /// <summary>
+    /// 表单名称
+    /// </summary>
+    public string? form_name { get; set; }
+
+    /// <summary>
+    /// 表单集合名称
+    /// </summary>
+    public string? form_set_name { get; set; }
+
+    /// <summary>
+    /// 项目名称
+    /// </summary>
+    public string? project_name { get; set; }
+
+    /// <summary>
+    /// 表单ID
+    /// </summary>
+    public Guid? form_id { get; set; }
+
+    /// <summary>
+    /// 表单集合ID
+    /// </summary>
+    public Guid? form_set_id { get; set; }
+
+    /// <summary>
+    /// 项目ID
+    /// </summary>
+    public Guid? project_id { get; set; }
+
+    /// <summary>
+    /// 病区名称
+    /// </summary>
+    public string? ward_name { get; set; }
+
+    /// <summary>
+    /// 病区ID
+    /// </summary>
+    public Guid? ward_id { get; set; }
+
+    /// <summary>
+    /// 科室名称
+    /// </summary>
+    public string? department_name { get; set; }
+
+    /// <summary>
+    /// 科室ID
+    /// </summary>
+    public Guid? department_id { get; set; }
+
+    /// <summary>
+    /// 区域名称
+    /// </summary>
+    public string? region_name { get; set; }
+
+    /// <summary>
+    /// 区域ID
+    /// </summary>
+    public Guid? region_id { get; set; }
+
+    /// <summary>
+    /// 医院名称
+    /// </summary>
+    public string? hospital_name { get; set; }
+
+    /// <summary>
+    /// 医院ID
+    /// </summary>
+    public Guid? hospital_id { get; set; }
+
+    /// <summary>
+    /// 创建时间
+    /// </summary>
+    public DateTime created_at { get; set; }
+
+    /// <summary>
+    /// 创建人ID
+    /// </summary>
+    public Guid? created_by { get; set; }
+
+    /// <summary>
+    /// 创建人
+    /// </summary>
+    public string? created_by_name { get; set; }
+
+    /// <summary>
+    /// 更新时间
+    /// </summary>
+    public DateTime updated_at { get; set; }
+
+    /// <summary>
+    /// 更新人ID
+    /// </summary>
+    public Guid? updated_by { get; set; }
+
+    /// <summary>
+    /// 更新人
+    /// </summary>
+    public string? updated_by_name { get; set; }
+
+    /// <summary>
+    /// 是否有效
+    /// </summary>
+    public bool is_valid { get; set; }
+
+    #endregion 表单相关字段
+
+    // Navigation properties
+    public virtual patient? patient { get; set; }
+
+    /// <summary>
+    /// Navigation to the event, null unless loaded.
+    /// </summary>
+    public virtual patient_event? patient_event { get; set; }
+}

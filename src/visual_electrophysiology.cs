@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic; // for List<string>
+
+namespace Dorrinor.Models
+{
+    /// <summary>
+    /// One visual electrophysiology exam for a patient visit. It holds an exam date, the laterality
+    /// and a free-text result for each eye.
+    /// </summary>
+    public class visual_electrophysiology 
+    {
+        public Guid id { get; set; }
+        public Guid? parent_table_id { get; set; }
+        public string? parent_table_name { get; set; }
+        public Guid? patient_id { get; set; }
+        public Guid? patient_event_id { get; set; }
+        /// <summary>
+        /// Laterality is a list, so it can name one eye or both. The left and right result strings
+        /// are independent and either can be null.
+        /// </summary>
+        public List<string> exam_laterality { get; set; }
+        /// <summary>
+        /// The exam date is nullable, so an exam can be saved without one.
+        /// </summary>
+        public DateTime? visual_electrophysiology_exam_date { get; set; }
+        public string? visual_electrophysiology_result_left { get; set; }
+        public string? visual_electrophysiology_result_right { get; set; }
+        public Guid? card_id { get; set; }
+        public Guid? card_sub_id { get; set; }
+        public string? card_name { get; set; }
+        public string? form_name { get; set; }
+        public string? form_set_name { get; set; }
+        public string? project_name { get; set; }
+        public Guid? form_id { get; set; }
+        public Guid? form_set_id { get; set; }
+        public Guid? project_id { get; set; }
+        public string? ward_name { get; set; }
+        public Guid? ward_id { get; set; }
+        public string? department_name { get; set; }
+        public Guid? department_id { get; set; }
+        public string? region_name { get; set; }
+        public Guid? region_id { get; set; }
+        public string? hospital_name { get; set; }
+        public Guid? hospital_id { get; set; }
+        public DateTime created_at { get; set; }
+        public Guid? created_by { get; set; }
+        public string? created_by_name { get; set; }
+        public DateTime updated_at { get; set; }
+        public Guid? updated_by { get; set; }
+        public string? updated_by_name { get; set; }
+        public bool is_valid { get; set; }
+        /// <summary>
+        /// These navigations are virtual so Entity Framework Core can lazy-load them if proxies are
+        /// enabled. Otherwise they stay null unless they are included in the query.
+        /// </summary>
+        public virtual patient? patient { get; set; }
+        public virtual patient_event? patient_event { get; set; }
+    }
+}
