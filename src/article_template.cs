@@ -45,7 +45,7 @@ public partial class article_template
     public virtual ICollection<article_read_log> article_read_log { get; set; } =
         new List<article_read_log>();
 
-    public virtual sys_enum? category { get; set; }
+    public virtual article_category? category { get; set; }
 
     public virtual sys_user creator { get; set; } = null!;
 

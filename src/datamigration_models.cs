@@ -308,29 +308,6 @@ public class followup_education
     public virtual ICollection<followup_education_push> followup_education_push { get; set; } = new List<followup_education_push>();
 }
 
-public class followup_education_push
-{
-    public Guid id { get; set; }
-
-    public Guid followup_education_id { get; set; }
-
-    public Guid? sys_user_id { get; set; }
-
-    public Guid patient_id { get; set; }
-
-    public DateTime push_time { get; set; }
-
-    public string status { get; set; }
-
-    public DateTime? read_time { get; set; }
-
-    public virtual followup_education followup_education { get; set; }
-
-    public virtual patient patient { get; set; }
-
-    public virtual sys_user sys_user { get; set; }
-}
-
 public class followup_file_list
 {
     public Guid id { get; set; }
