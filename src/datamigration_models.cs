@@ -261,6 +261,12 @@ public class event_type_definition
     public bool is_public { get; set; }
 
     public virtual form_project project { get; set; }
+
+    public virtual form_form_set? form_set { get; set; }
+
+    public virtual ICollection<followup_record> followup_record { get; set; } = new List<followup_record>();
+
+    public virtual ICollection<followup_visit_template> followup_visit_template { get; set; } = new List<followup_visit_template>();
 }
 
 public class followup_education
@@ -306,6 +312,10 @@ public class followup_education
     public virtual sys_hospital hospital { get; set; }
 
     public virtual ICollection<followup_education_push> followup_education_push { get; set; } = new List<followup_education_push>();
+
+    public virtual ICollection<followup_education_history> followup_education_history { get; set; } = new List<followup_education_history>();
+
+    public virtual ICollection<followup_record> followup_record { get; set; } = new List<followup_record>();
 }
 
 public class followup_file_list
@@ -419,6 +429,20 @@ public class followup_patient_health_calendar
 
     public bool? fontanel_closed { get; set; }
 
+    public string blood_pressure { get; set; }
+
+    public string blood_sugar { get; set; }
+
+    public string bmi { get; set; }
+
+    public string fontanel { get; set; }
+
+    public string head_circ { get; set; }
+
+    public string heart_rate { get; set; }
+
+    public DateTime last_update_time { get; set; }
+
     public virtual unique_patient unique_patient { get; set; }
 }
 
@@ -506,6 +530,8 @@ public class followup_referral
     public virtual patient patient { get; set; }
 
     public virtual patient_event patient_event { get; set; }
+
+    public virtual ICollection<followup_outpatient> followup_outpatient { get; set; } = new List<followup_outpatient>();
 }
 
 public class followup_shortcode
@@ -590,6 +616,10 @@ public class followup_unique_patient_tag
     public string fontanel_result { get; set; }
 
     public DateTime? fontanel_updated_at { get; set; }
+
+    public string blood_pressure { get; set; }
+
+    public string blood_sugar { get; set; }
 
     public virtual unique_patient unique_patient { get; set; }
 }
@@ -787,6 +817,8 @@ public class form_card
     /// </summary>
     public bool? is_disabled { get; set; }
 
+    public Guid? related_form_id { get; set; }
+
     public virtual sys_department department { get; set; }
 
     public virtual form_form form { get; set; }
@@ -906,6 +938,8 @@ public class form_form_set
 
     public virtual sys_ward ward { get; set; }
 
+    public virtual ICollection<event_type_definition> event_type_definition { get; set; } = new List<event_type_definition>();
+
     public virtual ICollection<form_card> form_card { get; set; } = new List<form_card>();
 
     public virtual ICollection<form_form> form_form { get; set; } = new List<form_form>();
@@ -913,6 +947,8 @@ public class form_form_set
     public virtual ICollection<form_linker_rule> form_linker_rule { get; set; } = new List<form_linker_rule>();
 
     public virtual ICollection<form_question> form_question { get; set; } = new List<form_question>();
+
+    public virtual ICollection<patient_event> patient_event { get; set; } = new List<patient_event>();
 
     public virtual ICollection<sys_permission_data> sys_permission_data { get; set; } = new List<sys_permission_data>();
 }
@@ -1006,6 +1042,10 @@ public class form_project
     public virtual ICollection<event_type_config> event_type_config { get; set; } = new List<event_type_config>();
 
     public virtual ICollection<event_type_definition> event_type_definition { get; set; } = new List<event_type_definition>();
+
+    public virtual ICollection<followup_medical_alliance_project_map> followup_medical_alliance_project_map { get; set; } = new List<followup_medical_alliance_project_map>();
+
+    public virtual ICollection<followup_project_extend_info> followup_project_extend_info { get; set; } = new List<followup_project_extend_info>();
 
     public virtual ICollection<followup_qrcode_scan_log> followup_qrcode_scan_log { get; set; } = new List<followup_qrcode_scan_log>();
 
