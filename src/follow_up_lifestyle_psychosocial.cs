@@ -1,5 +1,3 @@
-using Dorrinor.Models.Interface;
-using Dorrinor.Models.Meta;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

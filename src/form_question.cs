@@ -1,4 +1,3 @@
-using Dorrinor.Models.DTOs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

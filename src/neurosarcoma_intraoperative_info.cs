@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json;
-using Dorrinor.Models.Attributes;
-using Dorrinor.Models.Extentions;
 using Dorrinor.Models;
 
 namespace Dorrinor.Models
