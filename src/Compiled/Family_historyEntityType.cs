@@ -73,15 +73,15 @@ namespace Dorrinor.Models.Compiled
             // use DeclaredOnly, so each member must be declared on family_history itself. If a
             // member is turned into a manually written property, the name of its backing field
             // changes.
-            var Other_family_member_medical_history_information = runtimeEntityType.AddProperty(
-                "Other_family_member_medical_history_information",
+            var other_family_member_medical_history_information = runtimeEntityType.AddProperty(
+                "other_family_member_medical_history_information",
                 typeof(string),
-                propertyInfo: typeof(family_history).GetProperty("Other_family_member_medical_history_information", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(family_history).GetField("<Other_family_member_medical_history_information>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyInfo: typeof(family_history).GetProperty("other_family_member_medical_history_information", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<other_family_member_medical_history_information>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             // None is set on each ordinary column so that the Npgsql provider generates no
             // identity or serial value for it. Values come only from the entity.
-            Other_family_member_medical_history_information.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            other_family_member_medical_history_information.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // Properties typed List<string> are mapped by Npgsql to PostgreSQL text[] arrays. A
             // null list is stored as SQL NULL, and an empty list is stored as an empty array. The

@@ -454,13 +454,13 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
-            var reaction_intensity_uV = runtimeEntityType.AddProperty(
-                "reaction_intensity_uV",
+            var reaction_intensity_uv = runtimeEntityType.AddProperty(
+                "reaction_intensity_uv",
                 typeof(List<string>),
-                propertyInfo: typeof(neurosarcoma_intraoperative_info).GetProperty("reaction_intensity_uV", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(neurosarcoma_intraoperative_info).GetField("<reaction_intensity_uV>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyInfo: typeof(neurosarcoma_intraoperative_info).GetProperty("reaction_intensity_uv", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosarcoma_intraoperative_info).GetField("<reaction_intensity_uv>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
-            reaction_intensity_uV.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            reaction_intensity_uv.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var region_id = runtimeEntityType.AddProperty(
                 "region_id",
@@ -486,13 +486,13 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             special_notes.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
-            var stimulation_current_intensity_mA = runtimeEntityType.AddProperty(
-                "stimulation_current_intensity_mA",
+            var stimulation_current_intensity_ma = runtimeEntityType.AddProperty(
+                "stimulation_current_intensity_ma",
                 typeof(List<string>),
-                propertyInfo: typeof(neurosarcoma_intraoperative_info).GetProperty("stimulation_current_intensity_mA", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(neurosarcoma_intraoperative_info).GetField("<stimulation_current_intensity_mA>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyInfo: typeof(neurosarcoma_intraoperative_info).GetProperty("stimulation_current_intensity_ma", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosarcoma_intraoperative_info).GetField("<stimulation_current_intensity_ma>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
-            stimulation_current_intensity_mA.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            stimulation_current_intensity_ma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var supplementary_hemostatic_agent_name = runtimeEntityType.AddProperty(
                 "supplementary_hemostatic_agent_name",
