@@ -6,11 +6,11 @@ public partial class article_read_log
 {
     public Guid id { get; set; }
 
-    public Guid patient_id { get; set; }
+    public Guid? patient_id { get; set; }
 
-    public DateTime read_time { get; set; }
+    public DateTime? read_time { get; set; }
 
-    public Guid article_id { get; set; }
+    public Guid? article_id { get; set; }
 
     /// <summary>
     /// Both navigations are required; null! only quiets the compiler until EF Core loads or assigns

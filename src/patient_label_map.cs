@@ -11,5 +11,5 @@ public partial class patient_label_map
 
     public virtual patient patient { get; set; } = null!;
 
-    public virtual patient_label patient_label { get; set; } = null!;
+    public string patient_label { get; set; } = null!;
 }

@@ -124,7 +124,7 @@ public class tumor_special_history
     /// </summary>
     public bool is_valid { get; set; }
 
-    public List<string>? posterior_group_neurinoma_specific_name_text { get; set; }
+    public string? posterior_group_neurinoma_specific_name_text { get; set; }
 
     public decimal? gastrointestinal_tumor_history { get; set; }
 
