@@ -43,4 +43,8 @@ public partial class sys_department
     public virtual ICollection<sys_permission_data> sys_permission_data { get; set; } = new List<sys_permission_data>();
 
     public virtual ICollection<sys_ward> sys_ward { get; set; } = new List<sys_ward>();
+
+    public virtual ICollection<department_function_config> department_function_config { get; set; } = new List<department_function_config>();
+
+    public virtual ICollection<scan_code_message> scan_code_message { get; set; } = new List<scan_code_message>();
 }
