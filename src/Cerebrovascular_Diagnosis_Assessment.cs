@@ -87,6 +87,7 @@ public class cerebrovascular_diagnosis_assessment
     public Guid? updated_by { get; set; }
     public string? updated_by_name { get; set; }
     public bool is_valid { get; set; }
+    public List<string>? post_hemorrhagic_hydrocephalus_details { get; set; }
     public virtual patient? patient { get; set; }
     public virtual patient_event? patient_event { get; set; }
 }

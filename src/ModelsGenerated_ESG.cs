@@ -317,6 +317,7 @@ public class biobank_general
     public string? specimen_quantity_and_id { get; set; }
     public string? storage_method { get; set; }
     public string? venous_blood_quantity_and_id { get; set; }
+    public string? pathology_number { get; set; }
 
     // 导航属性
     public virtual patient patient { get; set; }

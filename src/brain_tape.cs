@@ -201,6 +201,11 @@ namespace Dorrinor.Models
         /// 是否有效
         /// </summary>
         public bool is_valid { get; set; }
+        public List<string>? accesssories_of_kit { get; set; }
+        public List<string>? electrode_cable_condition { get; set; }
+        public List<string>? packaging_condition { get; set; }
+        public List<string>? production_surface_condition { get; set; }
+        public List<string>? surface_condition { get; set; }
 
 
         /// <summary>

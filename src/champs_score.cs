@@ -223,6 +223,8 @@ public class champs_score
     [FormInfo("是否有效", false, false, false, false, false, false)]
     public bool is_valid { get; set; }
 
+    public List<string>? hospital_onset { get; set; }
+
     /// <summary>
     /// 病人
     /// </summary>

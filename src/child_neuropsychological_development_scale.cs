@@ -475,6 +475,10 @@ public class child_neuropsychological_development_scale
     [FormInfo("视线跟踪能力（月龄）", false, true, true, false, false, false)]
     public decimal? visual_tracking_ability_month_age { get; set; }
 
+    public List<string>? assessment_time { get; set; }
+
+    public decimal? tracking_month_age { get; set; }
+
     /// <summary>
     /// 病人
     /// </summary>

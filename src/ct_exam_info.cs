@@ -132,6 +132,8 @@ public class ct_exam_info
 
     public List<string>? report_image { get; set; }
 
+    public List<string>? ct_latest_exam { get; set; }
+
     public virtual patient? patient { get; set; }
 
     public virtual patient_event? patient_event { get; set; }

@@ -202,6 +202,12 @@ public class ecmo_complications
 
     public List<string>? ecmo_cardiac_tamponade_substance_type { get; set; }
 
+    public List<string>? cardiac_complication_tamponade_method { get; set; }
+
+    public List<string>? infection_diagnosis_basis { get; set; }
+
+    public string? other_infection_bacterial_species { get; set; }
+
     public virtual patient? patient { get; set; }
 
     public virtual patient_event? patient_event { get; set; }

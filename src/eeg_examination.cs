@@ -125,6 +125,8 @@ public class eeg_examination
     /// </summary>
     public bool is_valid { get; set; }
 
+    public decimal? eeg_monitor_day_post_admission { get; set; }
+
     public virtual patient? patient { get; set; }
 
     public virtual patient_event? patient_event { get; set; }

@@ -111,6 +111,13 @@ namespace Dorrinor.Models
         public string? affected_relative_relationship_text { get; set; }
         public List<string>? maternal_personal_status { get; set; }
         public List<string>? paternal_personal_status { get; set; }
+        public List<string>? cache_family_hist_similar_sympt { get; set; }
+        public List<string>? collateral_relatives { get; set; }
+        public string? father_other_occupation { get; set; }
+        public string? mother_other_occupation { get; set; }
+        public List<string>? mother_pregnancy_illness { get; set; }
+        public List<string>? number_of_affected_individuals { get; set; }
+        public List<string>? other_relatives_has_medical_history { get; set; }
         // Navigation properties
         public virtual patient? patient { get; set; }
         /// <summary>

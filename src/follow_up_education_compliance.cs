@@ -144,6 +144,8 @@ public class follow_up_education_compliance
     /// </summary>
     public bool is_valid { get; set; }
 
+    public List<string>? discharge_instruction_medication_2 { get; set; }
+
     public virtual patient? patient { get; set; }
 
     public virtual patient_event? patient_event { get; set; }

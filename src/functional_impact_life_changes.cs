@@ -150,6 +150,9 @@ public partial class functional_impact_life_changes
     public Guid? updated_by { get; set; }
     public string? updated_by_name { get; set; }
     public bool is_valid { get; set; }
+    public string? other_craniosynostosis_symptoms { get; set; }
+    public string? sleep_position_correction_measures { get; set; }
+    public List<string>? sleep_position_correction_outcome { get; set; }
 
     /// <summary>
     /// Navigation properties resolved through patient_id and patient_event_id; they are null when

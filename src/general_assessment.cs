@@ -225,6 +225,8 @@ namespace Dorrinor.Models
         public List<string>? sleep_efficiency { get; set; }
         public List<string>? sleep_quality { get; set; }
         public List<string>? time_to_sleep { get; set; }
+        public DateTime? evaluation_time { get; set; }
+        public string? score_type_description { get; set; }
 
         /// <summary>
         /// Tells EF Core that patient_id is the foreign key for this navigation. Because patient_id

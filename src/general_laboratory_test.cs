@@ -119,6 +119,8 @@ public class general_laboratory_test
     public decimal? he4_patient_value { get; set; }
     public decimal? he4_reference_value { get; set; }
     public List<string> specific_chemotherapy_regimen { get; set; }
+    public List<string> postop_hcg_recheck_schedule { get; set; }
+    public List<string> test_time_status { get; set; }
 
     /// <summary>
     /// Virtual navigation properties that are set only when loaded.

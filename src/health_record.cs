@@ -332,6 +332,10 @@ public partial class health_record
     /// </summary>
     public bool is_valid { get; set; }
 
+    public List<string>? gender { get; set; }
+
+    public string? name { get; set; }
+
     /// <summary>
     /// Virtual, for lazy-loading proxies when enabled.
     /// </summary>

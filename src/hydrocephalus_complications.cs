@@ -210,6 +210,10 @@ public partial class hydrocephalus_complications
     /// 记录是否有效
     /// </summary>
     public bool is_valid { get; set; }
+    public DateTime? complication_onset_date { get; set; }
+
+    public string? other_shunt_system_obstruction_reason { get; set; }
+
     /// <summary>
     /// Navigation to the patient via patient_id.
     /// </summary>

@@ -267,6 +267,8 @@ public partial class hydrocephalus_surgery_info
     /// </summary>
     public List<string>? staged_surgery_sequence { get; set; }
 
+    public List<string>? prior_related_surgery_performed { get; set; }
+
     /// <summary>
     /// Navigation to the patient via patient_id.
     /// </summary>

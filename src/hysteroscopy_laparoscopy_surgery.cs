@@ -241,6 +241,8 @@ public partial class hysteroscopy_laparoscopy_surgery
     /// 记录是否有效
     /// </summary>
     public bool is_valid { get; set; }
+    public List<string>? examination_time_point { get; set; }
+
     /// <summary>
     /// Navigation to the patient via patient_id.
     /// </summary>

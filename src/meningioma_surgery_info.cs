@@ -101,6 +101,40 @@ public partial class meningioma_surgery_info
 
     public bool is_valid { get; set; }
 
+    public List<string>? accessory_nerve_disorder { get; set; }
+
+    public List<string>? anterior_tongue_hypogeusia { get; set; }
+
+    public List<string>? balance_nystagmus_disorder { get; set; }
+
+    public List<string>? facial_movement_abnormality { get; set; }
+
+    public List<string>? facial_nerve { get; set; }
+
+    public List<string>? facial_paresthesia { get; set; }
+
+    public List<string>? glossopharyngeal_vagus_disorder { get; set; }
+
+    public List<string>? hearing_impairment { get; set; }
+
+    public List<string>? hypoglossal_nerve_disorder { get; set; }
+
+    public List<string>? masticatory_dysfunction { get; set; }
+
+    public List<string>? oculomotor_abnormality_diplopia { get; set; }
+
+    public List<string>? oculomotor_trochlear_abducens { get; set; }
+
+    public List<string>? olfactory_nerve_disorder { get; set; }
+
+    public List<string>? optic_nerve_vision_field { get; set; }
+
+    public List<string>? pupil_size_abnormality { get; set; }
+
+    public List<string>? trigeminal_nerve { get; set; }
+
+    public List<string>? vestibulocochlear_nerve { get; set; }
+
     /// <summary>
     /// Both navigation properties are virtual and nullable. They stay null unless they are loaded
     /// or the foreign key matches a row.

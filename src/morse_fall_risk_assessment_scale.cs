@@ -89,6 +89,8 @@ public partial class morse_fall_risk_assessment_scale
 
     public bool is_valid { get; set; }
 
+    public List<string>? intravenous_infusion_cannulation_medication_treatment { get; set; }
+
     public virtual patient? patient { get; set; }
 
     public virtual patient_event? patient_event { get; set; }

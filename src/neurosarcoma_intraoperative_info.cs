@@ -170,6 +170,18 @@ namespace Dorrinor.Models
 
         public string intraoperative_electrophysiological_monitoring_status { get; set; }
 
+        public System.Collections.Generic.List<string> anterior_clivus_removal { get; set; }
+
+        public System.Collections.Generic.List<string> optic_nerve_canal_abrasion { get; set; }
+
+        public System.Collections.Generic.List<string> petrous_apex_removal { get; set; }
+
+        public System.Collections.Generic.List<string> tumor_internal_decompression { get; set; }
+
+        public System.Collections.Generic.List<string> vascular_management { get; set; }
+
+        public string 术中电生理监测情况 { get; set; }
+
         /// <summary>
         /// Virtual so Entity Framework Core can lazy-load it when proxies are enabled. Otherwise it
         /// stays null unless loaded with Include.

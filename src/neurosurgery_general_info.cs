@@ -145,6 +145,8 @@ namespace Dorrinor.Models
 
         public System.Collections.Generic.List<string> surgical_approach_ischemia { get; set; }
 
+        public System.Collections.Generic.List<string> lesion_resection_status_final_imaging { get; set; }
+
         /// <summary>
         /// Virtual navigation, null unless loaded or lazy-loaded through proxies.
         /// </summary>

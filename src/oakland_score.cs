@@ -102,6 +102,8 @@ public class oakland_score
     // 存储本条数据是否可用
     public bool is_valid { get; set; }
 
+    public List<string>? gender { get; set; }
+
     // 患者
     public virtual patient? patient { get; set; }
     // 患者与病历关系

@@ -265,6 +265,10 @@ public partial class parkinson_treatment_general
     /// </summary>
     public bool is_valid { get; set; } = true;
 
+    public string? other_symptoms_description { get; set; }
+
+    public List<string> video_data { get; set; }
+
     /// <summary>
     /// Navigation resolved from patient_id. It is null when that ID is null.
     /// </summary>

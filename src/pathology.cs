@@ -297,6 +297,8 @@ public class pathology
     public List<string>? pathology_differentiation_grade { get; set; }
     public List<string>? pathology_type { get; set; }
     public List<string>? pathology_examination_status { get; set; }
+    public string? other_pathology_specimen_type { get; set; }
+    public string? pathology_stain_remarks { get; set; }
 
     /// <summary>
     /// The navigations follow the convention-based keys patient_id and patient_event_id. Both are

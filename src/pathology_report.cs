@@ -324,6 +324,8 @@ public class pathology_report
     public List<string>? residual_shunt_type { get; set; }
     public List<string>? residual_shunt_size { get; set; }
     public List<string>? residual_shunt { get; set; }
+    public string? other_indicator_pathology_name { get; set; }
+    public string? pathology_number { get; set; }
 
     /// <summary>
     /// These navigations are tied by convention to patient_id and patient_event_id, which are

@@ -200,6 +200,10 @@ public class patient_discharge_readiness_scale
     [Comment("parent table name")]
     [DisplayName("关联主表表名")]
     public string? parent_table_name { get; set; }
+
+    public List<string>? patient_post_discharge_home_activity_assistance { get; set; }
+
+    public List<string>? post_discharge_personal_care_assistance { get; set; }
     
     /// <summary>
     /// The navigations follow the convention-based keys patient_id and patient_event_id, so

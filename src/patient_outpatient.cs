@@ -31,6 +31,12 @@ public partial class patient_outpatient
 
     public List<Guid>? remark_file { get; set; }
 
+    public string? outpatient_diagnosis { get; set; }
+
+    public string? outpatient_symptom { get; set; }
+
+    public string? outpatient_treatment { get; set; }
+
     public virtual patient patient { get; set; } = null!;
 
     public virtual patient_event patient_event { get; set; } = null!;

@@ -117,6 +117,7 @@ namespace Dorrinor.Models
         public List<string>? after_no_inhalation { get; set; }
         public List<string>? prenatal_congenital_diaphragmatic_hernia_diagnosis_status { get; set; }
         public List<string>? pediatric_support_indication { get; set; }
+        public List<string>? regular_ultrasound_antenatal_check { get; set; }
         [ForeignKey("patient_id")]
         public virtual patient? patient { get; set; }
         [ForeignKey("patient_event_id")]

@@ -65,6 +65,7 @@ namespace Dorrinor.Models
         public Guid? updated_by { get; set; }
         public string? updated_by_name { get; set; }
         public bool is_valid { get; set; }
+        public List<string>? is_checked_in_this_hospital { get; set; }
         [ForeignKey("patient_id")]
         public virtual patient? patient { get; set; }
         [ForeignKey("patient_event_id")]

@@ -318,6 +318,8 @@ public class post_discharge_follow_up
     /// 生存时间(年（#293_Post-discharge follow-up_endpoint_event_days_from_admission/365.25）)
     /// </summary>
     public decimal? survival_time_years { get; set; }
+    public string? follow_up_outcome_correction { get; set; }
+
     /// <summary>
     /// 患者
     /// </summary>

@@ -249,6 +249,8 @@ public class pulmonary_embolism_assessment
     /// </summary>
     public DateTime? pulmonary_embolism_treatment_date { get; set; }
 
+    public List<string>? lung_lobe_perfusion_evaluation_performed { get; set; }
+
     // Navigation properties
     public virtual patient? patient { get; set; }
 

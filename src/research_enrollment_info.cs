@@ -159,6 +159,10 @@ public class research_enrollment_info
 
     public List<string>? methods_classifying_practitioners { get; set; }
 
+    public List<string>? age_classification { get; set; }
+
+    public List<string>? criteria_investigator_judged_unfit_fertility { get; set; }
+
     public virtual patient? patient { get; set; }
 
     public virtual patient_event? patient_event { get; set; }

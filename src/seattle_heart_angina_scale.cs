@@ -123,6 +123,7 @@ namespace Dorrinor.Models
         /// outside the scoring region.
         /// </summary>
         public System.Decimal? physical_activity_restriction_standard_score_q1 { get; set; }
+        public decimal? physical_activity_restriction积分_q1 { get; set; }
 
         #region 导航属性 / Navigation Properties
         /// <summary>

@@ -307,6 +307,8 @@ public class trauma_assessment
     /// </summary>
     public bool is_valid { get; set; }
 
+    public string? notes_information { get; set; }
+
     /// <summary>
     /// The navigation is virtual so that lazy-loading proxies can override it.
     /// </summary>

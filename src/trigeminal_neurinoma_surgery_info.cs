@@ -290,6 +290,10 @@ public class trigeminal_neurinoma_surgery_info
     /// </summary>
     public List<string>? trigeminal_neurinoma_surgery_pbc_reason { get; set; }
 
+    public string? other_monitoring_details { get; set; }
+
+    public List<string>? pbc_selection_reason { get; set; }
+
     /// <summary>
     /// The navigation is virtual so that lazy-loading proxies can override it.
     /// </summary>

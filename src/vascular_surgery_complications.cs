@@ -78,6 +78,9 @@ namespace Dorrinor.Models
         /// A false flag marks the record invalid without deleting it; reads must filter on it.
         /// </summary>
         public bool is_valid { get; set; }
+        public string other_treatment_outcome { get; set; }
+        public string other_treatment_strategies_description { get; set; }
+        public string other_treatment_strategies_description_acute_renal_f { get; set; }
         /// <summary>
         /// Virtual for lazy-loading proxies; null whenever patient_id or patient_event_id is null.
         /// </summary>

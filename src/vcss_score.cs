@@ -73,6 +73,7 @@ namespace Dorrinor.Models
         /// The is_valid flag defaults to false on a new instance.
         /// </summary>
         public bool is_valid { get; set; }
+        public List<string> evaluation_timepoint { get; set; }
         /// <summary>
         /// Navigation to the owning patient. It is virtual so Entity Framework Core can substitute
         /// a lazy-loading proxy if proxies are enabled.

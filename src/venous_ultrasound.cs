@@ -69,6 +69,7 @@ namespace Dorrinor.Models
         public Guid? updated_by { get; set; }
         public string? updated_by_name { get; set; }
         public bool is_valid { get; set; }
+        public List<string> is_checked_in_hospital { get; set; }
         public virtual patient? patient { get; set; }
         public virtual patient_event? patient_event { get; set; }
     }
