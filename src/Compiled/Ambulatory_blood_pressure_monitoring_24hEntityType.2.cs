@@ -7,7 +7,6 @@ using Microsoft.EntityFrameworkCore.ChangeTracking.Internal;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Npgsql.EntityFrameworkCore.PostgreSQL.Scaffolding.Internal;
-using Dorrinor.Api.Providers.DbContext;
 using Dorrinor.Models;
 
 #pragma warning disable 219, 612, 618

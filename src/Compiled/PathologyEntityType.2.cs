@@ -8,7 +8,6 @@ using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Metadata.Conventions;
 using Microsoft.EntityFrameworkCore.Metadata.Internal;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
-using Dorrinor.Models.Models;
 
 namespace Dorrinor.Models.Compiled
 {
@@ -30,9 +29,9 @@ namespace Dorrinor.Models.Compiled
             var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
-                typeof(global::Dorrinor.Models.Models.patient_event),
-                propertyInfo: typeof(global::Dorrinor.Models.Models.pathology).GetProperty("patient_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.Models.pathology).GetField("<patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(global::Dorrinor.Models.patient_event),
+                propertyInfo: typeof(global::Dorrinor.Models.pathology).GetProperty("patient_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.pathology).GetField("<patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 eagerLoaded: false,
                 lazyLoadingEnabled: true);
@@ -41,9 +40,9 @@ namespace Dorrinor.Models.Compiled
             var pathology = principalEntityType.AddNavigation("pathology",
                 runtimeForeignKey,
                 onDependent: false,
-                typeof(ICollection<global::Dorrinor.Models.Models.pathology>),
-                propertyInfo: typeof(global::Dorrinor.Models.Models.patient_event).GetProperty("pathology", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.Models.patient_event).GetField("<pathology>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(ICollection<global::Dorrinor.Models.pathology>),
+                propertyInfo: typeof(global::Dorrinor.Models.patient_event).GetProperty("pathology", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<pathology>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 eagerLoaded: false,
                 lazyLoadingEnabled: true);
@@ -63,18 +62,18 @@ namespace Dorrinor.Models.Compiled
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
-                typeof(global::Dorrinor.Models.Models.patient),
-                propertyInfo: typeof(global::Dorrinor.Models.Models.pathology).GetProperty("patient", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.Models.pathology).GetField("<patient>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(global::Dorrinor.Models.patient),
+                propertyInfo: typeof(global::Dorrinor.Models.pathology).GetProperty("patient", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.pathology).GetField("<patient>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 eagerLoaded: false,
                 lazyLoadingEnabled: true);
             var pathology = principalEntityType.AddNavigation("pathology",
                 runtimeForeignKey,
                 onDependent: false,
-                typeof(ICollection<global::Dorrinor.Models.Models.pathology>),
-                propertyInfo: typeof(global::Dorrinor.Models.Models.patient).GetProperty("pathology", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.Models.patient).GetField("<pathology>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(ICollection<global::Dorrinor.Models.pathology>),
+                propertyInfo: typeof(global::Dorrinor.Models.patient).GetProperty("pathology", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.patient).GetField("<pathology>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 eagerLoaded: false,
                 lazyLoadingEnabled: true);

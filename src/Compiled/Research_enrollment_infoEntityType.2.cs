@@ -6,7 +6,6 @@ using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Metadata.Internal;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using Npgsql.EntityFrameworkCore.PostgreSQL.ValueGeneration.Internal;
-using Npgsql.EntityFrameworkCore.PostgreSQL.ValueConversion;
 namespace Dorrinor.Models.Compiled
 {
     public partial class Research_enrollment_infoEntityType
