@@ -7,7 +7,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace Dorrinor.Models.Compiled
 {
-    [EntityFrameworkInternal]
     public partial class Chronic_venous_surgery_infoEntityType
     {
         /// <summary>

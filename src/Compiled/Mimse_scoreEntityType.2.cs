@@ -10,7 +10,6 @@ using Dorrinor.Models;
 
 namespace Dorrinor.Models.Compiled
 {
-    [EntityFrameworkInternalAttribute]
     public partial class Mimse_scoreEntityType
     {
         /// <summary>

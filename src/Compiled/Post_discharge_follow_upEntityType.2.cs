@@ -10,7 +10,6 @@ using NpgsqlTypes;
 
 namespace Dorrinor.Models.Compiled
 {
-    [EntityFrameworkInternal]
     public partial class Post_discharge_follow_upEntityType
     {
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)

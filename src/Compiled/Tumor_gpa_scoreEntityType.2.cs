@@ -1,6 +1,5 @@
 namespace Dorrinor.Models.Compiled;
 
-[Microsoft.EntityFrameworkCore.Infrastructure.EntityFrameworkInternalAttribute]
 public partial class Tumor_gpa_scoreEntityType
 {
     /// <summary>
