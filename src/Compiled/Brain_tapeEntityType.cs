@@ -49,7 +49,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid),
                 propertyInfo: typeof(brain_tape).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: false,
                 valueGenerated: ValueGenerated.OnAdd,
                 beforeSaveBehavior: PropertySaveBehavior.Save,
@@ -72,7 +71,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("accesssories_of_kit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<accesssories_of_kit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             accesssories_of_kit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -81,7 +79,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("cable_connection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<cable_connection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             cable_connection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -92,7 +89,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -101,7 +97,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -110,7 +105,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -119,7 +113,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("categories_of_using_brain_computer_interface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<categories_of_using_brain_computer_interface>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             categories_of_using_brain_computer_interface.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -128,7 +121,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("collector_installation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<collector_installation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             collector_installation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -141,7 +133,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(DateTime),
                 propertyInfo: typeof(brain_tape).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: false,
                 valueGenerated: ValueGenerated.OnAdd,
                 beforeSaveBehavior: PropertySaveBehavior.Save,
@@ -161,7 +152,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -170,7 +160,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -179,7 +168,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("data_collection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<data_collection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             data_collection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -188,7 +176,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -197,7 +184,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -206,7 +192,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("diagnosis_of_bci", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<diagnosis_of_bci>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             diagnosis_of_bci.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -215,7 +200,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("electrode_cable_condition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<electrode_cable_condition>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             electrode_cable_condition.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -224,7 +208,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("electrode_installation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<electrode_installation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             electrode_installation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -233,7 +216,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("electromagnetic_inference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<electromagnetic_inference>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             electromagnetic_inference.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -242,7 +224,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -251,7 +232,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -260,7 +240,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -269,7 +248,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -278,7 +256,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -287,7 +264,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -299,7 +275,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(bool),
                 propertyInfo: typeof(brain_tape).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: false,
                 valueGenerated: ValueGenerated.OnAdd,
                 beforeSaveBehavior: PropertySaveBehavior.Save,
@@ -316,7 +291,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("overall_evaluation_of_surgery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<overall_evaluation_of_surgery>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             overall_evaluation_of_surgery.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -325,7 +299,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("packaging_condition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<packaging_condition>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             packaging_condition.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -334,7 +307,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -343,7 +315,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -354,7 +325,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -365,7 +335,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -374,7 +343,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("plant_brainskin_electrode_kit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<plant_brainskin_electrode_kit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             plant_brainskin_electrode_kit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -383,7 +351,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("production_surface_condition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<production_surface_condition>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             production_surface_condition.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -392,7 +359,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -401,7 +367,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -410,7 +375,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -419,7 +383,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -428,7 +391,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("software_connection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<software_connection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             software_connection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -437,7 +399,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("stable_period", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<stable_period>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             stable_period.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -446,7 +407,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("surface_condition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<surface_condition>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             surface_condition.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -455,7 +415,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(List<string>),
                 propertyInfo: typeof(brain_tape).GetProperty("surgery_tools", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<surgery_tools>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             surgery_tools.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -467,7 +426,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(DateTime),
                 propertyInfo: typeof(brain_tape).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: false,
                 valueGenerated: ValueGenerated.OnAdd,
                 beforeSaveBehavior: PropertySaveBehavior.Save,
@@ -484,7 +442,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -493,7 +450,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -502,7 +458,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(Guid?),
                 propertyInfo: typeof(brain_tape).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
@@ -511,7 +466,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(brain_tape).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(brain_tape).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 

@@ -27,7 +27,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid),
                 propertyInfo: typeof(followup_medical_alliance_project_map).GetProperty("id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(followup_medical_alliance_project_map).GetField("<id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.FieldDuringConstruction,
                 nullable: false,
                 sentinel: new global::System.Guid("00000000-0000-0000-0000-000000000000"),
                 valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.OnAdd,
@@ -47,7 +46,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid),
                 propertyInfo: typeof(followup_medical_alliance_project_map).GetProperty("followup_medical_alliance_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(followup_medical_alliance_project_map).GetField("<followup_medical_alliance_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.FieldDuringConstruction,
                 nullable: false,
                 sentinel: new global::System.Guid("00000000-0000-0000-0000-000000000000"),
                 valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never);
@@ -62,7 +60,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid),
                 propertyInfo: typeof(followup_medical_alliance_project_map).GetProperty("project_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(followup_medical_alliance_project_map).GetField("<project_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.FieldDuringConstruction,
                 nullable: false,
                 sentinel: new global::System.Guid("00000000-0000-0000-0000-000000000000"),
                 valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never);
@@ -115,8 +112,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: true,
                 typeof(global::Dorrinor.Models.followup_medical_alliance),
                 propertyInfo: typeof(global::Dorrinor.Models.followup_medical_alliance_project_map).GetProperty("followup_medical_alliance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.followup_medical_alliance_project_map).GetField("<followup_medical_alliance>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.FieldDuringConstruction);
+                fieldInfo: typeof(global::Dorrinor.Models.followup_medical_alliance_project_map).GetField("<followup_medical_alliance>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
 
             // The inverse navigation is a collection on the alliance, so one alliance can own many
             // map rows.
@@ -125,8 +121,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.followup_medical_alliance_project_map>),
                 propertyInfo: typeof(global::Dorrinor.Models.followup_medical_alliance).GetProperty("followup_medical_alliance_project_map", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.followup_medical_alliance).GetField("<followup_medical_alliance_project_map>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.FieldDuringConstruction);
+                fieldInfo: typeof(global::Dorrinor.Models.followup_medical_alliance).GetField("<followup_medical_alliance_project_map>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
             runtimeForeignKey.AddAnnotation("Relational:Name", "fk_followup_medical_alliance_project_map_medical_alliance_id");
             return runtimeForeignKey;
         }
@@ -149,8 +144,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: true,
                 typeof(form_project),
                 propertyInfo: typeof(global::Dorrinor.Models.followup_medical_alliance_project_map).GetProperty("project", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.followup_medical_alliance_project_map).GetField("<project>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.FieldDuringConstruction);
+                fieldInfo: typeof(global::Dorrinor.Models.followup_medical_alliance_project_map).GetField("<project>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
 
             // This collection on form_project has the same property name as the one on the
             // alliance. Each is bound to its own declaring type through reflection.
@@ -159,8 +153,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.followup_medical_alliance_project_map>),
                 propertyInfo: typeof(form_project).GetProperty("followup_medical_alliance_project_map", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(form_project).GetField("<followup_medical_alliance_project_map>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                originalPropertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.FieldDuringConstruction);
+                fieldInfo: typeof(form_project).GetField("<followup_medical_alliance_project_map>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
             runtimeForeignKey.AddAnnotation("Relational:Name", "fk_followup_medical_alliance_project_map_project_id");
             return runtimeForeignKey;
         }

@@ -60,7 +60,7 @@ namespace Dorrinor.Models.Compiled
                 unicode: null,
                 precision: null,
                 scale: null,
-                providerClrType: null,
+                providerPropertyType: null,
                 valueGeneratorFactory: null,
                 valueConverter: null,
                 valueComparer: null,

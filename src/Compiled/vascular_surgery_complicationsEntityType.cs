@@ -51,7 +51,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("acute_renal_failure_management_strategy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<acute_renal_failure_management_strategy>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             acute_renal_failure_management_strategy.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var card_id = runtimeEntityType.AddProperty(
@@ -59,7 +59,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("card_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<card_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var card_name = runtimeEntityType.AddProperty(
@@ -67,7 +67,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("card_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<card_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var card_sub_id = runtimeEntityType.AddProperty(
@@ -75,7 +75,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("card_sub_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<card_sub_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var cardio_cerebrovascular_complications = runtimeEntityType.AddProperty(
@@ -83,7 +83,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("cardio_cerebrovascular_complications", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<cardio_cerebrovascular_complications>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             cardio_cerebrovascular_complications.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var cardio_cerebrovascular_management_strategy = runtimeEntityType.AddProperty(
@@ -91,7 +91,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("cardio_cerebrovascular_management_strategy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<cardio_cerebrovascular_management_strategy>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             cardio_cerebrovascular_management_strategy.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // Nullable timestamp without a zone, so the same DateTime Kind rules as created_at
@@ -101,7 +101,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.DateTime?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("cardiovascular_complication_date", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<cardiovascular_complication_date>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             cardiovascular_complication_date.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
             cardiovascular_complication_date.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
 
@@ -110,7 +110,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("cardiovascular_complication_type", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<cardiovascular_complication_type>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             cardiovascular_complication_type.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var complication_details_description = runtimeEntityType.AddProperty(
@@ -118,7 +118,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("complication_details_description", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<complication_details_description>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             complication_details_description.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // Marked OnAdd with default(DateTime) as the sentinel, so a record whose created_at is
@@ -145,7 +145,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("created_by", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<created_by>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var created_by_name = runtimeEntityType.AddProperty(
@@ -153,7 +153,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("created_by_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<created_by_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // The organisation ids are stored beside name copies and no foreign key is declared
@@ -163,7 +163,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("department_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<department_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var department_name = runtimeEntityType.AddProperty(
@@ -171,7 +171,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("department_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<department_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var form_id = runtimeEntityType.AddProperty(
@@ -179,7 +179,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("form_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<form_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var form_name = runtimeEntityType.AddProperty(
@@ -187,7 +187,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("form_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<form_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var form_set_id = runtimeEntityType.AddProperty(
@@ -195,7 +195,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("form_set_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<form_set_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var form_set_name = runtimeEntityType.AddProperty(
@@ -203,7 +203,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("form_set_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<form_set_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var hospital_id = runtimeEntityType.AddProperty(
@@ -211,7 +211,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("hospital_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<hospital_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var hospital_name = runtimeEntityType.AddProperty(
@@ -219,7 +219,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("hospital_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<hospital_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var intraoperative_complication = runtimeEntityType.AddProperty(
@@ -227,7 +227,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("intraoperative_complication", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<intraoperative_complication>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             intraoperative_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var intraoperative_complication_varicose_veins = runtimeEntityType.AddProperty(
@@ -235,7 +235,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("intraoperative_complication_varicose_veins", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<intraoperative_complication_varicose_veins>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             intraoperative_complication_varicose_veins.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var intraoperative_complications_pad = runtimeEntityType.AddProperty(
@@ -243,7 +243,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("intraoperative_complications_pad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<intraoperative_complications_pad>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             intraoperative_complications_pad.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var intraoperative_other_complications_pad = runtimeEntityType.AddProperty(
@@ -251,7 +251,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("intraoperative_other_complications_pad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<intraoperative_other_complications_pad>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             intraoperative_other_complications_pad.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // For a bool with sentinel true, EF Core treats true as unset. A new record left at
@@ -274,7 +274,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("moderate_severe_hemorrhage_management_strategy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<moderate_severe_hemorrhage_management_strategy>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             moderate_severe_hemorrhage_management_strategy.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_cardiovascular_complication_type = runtimeEntityType.AddProperty(
@@ -282,7 +282,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_cardiovascular_complication_type", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_cardiovascular_complication_type>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_cardiovascular_complication_type.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_complications = runtimeEntityType.AddProperty(
@@ -290,7 +290,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_complications", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_complications>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_complications.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_medium_small_complications_description_pad = runtimeEntityType.AddProperty(
@@ -298,7 +298,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_medium_small_complications_description_pad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_medium_small_complications_description_pad>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_medium_small_complications_description_pad.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_perioperative_complications_description = runtimeEntityType.AddProperty(
@@ -306,7 +306,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_perioperative_complications_description", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_perioperative_complications_description>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_perioperative_complications_description.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_postoperative_complications_description = runtimeEntityType.AddProperty(
@@ -314,7 +314,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_postoperative_complications_description", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_postoperative_complications_description>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_postoperative_complications_description.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_treatment_outcome = runtimeEntityType.AddProperty(
@@ -322,7 +322,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_treatment_outcome", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_treatment_outcome>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_treatment_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_treatment_strategies_description = runtimeEntityType.AddProperty(
@@ -330,7 +330,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_treatment_strategies_description", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_treatment_strategies_description>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_treatment_strategies_description.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var other_treatment_strategies_description_acute_renal_f = runtimeEntityType.AddProperty(
@@ -338,7 +338,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("other_treatment_strategies_description_acute_renal_f", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<other_treatment_strategies_description_acute_renal_f>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             other_treatment_strategies_description_acute_renal_f.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // The parent_table_id and parent_table_name pair has no foreign key in this model, so
@@ -348,7 +348,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("parent_table_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<parent_table_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var parent_table_name = runtimeEntityType.AddProperty(
@@ -356,7 +356,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("parent_table_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<parent_table_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var patient_event_id = runtimeEntityType.AddProperty(
@@ -364,7 +364,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("patient_event_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<patient_event_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var patient_id = runtimeEntityType.AddProperty(
@@ -372,7 +372,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("patient_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<patient_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var perioperative_complications = runtimeEntityType.AddProperty(
@@ -380,7 +380,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("perioperative_complications", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<perioperative_complications>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             perioperative_complications.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var perioperative_minor_complications_under_1w = runtimeEntityType.AddProperty(
@@ -388,7 +388,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("perioperative_minor_complications_under_1w", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<perioperative_minor_complications_under_1w>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             perioperative_minor_complications_under_1w.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var perioperative_severe_complications = runtimeEntityType.AddProperty(
@@ -396,7 +396,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("perioperative_severe_complications", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<perioperative_severe_complications>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             perioperative_severe_complications.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var postoperative_complications = runtimeEntityType.AddProperty(
@@ -404,7 +404,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("postoperative_complications", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<postoperative_complications>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             postoperative_complications.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var postoperative_instantaneous_complications_dvvaricose = runtimeEntityType.AddProperty(
@@ -412,7 +412,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("postoperative_instantaneous_complications_dvvaricose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<postoperative_instantaneous_complications_dvvaricose>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             postoperative_instantaneous_complications_dvvaricose.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var project_id = runtimeEntityType.AddProperty(
@@ -420,7 +420,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("project_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<project_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var project_name = runtimeEntityType.AddProperty(
@@ -428,7 +428,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("project_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<project_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var region_id = runtimeEntityType.AddProperty(
@@ -436,7 +436,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("region_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<region_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var region_name = runtimeEntityType.AddProperty(
@@ -444,7 +444,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("region_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<region_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // Like created_at, this is generated only on add, from CURRENT_TIMESTAMP. Later
@@ -466,7 +466,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("updated_by", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<updated_by>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var updated_by_name = runtimeEntityType.AddProperty(
@@ -474,7 +474,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("updated_by_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<updated_by_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var vte_complication_details = runtimeEntityType.AddProperty(
@@ -482,7 +482,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Collections.Generic.List<string>),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("vte_complication_details", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<vte_complication_details>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             vte_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var ward_id = runtimeEntityType.AddProperty(
@@ -490,7 +490,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::System.Guid?),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("ward_id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<ward_id>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var ward_name = runtimeEntityType.AddProperty(
@@ -498,7 +498,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(vascular_surgery_complications).GetProperty("ward_name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<ward_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                isNullable: true);
+                nullable: true);
             ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // The primary key uses only id, and its value is generated in the database as
