@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using Dorrinor.Models.Entities;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
@@ -14,7 +13,7 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace Dorrinor.Models.Compiled
 {
-    [DbContext(typeof(CubeDbContext))]
+    [DbContext(typeof(DorrinorDbContext))]
     public class CubeDbContextModel : RuntimeModel
     {
         private static readonly bool _useOldBehavior31751 =
