@@ -728,5 +728,65 @@ namespace Dorrinor.Models.Compiled
             // declared at the top reserve room for two of each.
             return runtimeEntityType;
         }
+
+        public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType);
+
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.patient_event),
+                propertyInfo: typeof(Dorrinor.Models.biochemistry_profile).GetProperty("patient_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.biochemistry_profile).GetField("<patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var biochemistry_profile = principalEntityType.AddNavigation("biochemistry_profile",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.biochemistry_profile>),
+                propertyInfo: typeof(Dorrinor.Models.patient_event).GetProperty("biochemistry_profile", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<biochemistry_profile>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "biochemistry_profile_patient_event_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType);
+
+            var patient = declaringEntityType.AddNavigation("patient",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.patient),
+                propertyInfo: typeof(Dorrinor.Models.biochemistry_profile).GetProperty("patient", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.biochemistry_profile).GetField("<patient>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var biochemistry_profile = principalEntityType.AddNavigation("biochemistry_profile",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.biochemistry_profile>),
+                propertyInfo: typeof(Dorrinor.Models.patient).GetProperty("biochemistry_profile", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<biochemistry_profile>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "biochemistry_profile_patient_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static void CreateAnnotations(RuntimeEntityType runtimeEntityType)
+        {
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
+            runtimeEntityType.AddAnnotation("Relational:Schema", "target");
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
+            runtimeEntityType.AddAnnotation("Relational:TableName", "biochemistry_profile");
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
+        }
     }
 }

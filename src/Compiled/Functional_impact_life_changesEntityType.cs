@@ -657,5 +657,65 @@ namespace Dorrinor.Models.Compiled
 
             return runtimeEntityType;
         }
+
+        public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType);
+
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.patient_event),
+                propertyInfo: typeof(Dorrinor.Models.functional_impact_life_changes).GetProperty("patient_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.functional_impact_life_changes).GetField("<patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var functional_impact_life_changes = principalEntityType.AddNavigation("functional_impact_life_changes",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.functional_impact_life_changes>),
+                propertyInfo: typeof(Dorrinor.Models.patient_event).GetProperty("functional_impact_life_changes", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<functional_impact_life_changes>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "functional_impact_life_changes_patient_event_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType);
+
+            var patient = declaringEntityType.AddNavigation("patient",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.patient),
+                propertyInfo: typeof(Dorrinor.Models.functional_impact_life_changes).GetProperty("patient", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.functional_impact_life_changes).GetField("<patient>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var functional_impact_life_changes = principalEntityType.AddNavigation("functional_impact_life_changes",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.functional_impact_life_changes>),
+                propertyInfo: typeof(Dorrinor.Models.patient).GetProperty("functional_impact_life_changes", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<functional_impact_life_changes>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "functional_impact_life_changes_patient_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static void CreateAnnotations(RuntimeEntityType runtimeEntityType)
+        {
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
+            runtimeEntityType.AddAnnotation("Relational:Schema", "target");
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
+            runtimeEntityType.AddAnnotation("Relational:TableName", "functional_impact_life_changes");
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
+        }
     }
 }

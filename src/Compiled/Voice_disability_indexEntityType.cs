@@ -578,5 +578,65 @@ namespace Dorrinor.Models.Compiled
             // annotations after every entity type exists.
             return runtimeEntityType;
         }
+
+        public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeForeignKey CreateForeignKey1(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType declaringEntityType, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType);
+
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(global::Dorrinor.Models.patient_event),
+                propertyInfo: typeof(global::Dorrinor.Models.voice_disability_index).GetProperty("patient_event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.voice_disability_index).GetField("<patient_event>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
+
+            var voice_disability_index = principalEntityType.AddNavigation("voice_disability_index",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.voice_disability_index>),
+                propertyInfo: typeof(global::Dorrinor.Models.patient_event).GetProperty("voice_disability_index", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<voice_disability_index>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "voice_disability_index_patient_event_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeForeignKey CreateForeignKey2(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType declaringEntityType, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType);
+
+            var patient = declaringEntityType.AddNavigation("patient",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(global::Dorrinor.Models.patient),
+                propertyInfo: typeof(global::Dorrinor.Models.voice_disability_index).GetProperty("patient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.voice_disability_index).GetField("<patient>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
+
+            var voice_disability_index = principalEntityType.AddNavigation("voice_disability_index",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.voice_disability_index>),
+                propertyInfo: typeof(global::Dorrinor.Models.patient).GetProperty("voice_disability_index", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.patient).GetField("<voice_disability_index>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "voice_disability_index_patient_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static void CreateAnnotations(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType runtimeEntityType)
+        {
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
+            runtimeEntityType.AddAnnotation("Relational:Schema", "target");
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
+            runtimeEntityType.AddAnnotation("Relational:TableName", "voice_disability_index");
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
+        }
     }
 }

@@ -966,5 +966,258 @@ namespace Dorrinor.Models.Compiled
             // before the model is used.
             return runtimeEntityType;
         }
+
+        public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("card_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var card = declaringEntityType.AddNavigation("card",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.form_card),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("card", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<card>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.form_card).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_card).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_card_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("column_definition_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var column_definition = declaringEntityType.AddNavigation("column_definition",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.column_definition),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("column_definition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<column_definition>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.column_definition).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.column_definition).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_column_definition_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey3(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("department_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var department = declaringEntityType.AddNavigation("department",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.sys_department),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("department", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<department>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.sys_department).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.sys_department).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_department_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey4(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("form_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var form = declaringEntityType.AddNavigation("form",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.form_form),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("form", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<form>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.form_form).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_form).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_form_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey5(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("form_set_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var form_set = declaringEntityType.AddNavigation("form_set",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.form_form_set),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("form_set", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<form_set>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.form_form_set).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_form_set).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_form_set_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey6(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("hospital_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var hospital = declaringEntityType.AddNavigation("hospital",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.sys_hospital),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("hospital", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<hospital>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.sys_hospital).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.sys_hospital).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_hospital_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey7(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("project_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var project = declaringEntityType.AddNavigation("project",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.form_project),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("project", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<project>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.form_project).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_project).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_project_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey8(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("table_definition_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var table_definition = declaringEntityType.AddNavigation("table_definition",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.table_definition),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("table_definition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<table_definition>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.table_definition).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.table_definition).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_table_definition_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey9(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("ward_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.Cascade,
+                required: true);
+
+            var ward = declaringEntityType.AddNavigation("ward",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(Dorrinor.Models.sys_ward),
+                propertyInfo: typeof(Dorrinor.Models.form_question).GetProperty("ward", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.form_question).GetField("<ward>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            var form_question = principalEntityType.AddNavigation("form_question",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<Dorrinor.Models.form_question>),
+                propertyInfo: typeof(Dorrinor.Models.sys_ward).GetProperty("form_question", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Dorrinor.Models.sys_ward).GetField("<form_question>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "form_question_ward_id_fkey");
+
+            return runtimeForeignKey;
+        }
+
+        public static void CreateAnnotations(RuntimeEntityType runtimeEntityType)
+        {
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
+            runtimeEntityType.AddAnnotation("Relational:Schema", "form");
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
+            runtimeEntityType.AddAnnotation("Relational:TableName", "form_question");
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
+        }
     }
 }
