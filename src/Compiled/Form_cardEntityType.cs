@@ -24,7 +24,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.form_card",
                 typeof(form_card),
                 baseEntityType,
-                propertyCount: 23,
+                propertyCount: 24,
                 navigationCount: 9,
                 foreignKeyCount: 7,
                 unnamedIndexCount: 7,
@@ -178,6 +178,14 @@ namespace Dorrinor.Models.Compiled
                 propertyInfo: typeof(form_card).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(form_card).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var related_form_id = runtimeEntityType.AddProperty(
+                "related_form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(form_card).GetProperty("related_form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_card).GetField("<related_form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            related_form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var type = runtimeEntityType.AddProperty(
                 "type",
