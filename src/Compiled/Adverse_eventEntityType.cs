@@ -18,6 +18,1174 @@ namespace Dorrinor.Models.Compiled
 {
     public partial class Adverse_eventEntityType
     {
+        public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
+        {
+            var runtimeEntityType = model.AddEntityType(
+                "Dorrinor.Models.adverse_event",
+                typeof(adverse_event),
+                baseEntityType,
+                propertyCount: 138,
+                navigationCount: 2,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 1,
+                namedIndexCount: 4,
+                keyCount: 1);
+
+            var id = runtimeEntityType.AddProperty(
+                "id",
+                typeof(Guid),
+                propertyInfo: typeof(adverse_event).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                afterSaveBehavior: PropertySaveBehavior.Throw,
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var action_taken_for_ae = runtimeEntityType.AddProperty(
+                "action_taken_for_ae",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("action_taken_for_ae", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<action_taken_for_ae>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            action_taken_for_ae.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var additional_nerve_repair_surgery = runtimeEntityType.AddProperty(
+                "additional_nerve_repair_surgery",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("additional_nerve_repair_surgery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<additional_nerve_repair_surgery>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            additional_nerve_repair_surgery.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var additional_shunt_surgery = runtimeEntityType.AddProperty(
+                "additional_shunt_surgery",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("additional_shunt_surgery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<additional_shunt_surgery>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            additional_shunt_surgery.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var additional_shunt_surgery_method = runtimeEntityType.AddProperty(
+                "additional_shunt_surgery_method",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("additional_shunt_surgery_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<additional_shunt_surgery_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            additional_shunt_surgery_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_and_complication = runtimeEntityType.AddProperty(
+                "adverse_event_and_complication",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_and_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_and_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_and_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_category = runtimeEntityType.AddProperty(
+                "adverse_event_category",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_category", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_category>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_category.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_column = runtimeEntityType.AddProperty(
+                "adverse_event_column",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_column", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_column>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_column.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_description = runtimeEntityType.AddProperty(
+                "adverse_event_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_end_time = runtimeEntityType.AddProperty(
+                "adverse_event_end_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_end_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_end_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_end_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            adverse_event_end_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var adverse_event_fasciitis_occurrence = runtimeEntityType.AddProperty(
+                "adverse_event_fasciitis_occurrence",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_fasciitis_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_fasciitis_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_fasciitis_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_management_process = runtimeEntityType.AddProperty(
+                "adverse_event_management_process",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_management_process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_management_process>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_management_process.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_name = runtimeEntityType.AddProperty(
+                "adverse_event_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_number = runtimeEntityType.AddProperty(
+                "adverse_event_number",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_number", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_number>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_number.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_occurrence_datetime = runtimeEntityType.AddProperty(
+                "adverse_event_occurrence_datetime",
+                typeof(DateTime?),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_occurrence_datetime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_occurrence_datetime>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_occurrence_datetime.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            adverse_event_occurrence_datetime.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var adverse_event_occurrence_timepoint = runtimeEntityType.AddProperty(
+                "adverse_event_occurrence_timepoint",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_occurrence_timepoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_occurrence_timepoint>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_occurrence_timepoint.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_other_action_details = runtimeEntityType.AddProperty(
+                "adverse_event_other_action_details",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_other_action_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_other_action_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_other_action_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_other_actions_taken = runtimeEntityType.AddProperty(
+                "adverse_event_other_actions_taken",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_other_actions_taken", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_other_actions_taken>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_other_actions_taken.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_other_bleeding_type = runtimeEntityType.AddProperty(
+                "adverse_event_other_bleeding_type",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_other_bleeding_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_other_bleeding_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_other_bleeding_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_other_intervention_details = runtimeEntityType.AddProperty(
+                "adverse_event_other_intervention_details",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_other_intervention_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_other_intervention_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_other_intervention_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_outcome = runtimeEntityType.AddProperty(
+                "adverse_event_outcome",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_outcome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_outcome>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_outcome_text = runtimeEntityType.AddProperty(
+                "adverse_event_outcome_text",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_outcome_text", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_outcome_text>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_outcome_text.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_postoperative_occurrence_day = runtimeEntityType.AddProperty(
+                "adverse_event_postoperative_occurrence_day",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_postoperative_occurrence_day", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_postoperative_occurrence_day>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_postoperative_occurrence_day.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_supplementary_note = runtimeEntityType.AddProperty(
+                "adverse_event_supplementary_note",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_supplementary_note", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_supplementary_note>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_supplementary_note.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var adverse_event_thrombolysis_anticoagulation = runtimeEntityType.AddProperty(
+                "adverse_event_thrombolysis_anticoagulation",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("adverse_event_thrombolysis_anticoagulation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<adverse_event_thrombolysis_anticoagulation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            adverse_event_thrombolysis_anticoagulation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ae_occurrence_since_last_visit = runtimeEntityType.AddProperty(
+                "ae_occurrence_since_last_visit",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("ae_occurrence_since_last_visit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<ae_occurrence_since_last_visit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ae_occurrence_since_last_visit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var aneurysm_adverse_event_category = runtimeEntityType.AddProperty(
+                "aneurysm_adverse_event_category",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("aneurysm_adverse_event_category", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<aneurysm_adverse_event_category>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            aneurysm_adverse_event_category.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var artificial_dura_brand = runtimeEntityType.AddProperty(
+                "artificial_dura_brand",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("artificial_dura_brand", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<artificial_dura_brand>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            artificial_dura_brand.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var artificial_dura_repair = runtimeEntityType.AddProperty(
+                "artificial_dura_repair",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("artificial_dura_repair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<artificial_dura_repair>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            artificial_dura_repair.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var bowel_bladder_dysfunction_description = runtimeEntityType.AddProperty(
+                "bowel_bladder_dysfunction_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("bowel_bladder_dysfunction_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<bowel_bladder_dysfunction_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            bowel_bladder_dysfunction_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_id = runtimeEntityType.AddProperty(
+                "card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_name = runtimeEntityType.AddProperty(
+                "card_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_sub_id = runtimeEntityType.AddProperty(
+                "card_sub_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiovascular_adverse_event = runtimeEntityType.AddProperty(
+                "cardiovascular_adverse_event",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("cardiovascular_adverse_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<cardiovascular_adverse_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cardiovascular_adverse_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiovascular_complication_outcome = runtimeEntityType.AddProperty(
+                "cardiovascular_complication_outcome",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("cardiovascular_complication_outcome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<cardiovascular_complication_outcome>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cardiovascular_complication_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiovascular_event_description = runtimeEntityType.AddProperty(
+                "cardiovascular_event_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("cardiovascular_event_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<cardiovascular_event_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cardiovascular_event_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cause_of_death = runtimeEntityType.AddProperty(
+                "cause_of_death",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("cause_of_death", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<cause_of_death>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cause_of_death.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebrovascular_adverse_event_type = runtimeEntityType.AddProperty(
+                "cerebrovascular_adverse_event_type",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("cerebrovascular_adverse_event_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<cerebrovascular_adverse_event_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebrovascular_adverse_event_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var chronic_venous_adverse_event_type = runtimeEntityType.AddProperty(
+                "chronic_venous_adverse_event_type",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("chronic_venous_adverse_event_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<chronic_venous_adverse_event_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            chronic_venous_adverse_event_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var chronic_venous_outcome = runtimeEntityType.AddProperty(
+                "chronic_venous_outcome",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("chronic_venous_outcome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<chronic_venous_outcome>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            chronic_venous_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var complication_type = runtimeEntityType.AddProperty(
+                "complication_type",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("complication_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<complication_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            complication_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_at = runtimeEntityType.AddProperty(
+                "created_at",
+                typeof(DateTime),
+                propertyInfo: typeof(adverse_event).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            created_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            created_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            created_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var created_by = runtimeEntityType.AddProperty(
+                "created_by",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_by_name = runtimeEntityType.AddProperty(
+                "created_by_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var csf_leak_flow_rate = runtimeEntityType.AddProperty(
+                "csf_leak_flow_rate",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("csf_leak_flow_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<csf_leak_flow_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            csf_leak_flow_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var csf_leak_location = runtimeEntityType.AddProperty(
+                "csf_leak_location",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("csf_leak_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<csf_leak_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            csf_leak_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var death_time = runtimeEntityType.AddProperty(
+                "death_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(adverse_event).GetProperty("death_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<death_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            death_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            death_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var department_id = runtimeEntityType.AddProperty(
+                "department_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_name = runtimeEntityType.AddProperty(
+                "department_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var drainage_tube_insertion_brain_tissue = runtimeEntityType.AddProperty(
+                "drainage_tube_insertion_brain_tissue",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("drainage_tube_insertion_brain_tissue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<drainage_tube_insertion_brain_tissue>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            drainage_tube_insertion_brain_tissue.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var drainage_tube_placement_difficulty = runtimeEntityType.AddProperty(
+                "drainage_tube_placement_difficulty",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("drainage_tube_placement_difficulty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<drainage_tube_placement_difficulty>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            drainage_tube_placement_difficulty.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var drainage_tube_position_suboptimal = runtimeEntityType.AddProperty(
+                "drainage_tube_position_suboptimal",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("drainage_tube_position_suboptimal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<drainage_tube_position_suboptimal>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            drainage_tube_position_suboptimal.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var drug_related_adverse_reaction = runtimeEntityType.AddProperty(
+                "drug_related_adverse_reaction",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("drug_related_adverse_reaction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<drug_related_adverse_reaction>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            drug_related_adverse_reaction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fat_repair = runtimeEntityType.AddProperty(
+                "fat_repair",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("fat_repair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<fat_repair>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fat_repair.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_id = runtimeEntityType.AddProperty(
+                "form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_name = runtimeEntityType.AddProperty(
+                "form_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_id = runtimeEntityType.AddProperty(
+                "form_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_name = runtimeEntityType.AddProperty(
+                "form_set_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var has_adverse_event = runtimeEntityType.AddProperty(
+                "has_adverse_event",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("has_adverse_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<has_adverse_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            has_adverse_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_id = runtimeEntityType.AddProperty(
+                "hospital_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_name = runtimeEntityType.AddProperty(
+                "hospital_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intra_cranial_new_ischemia_details = runtimeEntityType.AddProperty(
+                "intra_cranial_new_ischemia_details",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("intra_cranial_new_ischemia_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intra_cranial_new_ischemia_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intra_cranial_new_ischemia_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_adverse_event = runtimeEntityType.AddProperty(
+                "intraoperative_adverse_event",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_adverse_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_adverse_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_adverse_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_anesthesia_incident = runtimeEntityType.AddProperty(
+                "intraoperative_anesthesia_incident",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_anesthesia_incident", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_anesthesia_incident>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_anesthesia_incident.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_anesthesia_incident_description = runtimeEntityType.AddProperty(
+                "intraoperative_anesthesia_incident_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_anesthesia_incident_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_anesthesia_incident_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_anesthesia_incident_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_bleeding_event = runtimeEntityType.AddProperty(
+                "intraoperative_bleeding_event",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_bleeding_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_bleeding_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_bleeding_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_bleeding_type = runtimeEntityType.AddProperty(
+                "intraoperative_bleeding_type",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_bleeding_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_bleeding_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_bleeding_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_cardiopulmonary_incident = runtimeEntityType.AddProperty(
+                "intraoperative_cardiopulmonary_incident",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_cardiopulmonary_incident", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_cardiopulmonary_incident>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_cardiopulmonary_incident.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_cardiopulmonary_incident_description = runtimeEntityType.AddProperty(
+                "intraoperative_cardiopulmonary_incident_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_cardiopulmonary_incident_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_cardiopulmonary_incident_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_cardiopulmonary_incident_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_chiari_malformation = runtimeEntityType.AddProperty(
+                "intraoperative_chiari_malformation",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_chiari_malformation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_chiari_malformation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_chiari_malformation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_csf_leak = runtimeEntityType.AddProperty(
+                "intraoperative_csf_leak",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("intraoperative_csf_leak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<intraoperative_csf_leak>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_csf_leak.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_deceased = runtimeEntityType.AddProperty(
+                "is_deceased",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("is_deceased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<is_deceased>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_deceased.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_hemostasis_achieved = runtimeEntityType.AddProperty(
+                "is_hemostasis_achieved",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("is_hemostasis_achieved", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<is_hemostasis_achieved>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_hemostasis_achieved.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_intra_cranial_new_ischemia_occurred = runtimeEntityType.AddProperty(
+                "is_intra_cranial_new_ischemia_occurred",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("is_intra_cranial_new_ischemia_occurred", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<is_intra_cranial_new_ischemia_occurred>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_intra_cranial_new_ischemia_occurred.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_rebleeding_occurred = runtimeEntityType.AddProperty(
+                "is_rebleeding_occurred",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("is_rebleeding_occurred", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<is_rebleeding_occurred>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_rebleeding_occurred.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_serious_adverse_event_sae = runtimeEntityType.AddProperty(
+                "is_serious_adverse_event_sae",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("is_serious_adverse_event_sae", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<is_serious_adverse_event_sae>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_serious_adverse_event_sae.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_severe_bleeding_event = runtimeEntityType.AddProperty(
+                "is_severe_bleeding_event",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("is_severe_bleeding_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<is_severe_bleeding_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_severe_bleeding_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_valid = runtimeEntityType.AddProperty(
+                "is_valid",
+                typeof(bool),
+                propertyInfo: typeof(adverse_event).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: true);
+            is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var measures_taken = runtimeEntityType.AddProperty(
+                "measures_taken",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("measures_taken", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<measures_taken>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            measures_taken.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var measures_taken_for_surgery = runtimeEntityType.AddProperty(
+                "measures_taken_for_surgery",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("measures_taken_for_surgery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<measures_taken_for_surgery>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            measures_taken_for_surgery.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var motor_dysfunction_description = runtimeEntityType.AddProperty(
+                "motor_dysfunction_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("motor_dysfunction_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<motor_dysfunction_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            motor_dysfunction_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var muscle_repair = runtimeEntityType.AddProperty(
+                "muscle_repair",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("muscle_repair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<muscle_repair>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            muscle_repair.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nasal_packing_type = runtimeEntityType.AddProperty(
+                "nasal_packing_type",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("nasal_packing_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<nasal_packing_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            nasal_packing_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nerve_repair_surgery = runtimeEntityType.AddProperty(
+                "nerve_repair_surgery",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("nerve_repair_surgery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<nerve_repair_surgery>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            nerve_repair_surgery.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nerve_repair_surgery_method = runtimeEntityType.AddProperty(
+                "nerve_repair_surgery_method",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("nerve_repair_surgery_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<nerve_repair_surgery_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            nerve_repair_surgery_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var neurosurgery_adverse_event = runtimeEntityType.AddProperty(
+                "neurosurgery_adverse_event",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("neurosurgery_adverse_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<neurosurgery_adverse_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            neurosurgery_adverse_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var neurosurgery_postop_sae = runtimeEntityType.AddProperty(
+                "neurosurgery_postop_sae",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("neurosurgery_postop_sae", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<neurosurgery_postop_sae>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            neurosurgery_postop_sae.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var occurrence_time = runtimeEntityType.AddProperty(
+                "occurrence_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(adverse_event).GetProperty("occurrence_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<occurrence_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            occurrence_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            occurrence_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var other_adverse_event = runtimeEntityType.AddProperty(
+                "other_adverse_event",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("other_adverse_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<other_adverse_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_adverse_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_adverse_event_thrombolysis_anticoagulation = runtimeEntityType.AddProperty(
+                "other_adverse_event_thrombolysis_anticoagulation",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("other_adverse_event_thrombolysis_anticoagulation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<other_adverse_event_thrombolysis_anticoagulation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_adverse_event_thrombolysis_anticoagulation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_adverse_reaction_description = runtimeEntityType.AddProperty(
+                "other_adverse_reaction_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("other_adverse_reaction_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<other_adverse_reaction_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_adverse_reaction_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_csf_leak_location = runtimeEntityType.AddProperty(
+                "other_csf_leak_location",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("other_csf_leak_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<other_csf_leak_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_csf_leak_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_sae = runtimeEntityType.AddProperty(
+                "other_sae",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("other_sae", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<other_sae>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_sae.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_serious_adverse_event_thrombolysis_anti_desc = runtimeEntityType.AddProperty(
+                "other_serious_adverse_event_thrombolysis_anti_desc",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("other_serious_adverse_event_thrombolysis_anti_desc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<other_serious_adverse_event_thrombolysis_anti_desc>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_serious_adverse_event_thrombolysis_anti_desc.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_id = runtimeEntityType.AddProperty(
+                "parent_table_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_name = runtimeEntityType.AddProperty(
+                "parent_table_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_event_id = runtimeEntityType.AddProperty(
+                "patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_id = runtimeEntityType.AddProperty(
+                "patient_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_withdrawn_due_to_ae = runtimeEntityType.AddProperty(
+                "patient_withdrawn_due_to_ae",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("patient_withdrawn_due_to_ae", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<patient_withdrawn_due_to_ae>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_withdrawn_due_to_ae.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var perioperative_complication_pituitary_tumor = runtimeEntityType.AddProperty(
+                "perioperative_complication_pituitary_tumor",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("perioperative_complication_pituitary_tumor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<perioperative_complication_pituitary_tumor>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            perioperative_complication_pituitary_tumor.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pituitary_tumor_other_perioperative_complication_detail = runtimeEntityType.AddProperty(
+                "pituitary_tumor_other_perioperative_complication_detail",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("pituitary_tumor_other_perioperative_complication_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<pituitary_tumor_other_perioperative_complication_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pituitary_tumor_other_perioperative_complication_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_adverse_event = runtimeEntityType.AddProperty(
+                "postoperative_adverse_event",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("postoperative_adverse_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<postoperative_adverse_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_adverse_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_aortic_disease_adverse_event_type = runtimeEntityType.AddProperty(
+                "postoperative_aortic_disease_adverse_event_type",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("postoperative_aortic_disease_adverse_event_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<postoperative_aortic_disease_adverse_event_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_aortic_disease_adverse_event_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_sae = runtimeEntityType.AddProperty(
+                "postoperative_sae",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("postoperative_sae", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<postoperative_sae>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_sae.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_spinal_cord_ischemia_onset_time_hour = runtimeEntityType.AddProperty(
+                "postoperative_spinal_cord_ischemia_onset_time_hour",
+                typeof(decimal?),
+                propertyInfo: typeof(adverse_event).GetProperty("postoperative_spinal_cord_ischemia_onset_time_hour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<postoperative_spinal_cord_ischemia_onset_time_hour>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            postoperative_spinal_cord_ischemia_onset_time_hour.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_subarachnoid_space_opening_csf_drainage = runtimeEntityType.AddProperty(
+                "postoperative_subarachnoid_space_opening_csf_drainage",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("postoperative_subarachnoid_space_opening_csf_drainage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<postoperative_subarachnoid_space_opening_csf_drainage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_subarachnoid_space_opening_csf_drainage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_unexpected_surgical_sae_description = runtimeEntityType.AddProperty(
+                "postoperative_unexpected_surgical_sae_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("postoperative_unexpected_surgical_sae_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<postoperative_unexpected_surgical_sae_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_unexpected_surgical_sae_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_id = runtimeEntityType.AddProperty(
+                "project_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_name = runtimeEntityType.AddProperty(
+                "project_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rebleeding_days_after_hemostasis = runtimeEntityType.AddProperty(
+                "rebleeding_days_after_hemostasis",
+                typeof(decimal?),
+                propertyInfo: typeof(adverse_event).GetProperty("rebleeding_days_after_hemostasis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<rebleeding_days_after_hemostasis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            rebleeding_days_after_hemostasis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rebleeding_episodes_count = runtimeEntityType.AddProperty(
+                "rebleeding_episodes_count",
+                typeof(decimal?),
+                propertyInfo: typeof(adverse_event).GetProperty("rebleeding_episodes_count", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<rebleeding_episodes_count>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            rebleeding_episodes_count.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rebleeding_hemostasis_measures = runtimeEntityType.AddProperty(
+                "rebleeding_hemostasis_measures",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("rebleeding_hemostasis_measures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<rebleeding_hemostasis_measures>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            rebleeding_hemostasis_measures.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_id = runtimeEntityType.AddProperty(
+                "region_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_name = runtimeEntityType.AddProperty(
+                "region_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var relationship_with_study_drug = runtimeEntityType.AddProperty(
+                "relationship_with_study_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("relationship_with_study_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<relationship_with_study_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            relationship_with_study_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var relationship_with_surgery = runtimeEntityType.AddProperty(
+                "relationship_with_surgery",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("relationship_with_surgery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<relationship_with_surgery>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            relationship_with_surgery.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sae_management = runtimeEntityType.AddProperty(
+                "sae_management",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("sae_management", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<sae_management>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sae_management.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sae_management_description = runtimeEntityType.AddProperty(
+                "sae_management_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("sae_management_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<sae_management_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sae_management_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sae_other_category_description = runtimeEntityType.AddProperty(
+                "sae_other_category_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("sae_other_category_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<sae_other_category_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sae_other_category_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sae_outcome = runtimeEntityType.AddProperty(
+                "sae_outcome",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("sae_outcome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<sae_outcome>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sae_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sensory_dysfunction_description = runtimeEntityType.AddProperty(
+                "sensory_dysfunction_description",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("sensory_dysfunction_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<sensory_dysfunction_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sensory_dysfunction_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var serious_adverse_event_thrombolysis_anticoagulation = runtimeEntityType.AddProperty(
+                "serious_adverse_event_thrombolysis_anticoagulation",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("serious_adverse_event_thrombolysis_anticoagulation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<serious_adverse_event_thrombolysis_anticoagulation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            serious_adverse_event_thrombolysis_anticoagulation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var severe_bleeding_event_type = runtimeEntityType.AddProperty(
+                "severe_bleeding_event_type",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("severe_bleeding_event_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<severe_bleeding_event_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            severe_bleeding_event_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var severity = runtimeEntityType.AddProperty(
+                "severity",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("severity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<severity>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            severity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var severity_level = runtimeEntityType.AddProperty(
+                "severity_level",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("severity_level", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<severity_level>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            severity_level.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var surgery_date = runtimeEntityType.AddProperty(
+                "surgery_date",
+                typeof(DateTime?),
+                propertyInfo: typeof(adverse_event).GetProperty("surgery_date", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<surgery_date>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            surgery_date.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            surgery_date.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var surgical_site_infection = runtimeEntityType.AddProperty(
+                "surgical_site_infection",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("surgical_site_infection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<surgical_site_infection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            surgical_site_infection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var surgical_site_subdural_hematoma = runtimeEntityType.AddProperty(
+                "surgical_site_subdural_hematoma",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("surgical_site_subdural_hematoma", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<surgical_site_subdural_hematoma>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            surgical_site_subdural_hematoma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var treatment_outcome_acute_kidney_failure = runtimeEntityType.AddProperty(
+                "treatment_outcome_acute_kidney_failure",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("treatment_outcome_acute_kidney_failure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<treatment_outcome_acute_kidney_failure>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            treatment_outcome_acute_kidney_failure.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var treatment_outcome_pad_severe_bleeding = runtimeEntityType.AddProperty(
+                "treatment_outcome_pad_severe_bleeding",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("treatment_outcome_pad_severe_bleeding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<treatment_outcome_pad_severe_bleeding>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            treatment_outcome_pad_severe_bleeding.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var treatment_related = runtimeEntityType.AddProperty(
+                "treatment_related",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("treatment_related", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<treatment_related>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            treatment_related.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var unplanned_reoperation = runtimeEntityType.AddProperty(
+                "unplanned_reoperation",
+                typeof(List<string>),
+                propertyInfo: typeof(adverse_event).GetProperty("unplanned_reoperation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<unplanned_reoperation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            unplanned_reoperation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var unplanned_reoperation_reason = runtimeEntityType.AddProperty(
+                "unplanned_reoperation_reason",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("unplanned_reoperation_reason", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<unplanned_reoperation_reason>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            unplanned_reoperation_reason.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_at = runtimeEntityType.AddProperty(
+                "updated_at",
+                typeof(DateTime),
+                propertyInfo: typeof(adverse_event).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            updated_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var updated_by = runtimeEntityType.AddProperty(
+                "updated_by",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_by_name = runtimeEntityType.AddProperty(
+                "updated_by_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_id = runtimeEntityType.AddProperty(
+                "ward_id",
+                typeof(Guid?),
+                propertyInfo: typeof(adverse_event).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_name = runtimeEntityType.AddProperty(
+                "ward_name",
+                typeof(string),
+                propertyInfo: typeof(adverse_event).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(adverse_event).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var key = runtimeEntityType.AddKey(
+                new[] { id });
+            runtimeEntityType.SetPrimaryKey(key);
+
+            var index = runtimeEntityType.AddIndex(
+                new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { project_id, card_id, card_sub_id },
+                name: "IX_adverse_event_pe_card");
+
+            var index1 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id },
+                name: "IX_adverse_event_pe_id");
+
+            var index2 = runtimeEntityType.AddIndex(
+                new[] { project_id },
+                name: "IX_adverse_event_pe_project_id");
+
+            var index3 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id, card_id, card_sub_id },
+                name: "UIX_adverse_event_unique",
+                unique: true);
+
+            return runtimeEntityType;
+        }
+
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },

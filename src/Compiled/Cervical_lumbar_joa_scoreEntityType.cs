@@ -8,6 +8,7 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Storage;
 using NpgsqlTypes;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 #pragma warning disable 219, 612, 618
 #nullable disable
@@ -16,6 +17,697 @@ namespace Dorrinor.Models.Compiled
 {
     public partial class Cervical_lumbar_joa_scoreEntityType
     {
+        public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
+        {
+            var runtimeEntityType = model.AddEntityType(
+                "Dorrinor.Models.cervical_lumbar_joa_score",
+                typeof(cervical_lumbar_joa_score),
+                baseEntityType,
+                propertyCount: 78,
+                navigationCount: 2,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 1,
+                namedIndexCount: 4,
+                keyCount: 1);
+
+            var id = runtimeEntityType.AddProperty(
+                "id",
+                typeof(Guid),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                afterSaveBehavior: PropertySaveBehavior.Throw,
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var bladder_function_cervical_spine = runtimeEntityType.AddProperty(
+                "bladder_function_cervical_spine",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("bladder_function_cervical_spine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<bladder_function_cervical_spine>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            bladder_function_cervical_spine.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_id = runtimeEntityType.AddProperty(
+                "card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_name = runtimeEntityType.AddProperty(
+                "card_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_sub_id = runtimeEntityType.AddProperty(
+                "card_sub_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cervical_joa_total_score = runtimeEntityType.AddProperty(
+                "cervical_joa_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("cervical_joa_total_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<cervical_joa_total_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            cervical_joa_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cervical_spine_functional_impairment_index = runtimeEntityType.AddProperty(
+                "cervical_spine_functional_impairment_index",
+                typeof(decimal?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("cervical_spine_functional_impairment_index", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<cervical_spine_functional_impairment_index>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            cervical_spine_functional_impairment_index.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var concentration_ndi = runtimeEntityType.AddProperty(
+                "concentration_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("concentration_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<concentration_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            concentration_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_at = runtimeEntityType.AddProperty(
+                "created_at",
+                typeof(DateTime),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            created_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            created_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            created_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var created_by = runtimeEntityType.AddProperty(
+                "created_by",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_by_name = runtimeEntityType.AddProperty(
+                "created_by_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daily_activities_ndi = runtimeEntityType.AddProperty(
+                "daily_activities_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("daily_activities_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<daily_activities_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            daily_activities_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_id = runtimeEntityType.AddProperty(
+                "department_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_name = runtimeEntityType.AddProperty(
+                "department_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var driving_ndi = runtimeEntityType.AddProperty(
+                "driving_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("driving_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<driving_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            driving_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var entertainment_ndi = runtimeEntityType.AddProperty(
+                "entertainment_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("entertainment_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<entertainment_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            entertainment_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_id = runtimeEntityType.AddProperty(
+                "form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_name = runtimeEntityType.AddProperty(
+                "form_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_id = runtimeEntityType.AddProperty(
+                "form_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_name = runtimeEntityType.AddProperty(
+                "form_set_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var headache_ndi = runtimeEntityType.AddProperty(
+                "headache_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("headache_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<headache_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            headache_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_id = runtimeEntityType.AddProperty(
+                "hospital_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_name = runtimeEntityType.AddProperty(
+                "hospital_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_valid = runtimeEntityType.AddProperty(
+                "is_valid",
+                typeof(bool),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: true);
+            is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var joa_bed_turning = runtimeEntityType.AddProperty(
+                "joa_bed_turning",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_bed_turning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_bed_turning>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_bed_turning.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_forward_bending = runtimeEntityType.AddProperty(
+                "joa_forward_bending",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_forward_bending", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_forward_bending>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_forward_bending.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_gait_and_walking = runtimeEntityType.AddProperty(
+                "joa_gait_and_walking",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_gait_and_walking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_gait_and_walking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_gait_and_walking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_heavy_lifting = runtimeEntityType.AddProperty(
+                "joa_heavy_lifting",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_heavy_lifting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_heavy_lifting>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_heavy_lifting.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_improvement_rate = runtimeEntityType.AddProperty(
+                "joa_improvement_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_improvement_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_improvement_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            joa_improvement_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_leg_pain = runtimeEntityType.AddProperty(
+                "joa_leg_pain",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_leg_pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_leg_pain>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_leg_pain.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_lower_back_pain = runtimeEntityType.AddProperty(
+                "joa_lower_back_pain",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_lower_back_pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_lower_back_pain>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_lower_back_pain.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_motor_dysfunction = runtimeEntityType.AddProperty(
+                "joa_motor_dysfunction",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_motor_dysfunction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_motor_dysfunction>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_motor_dysfunction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_personal_hygiene = runtimeEntityType.AddProperty(
+                "joa_personal_hygiene",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_personal_hygiene", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_personal_hygiene>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_personal_hygiene.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_sensory_impairment = runtimeEntityType.AddProperty(
+                "joa_sensory_impairment",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_sensory_impairment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_sensory_impairment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_sensory_impairment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_sitting_1h = runtimeEntityType.AddProperty(
+                "joa_sitting_1h",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_sitting_1h", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_sitting_1h>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_sitting_1h.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_standing = runtimeEntityType.AddProperty(
+                "joa_standing",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_standing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_standing>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_standing.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_straight_leg_raise_test = runtimeEntityType.AddProperty(
+                "joa_straight_leg_raise_test",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_straight_leg_raise_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_straight_leg_raise_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_straight_leg_raise_test.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_urination_function = runtimeEntityType.AddProperty(
+                "joa_urination_function",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_urination_function", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_urination_function>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_urination_function.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var joa_walking_ability = runtimeEntityType.AddProperty(
+                "joa_walking_ability",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("joa_walking_ability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<joa_walking_ability>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            joa_walking_ability.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lower_limb_motor_function_cervical_spine = runtimeEntityType.AddProperty(
+                "lower_limb_motor_function_cervical_spine",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("lower_limb_motor_function_cervical_spine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<lower_limb_motor_function_cervical_spine>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            lower_limb_motor_function_cervical_spine.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lower_limb_sensation_cervical_spine = runtimeEntityType.AddProperty(
+                "lower_limb_sensation_cervical_spine",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("lower_limb_sensation_cervical_spine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<lower_limb_sensation_cervical_spine>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            lower_limb_sensation_cervical_spine.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ndi_total_score = runtimeEntityType.AddProperty(
+                "ndi_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("ndi_total_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<ndi_total_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ndi_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var neck_disability_index = runtimeEntityType.AddProperty(
+                "neck_disability_index",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("neck_disability_index", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<neck_disability_index>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            neck_disability_index.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_heavy_lifting = runtimeEntityType.AddProperty(
+                "odi_heavy_lifting",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_heavy_lifting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_heavy_lifting>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_heavy_lifting.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_index = runtimeEntityType.AddProperty(
+                "odi_index",
+                typeof(decimal?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_index", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_index>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            odi_index.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_lower_back_pain = runtimeEntityType.AddProperty(
+                "odi_lower_back_pain",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_lower_back_pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_lower_back_pain>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_lower_back_pain.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_personal_life = runtimeEntityType.AddProperty(
+                "odi_personal_life",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_personal_life", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_personal_life>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_personal_life.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_sexual_life = runtimeEntityType.AddProperty(
+                "odi_sexual_life",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_sexual_life", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_sexual_life>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_sexual_life.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_sitting_status = runtimeEntityType.AddProperty(
+                "odi_sitting_status",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_sitting_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_sitting_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_sitting_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_sleep_status = runtimeEntityType.AddProperty(
+                "odi_sleep_status",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_sleep_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_sleep_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_sleep_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_social_life = runtimeEntityType.AddProperty(
+                "odi_social_life",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_social_life", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_social_life>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_social_life.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_standing_status = runtimeEntityType.AddProperty(
+                "odi_standing_status",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_standing_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_standing_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_standing_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_total_score = runtimeEntityType.AddProperty(
+                "odi_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_total_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_total_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            odi_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_travel_status = runtimeEntityType.AddProperty(
+                "odi_travel_status",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_travel_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_travel_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_travel_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var odi_walking_condition = runtimeEntityType.AddProperty(
+                "odi_walking_condition",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("odi_walking_condition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<odi_walking_condition>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            odi_walking_condition.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pain_intensity_ndi = runtimeEntityType.AddProperty(
+                "pain_intensity_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("pain_intensity_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<pain_intensity_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pain_intensity_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_id = runtimeEntityType.AddProperty(
+                "parent_table_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_name = runtimeEntityType.AddProperty(
+                "parent_table_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_event_id = runtimeEntityType.AddProperty(
+                "patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_id = runtimeEntityType.AddProperty(
+                "patient_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var preoperative_cervical_joa_score = runtimeEntityType.AddProperty(
+                "preoperative_cervical_joa_score",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("preoperative_cervical_joa_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<preoperative_cervical_joa_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            preoperative_cervical_joa_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_id = runtimeEntityType.AddProperty(
+                "project_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_name = runtimeEntityType.AddProperty(
+                "project_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var reading_ndi = runtimeEntityType.AddProperty(
+                "reading_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("reading_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<reading_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            reading_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_id = runtimeEntityType.AddProperty(
+                "region_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_name = runtimeEntityType.AddProperty(
+                "region_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var result_judgment = runtimeEntityType.AddProperty(
+                "result_judgment",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("result_judgment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<result_judgment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            result_judgment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sleep_ndi = runtimeEntityType.AddProperty(
+                "sleep_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("sleep_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<sleep_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sleep_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_score = runtimeEntityType.AddProperty(
+                "total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("total_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<total_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var trunk_sensation_cervical_spine = runtimeEntityType.AddProperty(
+                "trunk_sensation_cervical_spine",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("trunk_sensation_cervical_spine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<trunk_sensation_cervical_spine>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            trunk_sensation_cervical_spine.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_at = runtimeEntityType.AddProperty(
+                "updated_at",
+                typeof(DateTime),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            updated_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var updated_by = runtimeEntityType.AddProperty(
+                "updated_by",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_by_name = runtimeEntityType.AddProperty(
+                "updated_by_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var upper_limb_motor_function_cervical_spine = runtimeEntityType.AddProperty(
+                "upper_limb_motor_function_cervical_spine",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("upper_limb_motor_function_cervical_spine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<upper_limb_motor_function_cervical_spine>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            upper_limb_motor_function_cervical_spine.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var upper_limb_sensation_cervical_spine = runtimeEntityType.AddProperty(
+                "upper_limb_sensation_cervical_spine",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("upper_limb_sensation_cervical_spine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<upper_limb_sensation_cervical_spine>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            upper_limb_sensation_cervical_spine.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_id = runtimeEntityType.AddProperty(
+                "ward_id",
+                typeof(Guid?),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_name = runtimeEntityType.AddProperty(
+                "ward_name",
+                typeof(string),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var work_ndi = runtimeEntityType.AddProperty(
+                "work_ndi",
+                typeof(List<string>),
+                propertyInfo: typeof(cervical_lumbar_joa_score).GetProperty("work_ndi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cervical_lumbar_joa_score).GetField("<work_ndi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            work_ndi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var key = runtimeEntityType.AddKey(
+                new[] { id });
+            runtimeEntityType.SetPrimaryKey(key);
+
+            var index = runtimeEntityType.AddIndex(
+                new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { project_id, card_id, card_sub_id },
+                name: "IX_cervical_lumbar_joa_score_pe_card");
+
+            var index1 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id },
+                name: "IX_cervical_lumbar_joa_score_pe_id");
+
+            var index2 = runtimeEntityType.AddIndex(
+                new[] { project_id },
+                name: "IX_cervical_lumbar_joa_score_pe_project_id");
+
+            var index3 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id, card_id, card_sub_id },
+                name: "UIX_cervical_lumbar_joa_score_unique",
+                unique: true);
+
+            return runtimeEntityType;
+        }
+
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },

@@ -5,6 +5,7 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Metadata.Internal;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 #pragma warning disable 219, 612, 618
 #nullable enable
@@ -13,6 +14,1573 @@ namespace Dorrinor.Models.Compiled
 {
     public partial class Dynamic_ecg_examinationEntityType
     {
+        public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType? baseEntityType = null)
+        {
+            var runtimeEntityType = model.AddEntityType(
+                "Dorrinor.Models.dynamic_ecg_examination",
+                typeof(dynamic_ecg_examination),
+                baseEntityType,
+                propertyCount: 165,
+                navigationCount: 2,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 1,
+                namedIndexCount: 4,
+                keyCount: 1);
+
+            var id = runtimeEntityType.AddProperty(
+                "id",
+                typeof(Guid),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                afterSaveBehavior: PropertySaveBehavior.Throw,
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var analysis_heart_beat_count = runtimeEntityType.AddProperty(
+                "analysis_heart_beat_count",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("analysis_heart_beat_count", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<analysis_heart_beat_count>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            analysis_heart_beat_count.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var analysis_minute = runtimeEntityType.AddProperty(
+                "analysis_minute",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("analysis_minute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<analysis_minute>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            analysis_minute.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var asystole_ge_2_0s = runtimeEntityType.AddProperty(
+                "asystole_ge_2_0s",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("asystole_ge_2_0s", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<asystole_ge_2_0s>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            asystole_ge_2_0s.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_fibrillation_coupled_rhythms = runtimeEntityType.AddProperty(
+                "atrial_fibrillation_coupled_rhythms",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_fibrillation_coupled_rhythms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_fibrillation_coupled_rhythms>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_fibrillation_coupled_rhythms.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_fibrillation_flutter_percentage = runtimeEntityType.AddProperty(
+                "atrial_fibrillation_flutter_percentage",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_fibrillation_flutter_percentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_fibrillation_flutter_percentage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_fibrillation_flutter_percentage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_fibrillation_paired = runtimeEntityType.AddProperty(
+                "atrial_fibrillation_paired",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_fibrillation_paired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_fibrillation_paired>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_fibrillation_paired.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_fibrillation_ront = runtimeEntityType.AddProperty(
+                "atrial_fibrillation_ront",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_fibrillation_ront", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_fibrillation_ront>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_fibrillation_ront.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_fibrillation_single_occurrence = runtimeEntityType.AddProperty(
+                "atrial_fibrillation_single_occurrence",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_fibrillation_single_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_fibrillation_single_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_fibrillation_single_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_premature_beats_per_k_beats_per_hour = runtimeEntityType.AddProperty(
+                "atrial_premature_beats_per_k_beats_per_hour",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_premature_beats_per_k_beats_per_hour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_premature_beats_per_k_beats_per_hour>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            atrial_premature_beats_per_k_beats_per_hour.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_premature_beats_percentage = runtimeEntityType.AddProperty(
+                "atrial_premature_beats_percentage",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_premature_beats_percentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_premature_beats_percentage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_premature_beats_percentage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_premature_beats_total = runtimeEntityType.AddProperty(
+                "atrial_premature_beats_total",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_premature_beats_total", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_premature_beats_total>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_premature_beats_total.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_premature_contractions_coupled_rhythms = runtimeEntityType.AddProperty(
+                "atrial_premature_contractions_coupled_rhythms",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_premature_contractions_coupled_rhythms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_premature_contractions_coupled_rhythms>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_premature_contractions_coupled_rhythms.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_premature_contractions_ront = runtimeEntityType.AddProperty(
+                "atrial_premature_contractions_ront",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_premature_contractions_ront", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_premature_contractions_ront>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_premature_contractions_ront.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_premature_contractions_single = runtimeEntityType.AddProperty(
+                "atrial_premature_contractions_single",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_premature_contractions_single", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_premature_contractions_single>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_premature_contractions_single.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var atrial_tachycardia_total = runtimeEntityType.AddProperty(
+                "atrial_tachycardia_total",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("atrial_tachycardia_total", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<atrial_tachycardia_total>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            atrial_tachycardia_total.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var average_atrial_premature_contractions_frequency = runtimeEntityType.AddProperty(
+                "average_atrial_premature_contractions_frequency",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("average_atrial_premature_contractions_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<average_atrial_premature_contractions_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            average_atrial_premature_contractions_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var average_frequency_atrial_fibrillation = runtimeEntityType.AddProperty(
+                "average_frequency_atrial_fibrillation",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("average_frequency_atrial_fibrillation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<average_frequency_atrial_fibrillation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            average_frequency_atrial_fibrillation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var average_heart_rate = runtimeEntityType.AddProperty(
+                "average_heart_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("average_heart_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<average_heart_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            average_heart_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var average_heart_rate_24h = runtimeEntityType.AddProperty(
+                "average_heart_rate_24h",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("average_heart_rate_24h", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<average_heart_rate_24h>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            average_heart_rate_24h.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var average_occurrences_per_hour = runtimeEntityType.AddProperty(
+                "average_occurrences_per_hour",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("average_occurrences_per_hour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<average_occurrences_per_hour>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            average_occurrences_per_hour.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var average_occurrences_per_minute = runtimeEntityType.AddProperty(
+                "average_occurrences_per_minute",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("average_occurrences_per_minute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<average_occurrences_per_minute>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            average_occurrences_per_minute.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var average_ventricular_premature_contractions_frequency = runtimeEntityType.AddProperty(
+                "average_ventricular_premature_contractions_frequency",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("average_ventricular_premature_contractions_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<average_ventricular_premature_contractions_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            average_ventricular_premature_contractions_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var bradycardia_total_duration = runtimeEntityType.AddProperty(
+                "bradycardia_total_duration",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("bradycardia_total_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<bradycardia_total_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            bradycardia_total_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_id = runtimeEntityType.AddProperty(
+                "card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_name = runtimeEntityType.AddProperty(
+                "card_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_sub_id = runtimeEntityType.AddProperty(
+                "card_sub_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var conclusion = runtimeEntityType.AddProperty(
+                "conclusion",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("conclusion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<conclusion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            conclusion.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var coupled_rhythms = runtimeEntityType.AddProperty(
+                "coupled_rhythms",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("coupled_rhythms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<coupled_rhythms>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            coupled_rhythms.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_at = runtimeEntityType.AddProperty(
+                "created_at",
+                typeof(DateTime),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            created_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            created_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            created_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var created_by = runtimeEntityType.AddProperty(
+                "created_by",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_by_name = runtimeEntityType.AddProperty(
+                "created_by_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daytime_atrial_fibrillation = runtimeEntityType.AddProperty(
+                "daytime_atrial_fibrillation",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("daytime_atrial_fibrillation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<daytime_atrial_fibrillation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            daytime_atrial_fibrillation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daytime_atrial_premature_contractions = runtimeEntityType.AddProperty(
+                "daytime_atrial_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("daytime_atrial_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<daytime_atrial_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            daytime_atrial_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daytime_supraventricular_premature_contractions = runtimeEntityType.AddProperty(
+                "daytime_supraventricular_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("daytime_supraventricular_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<daytime_supraventricular_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            daytime_supraventricular_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daytime_supraventricular_tachycardia = runtimeEntityType.AddProperty(
+                "daytime_supraventricular_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("daytime_supraventricular_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<daytime_supraventricular_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            daytime_supraventricular_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daytime_ventricular_premature_contractions = runtimeEntityType.AddProperty(
+                "daytime_ventricular_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("daytime_ventricular_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<daytime_ventricular_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            daytime_ventricular_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daytime_ventricular_tachycardia = runtimeEntityType.AddProperty(
+                "daytime_ventricular_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("daytime_ventricular_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<daytime_ventricular_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            daytime_ventricular_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_id = runtimeEntityType.AddProperty(
+                "department_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_name = runtimeEntityType.AddProperty(
+                "department_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dominant_heart_rhythm = runtimeEntityType.AddProperty(
+                "dominant_heart_rhythm",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dominant_heart_rhythm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dominant_heart_rhythm>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dominant_heart_rhythm.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dynamic_ecg = runtimeEntityType.AddProperty(
+                "dynamic_ecg",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dynamic_ecg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dynamic_ecg>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dynamic_ecg.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dynamic_ecg2 = runtimeEntityType.AddProperty(
+                "dynamic_ecg2",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dynamic_ecg2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dynamic_ecg2>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dynamic_ecg2.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dynamic_ecg_diagnosis = runtimeEntityType.AddProperty(
+                "dynamic_ecg_diagnosis",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dynamic_ecg_diagnosis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dynamic_ecg_diagnosis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dynamic_ecg_diagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dynamic_ecg_examination_diagnosis = runtimeEntityType.AddProperty(
+                "dynamic_ecg_examination_diagnosis",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dynamic_ecg_examination_diagnosis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dynamic_ecg_examination_diagnosis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dynamic_ecg_examination_diagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dynamic_ecg_findings = runtimeEntityType.AddProperty(
+                "dynamic_ecg_findings",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dynamic_ecg_findings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dynamic_ecg_findings>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dynamic_ecg_findings.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dynamic_ecg_recording_time = runtimeEntityType.AddProperty(
+                "dynamic_ecg_recording_time",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dynamic_ecg_recording_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dynamic_ecg_recording_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dynamic_ecg_recording_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dynamic_ecg_report_link = runtimeEntityType.AddProperty(
+                "dynamic_ecg_report_link",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("dynamic_ecg_report_link", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<dynamic_ecg_report_link>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dynamic_ecg_report_link.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var echocardiogram_results = runtimeEntityType.AddProperty(
+                "echocardiogram_results",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("echocardiogram_results", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<echocardiogram_results>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            echocardiogram_results.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_atrial_tachycardia_heart_rate = runtimeEntityType.AddProperty(
+                "fastest_atrial_tachycardia_heart_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_atrial_tachycardia_heart_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_atrial_tachycardia_heart_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_atrial_tachycardia_heart_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_average_heart_rate_hourly = runtimeEntityType.AddProperty(
+                "fastest_average_heart_rate_hourly",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_average_heart_rate_hourly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_average_heart_rate_hourly>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_average_heart_rate_hourly.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_heart_rate = runtimeEntityType.AddProperty(
+                "fastest_heart_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_heart_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_heart_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_heart_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_heart_rate_period_4 = runtimeEntityType.AddProperty(
+                "fastest_heart_rate_period_4",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_heart_rate_period_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_heart_rate_period_4>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_heart_rate_period_4.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_heart_rate_time = runtimeEntityType.AddProperty(
+                "fastest_heart_rate_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_heart_rate_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_heart_rate_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fastest_heart_rate_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            fastest_heart_rate_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var fastest_st_segment_heart_rate = runtimeEntityType.AddProperty(
+                "fastest_st_segment_heart_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_st_segment_heart_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_st_segment_heart_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_st_segment_heart_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_supraventricular_rate = runtimeEntityType.AddProperty(
+                "fastest_supraventricular_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_supraventricular_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_supraventricular_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_supraventricular_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_supraventricular_rate_time = runtimeEntityType.AddProperty(
+                "fastest_supraventricular_rate_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_supraventricular_rate_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_supraventricular_rate_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fastest_supraventricular_rate_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            fastest_supraventricular_rate_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var fastest_ventricular_rate = runtimeEntityType.AddProperty(
+                "fastest_ventricular_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_ventricular_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_ventricular_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_ventricular_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fastest_ventricular_rate_time = runtimeEntityType.AddProperty(
+                "fastest_ventricular_rate_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_ventricular_rate_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_ventricular_rate_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fastest_ventricular_rate_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            fastest_ventricular_rate_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var fastest_ventricular_tachycardia = runtimeEntityType.AddProperty(
+                "fastest_ventricular_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("fastest_ventricular_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<fastest_ventricular_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fastest_ventricular_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_id = runtimeEntityType.AddProperty(
+                "form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_name = runtimeEntityType.AddProperty(
+                "form_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_id = runtimeEntityType.AddProperty(
+                "form_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_name = runtimeEntityType.AddProperty(
+                "form_set_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var frequency_domain_power_24h = runtimeEntityType.AddProperty(
+                "frequency_domain_power_24h",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("frequency_domain_power_24h", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<frequency_domain_power_24h>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            frequency_domain_power_24h.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var holter_diagnosis = runtimeEntityType.AddProperty(
+                "holter_diagnosis",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("holter_diagnosis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<holter_diagnosis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            holter_diagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var holter_report_image = runtimeEntityType.AddProperty(
+                "holter_report_image",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("holter_report_image", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<holter_report_image>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            holter_report_image.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_id = runtimeEntityType.AddProperty(
+                "hospital_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_name = runtimeEntityType.AddProperty(
+                "hospital_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hrv = runtimeEntityType.AddProperty(
+                "hrv",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("hrv", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<hrv>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hrv.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var image_upload = runtimeEntityType.AddProperty(
+                "image_upload",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("image_upload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<image_upload>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            image_upload.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_valid = runtimeEntityType.AddProperty(
+                "is_valid",
+                typeof(bool),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: true);
+            is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var ischemic_total_load = runtimeEntityType.AddProperty(
+                "ischemic_total_load",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("ischemic_total_load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<ischemic_total_load>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ischemic_total_load.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var junctional_beats_total_junctional_rate = runtimeEntityType.AddProperty(
+                "junctional_beats_total_junctional_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("junctional_beats_total_junctional_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<junctional_beats_total_junctional_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            junctional_beats_total_junctional_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lead = runtimeEntityType.AddProperty(
+                "lead",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("lead", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<lead>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            lead.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_asystole = runtimeEntityType.AddProperty(
+                "longest_asystole",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_asystole", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_asystole>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_asystole.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_asystole2 = runtimeEntityType.AddProperty(
+                "longest_asystole2",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_asystole2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_asystole2>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            longest_asystole2.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_asystole_time = runtimeEntityType.AddProperty(
+                "longest_asystole_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_asystole_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_asystole_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            longest_asystole_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            longest_asystole_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var longest_atrial_tachycardia = runtimeEntityType.AddProperty(
+                "longest_atrial_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_atrial_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_atrial_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_atrial_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_bradyarrhythmia_heartbeats = runtimeEntityType.AddProperty(
+                "longest_bradyarrhythmia_heartbeats",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_bradyarrhythmia_heartbeats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_bradyarrhythmia_heartbeats>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_bradyarrhythmia_heartbeats.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_bradyarrhythmia_time = runtimeEntityType.AddProperty(
+                "longest_bradyarrhythmia_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_bradyarrhythmia_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_bradyarrhythmia_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            longest_bradyarrhythmia_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            longest_bradyarrhythmia_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var longest_r_r_interval = runtimeEntityType.AddProperty(
+                "longest_r_r_interval",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_r_r_interval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_r_r_interval>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_r_r_interval.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_st_segment = runtimeEntityType.AddProperty(
+                "longest_st_segment",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_st_segment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_st_segment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_st_segment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_supraventricular_tachycardia_duration = runtimeEntityType.AddProperty(
+                "longest_supraventricular_tachycardia_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_supraventricular_tachycardia_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_supraventricular_tachycardia_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_supraventricular_tachycardia_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_supraventricular_tachycardia_time = runtimeEntityType.AddProperty(
+                "longest_supraventricular_tachycardia_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_supraventricular_tachycardia_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_supraventricular_tachycardia_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            longest_supraventricular_tachycardia_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            longest_supraventricular_tachycardia_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var longest_tachycardia_heartbeats = runtimeEntityType.AddProperty(
+                "longest_tachycardia_heartbeats",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_tachycardia_heartbeats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_tachycardia_heartbeats>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_tachycardia_heartbeats.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_tachycardia_time = runtimeEntityType.AddProperty(
+                "longest_tachycardia_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_tachycardia_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_tachycardia_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            longest_tachycardia_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            longest_tachycardia_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var longest_ventricular_tachycardia_duration = runtimeEntityType.AddProperty(
+                "longest_ventricular_tachycardia_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_ventricular_tachycardia_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_ventricular_tachycardia_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_ventricular_tachycardia_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var longest_ventricular_tachycardia_time = runtimeEntityType.AddProperty(
+                "longest_ventricular_tachycardia_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_ventricular_tachycardia_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_ventricular_tachycardia_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            longest_ventricular_tachycardia_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            longest_ventricular_tachycardia_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var longest_vt_duration = runtimeEntityType.AddProperty(
+                "longest_vt_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("longest_vt_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<longest_vt_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            longest_vt_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var max_delta_st_decrease = runtimeEntityType.AddProperty(
+                "max_delta_st_decrease",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("max_delta_st_decrease", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<max_delta_st_decrease>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            max_delta_st_decrease.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var max_delta_st_increase = runtimeEntityType.AddProperty(
+                "max_delta_st_increase",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("max_delta_st_increase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<max_delta_st_increase>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            max_delta_st_increase.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var max_frequency_domain_power_hour = runtimeEntityType.AddProperty(
+                "max_frequency_domain_power_hour",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("max_frequency_domain_power_hour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<max_frequency_domain_power_hour>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            max_frequency_domain_power_hour.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var max_qt = runtimeEntityType.AddProperty(
+                "max_qt",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("max_qt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<max_qt>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            max_qt.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var max_qtc = runtimeEntityType.AddProperty(
+                "max_qtc",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("max_qtc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<max_qtc>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            max_qtc.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var max_qtc_interval = runtimeEntityType.AddProperty(
+                "max_qtc_interval",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("max_qtc_interval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<max_qtc_interval>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            max_qtc_interval.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var min_frequency_domain_power_hour = runtimeEntityType.AddProperty(
+                "min_frequency_domain_power_hour",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("min_frequency_domain_power_hour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<min_frequency_domain_power_hour>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            min_frequency_domain_power_hour.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var most_frequent_atrial_fibrillation_location = runtimeEntityType.AddProperty(
+                "most_frequent_atrial_fibrillation_location",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("most_frequent_atrial_fibrillation_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<most_frequent_atrial_fibrillation_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            most_frequent_atrial_fibrillation_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            most_frequent_atrial_fibrillation_location.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var most_frequent_atrial_premature_contractions_location = runtimeEntityType.AddProperty(
+                "most_frequent_atrial_premature_contractions_location",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("most_frequent_atrial_premature_contractions_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<most_frequent_atrial_premature_contractions_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            most_frequent_atrial_premature_contractions_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            most_frequent_atrial_premature_contractions_location.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var most_frequent_supraventricular_premature = runtimeEntityType.AddProperty(
+                "most_frequent_supraventricular_premature",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("most_frequent_supraventricular_premature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<most_frequent_supraventricular_premature>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            most_frequent_supraventricular_premature.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            most_frequent_supraventricular_premature.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var most_frequent_ventricular_premature_contractions = runtimeEntityType.AddProperty(
+                "most_frequent_ventricular_premature_contractions",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("most_frequent_ventricular_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<most_frequent_ventricular_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            most_frequent_ventricular_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            most_frequent_ventricular_premature_contractions.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var most_frequent_ventricular_premature_contractions_origin = runtimeEntityType.AddProperty(
+                "most_frequent_ventricular_premature_contractions_origin",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("most_frequent_ventricular_premature_contractions_origin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<most_frequent_ventricular_premature_contractions_origin>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            most_frequent_ventricular_premature_contractions_origin.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nighttime_atrial_fibrillation = runtimeEntityType.AddProperty(
+                "nighttime_atrial_fibrillation",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("nighttime_atrial_fibrillation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<nighttime_atrial_fibrillation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            nighttime_atrial_fibrillation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nighttime_atrial_premature_contractions = runtimeEntityType.AddProperty(
+                "nighttime_atrial_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("nighttime_atrial_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<nighttime_atrial_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            nighttime_atrial_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nighttime_supraventricular_premature_contractions = runtimeEntityType.AddProperty(
+                "nighttime_supraventricular_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("nighttime_supraventricular_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<nighttime_supraventricular_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            nighttime_supraventricular_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nighttime_supraventricular_tachycardia = runtimeEntityType.AddProperty(
+                "nighttime_supraventricular_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("nighttime_supraventricular_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<nighttime_supraventricular_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            nighttime_supraventricular_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nighttime_ventricular_premature_contractions = runtimeEntityType.AddProperty(
+                "nighttime_ventricular_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("nighttime_ventricular_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<nighttime_ventricular_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            nighttime_ventricular_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nighttime_ventricular_tachycardia = runtimeEntityType.AddProperty(
+                "nighttime_ventricular_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("nighttime_ventricular_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<nighttime_ventricular_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            nighttime_ventricular_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var observation_value = runtimeEntityType.AddProperty(
+                "observation_value",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("observation_value", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<observation_value>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            observation_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var paired = runtimeEntityType.AddProperty(
+                "paired",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("paired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<paired>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            paired.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var paired_atrial_premature_beats_total = runtimeEntityType.AddProperty(
+                "paired_atrial_premature_beats_total",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("paired_atrial_premature_beats_total", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<paired_atrial_premature_beats_total>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            paired_atrial_premature_beats_total.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var paired_ventricular_premature_beats_total = runtimeEntityType.AddProperty(
+                "paired_ventricular_premature_beats_total",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("paired_ventricular_premature_beats_total", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<paired_ventricular_premature_beats_total>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            paired_ventricular_premature_beats_total.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_id = runtimeEntityType.AddProperty(
+                "parent_table_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_name = runtimeEntityType.AddProperty(
+                "parent_table_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_event_id = runtimeEntityType.AddProperty(
+                "patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_id = runtimeEntityType.AddProperty(
+                "patient_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pnn50 = runtimeEntityType.AddProperty(
+                "pnn50",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("pnn50", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<pnn50>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            pnn50.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_id = runtimeEntityType.AddProperty(
+                "project_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_name = runtimeEntityType.AddProperty(
+                "project_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pv_contractions_per_k_beats_per_hour = runtimeEntityType.AddProperty(
+                "pv_contractions_per_k_beats_per_hour",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("pv_contractions_per_k_beats_per_hour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<pv_contractions_per_k_beats_per_hour>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pv_contractions_per_k_beats_per_hour.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r_on_t = runtimeEntityType.AddProperty(
+                "r_on_t",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("r_on_t", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<r_on_t>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            r_on_t.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var radiographic_ontogeny = runtimeEntityType.AddProperty(
+                "radiographic_ontogeny",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("radiographic_ontogeny", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<radiographic_ontogeny>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            radiographic_ontogeny.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var record_time = runtimeEntityType.AddProperty(
+                "record_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("record_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<record_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            record_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            record_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var region_id = runtimeEntityType.AddProperty(
+                "region_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_name = runtimeEntityType.AddProperty(
+                "region_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rmssd = runtimeEntityType.AddProperty(
+                "rmssd",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("rmssd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<rmssd>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            rmssd.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sdnn = runtimeEntityType.AddProperty(
+                "sdnn",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("sdnn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<sdnn>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            sdnn.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sdnn_24h = runtimeEntityType.AddProperty(
+                "sdnn_24h",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("sdnn_24h", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<sdnn_24h>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            sdnn_24h.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sdnn_index = runtimeEntityType.AddProperty(
+                "sdnn_index",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("sdnn_index", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<sdnn_index>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            sdnn_index.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var single_occurrence = runtimeEntityType.AddProperty(
+                "single_occurrence",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("single_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<single_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            single_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var slowest_average_heart_rate_hourly = runtimeEntityType.AddProperty(
+                "slowest_average_heart_rate_hourly",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("slowest_average_heart_rate_hourly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<slowest_average_heart_rate_hourly>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            slowest_average_heart_rate_hourly.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var slowest_heart_rate = runtimeEntityType.AddProperty(
+                "slowest_heart_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("slowest_heart_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<slowest_heart_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            slowest_heart_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var slowest_heart_rate_period_4 = runtimeEntityType.AddProperty(
+                "slowest_heart_rate_period_4",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("slowest_heart_rate_period_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<slowest_heart_rate_period_4>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            slowest_heart_rate_period_4.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var slowest_heart_rate_time = runtimeEntityType.AddProperty(
+                "slowest_heart_rate_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("slowest_heart_rate_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<slowest_heart_rate_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            slowest_heart_rate_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            slowest_heart_rate_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var slowest_ventricular_tachycardia_rate = runtimeEntityType.AddProperty(
+                "slowest_ventricular_tachycardia_rate",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("slowest_ventricular_tachycardia_rate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<slowest_ventricular_tachycardia_rate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            slowest_ventricular_tachycardia_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var st_segment_change = runtimeEntityType.AddProperty(
+                "st_segment_change",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("st_segment_change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<st_segment_change>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            st_segment_change.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var st_segment_change_method = runtimeEntityType.AddProperty(
+                "st_segment_change_method",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("st_segment_change_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<st_segment_change_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            st_segment_change_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var st_segment_morphology = runtimeEntityType.AddProperty(
+                "st_segment_morphology",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("st_segment_morphology", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<st_segment_morphology>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            st_segment_morphology.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var supraventricular_premature_contractions_coupled_rhythms = runtimeEntityType.AddProperty(
+                "supraventricular_premature_contractions_coupled_rhythms",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("supraventricular_premature_contractions_coupled_rhythms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<supraventricular_premature_contractions_coupled_rhythms>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            supraventricular_premature_contractions_coupled_rhythms.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var supraventricular_premature_contractions_single = runtimeEntityType.AddProperty(
+                "supraventricular_premature_contractions_single",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("supraventricular_premature_contractions_single", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<supraventricular_premature_contractions_single>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            supraventricular_premature_contractions_single.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var t_wave_abnormality = runtimeEntityType.AddProperty(
+                "t_wave_abnormality",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("t_wave_abnormality", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<t_wave_abnormality>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            t_wave_abnormality.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var t_wave_morphology = runtimeEntityType.AddProperty(
+                "t_wave_morphology",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("t_wave_morphology", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<t_wave_morphology>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            t_wave_morphology.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tachycardia_bradyarrhythmia_events = runtimeEntityType.AddProperty(
+                "tachycardia_bradyarrhythmia_events",
+                typeof(List<string>),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("tachycardia_bradyarrhythmia_events", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<tachycardia_bradyarrhythmia_events>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tachycardia_bradyarrhythmia_events.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tachycardia_total_duration = runtimeEntityType.AddProperty(
+                "tachycardia_total_duration",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("tachycardia_total_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<tachycardia_total_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tachycardia_total_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_atrial_fibrillation = runtimeEntityType.AddProperty(
+                "total_atrial_fibrillation",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_atrial_fibrillation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_atrial_fibrillation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_atrial_fibrillation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_atrial_premature_contractions = runtimeEntityType.AddProperty(
+                "total_atrial_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_atrial_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_atrial_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_atrial_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_heartbeats = runtimeEntityType.AddProperty(
+                "total_heartbeats",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_heartbeats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_heartbeats>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_heartbeats.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_record_time = runtimeEntityType.AddProperty(
+                "total_record_time",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_record_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_record_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            total_record_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_st_minutes_ch1 = runtimeEntityType.AddProperty(
+                "total_st_minutes_ch1",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_st_minutes_ch1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_st_minutes_ch1>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_st_minutes_ch1.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_st_minutes_ch2 = runtimeEntityType.AddProperty(
+                "total_st_minutes_ch2",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_st_minutes_ch2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_st_minutes_ch2>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_st_minutes_ch2.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_st_minutes_ch3 = runtimeEntityType.AddProperty(
+                "total_st_minutes_ch3",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_st_minutes_ch3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_st_minutes_ch3>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_st_minutes_ch3.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_supraventricular_premature_contractions = runtimeEntityType.AddProperty(
+                "total_supraventricular_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_supraventricular_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_supraventricular_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_supraventricular_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_supraventricular_tachycardia = runtimeEntityType.AddProperty(
+                "total_supraventricular_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_supraventricular_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_supraventricular_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_supraventricular_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_ventricular_premature_contractions = runtimeEntityType.AddProperty(
+                "total_ventricular_premature_contractions",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_ventricular_premature_contractions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_ventricular_premature_contractions>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_ventricular_premature_contractions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_ventricular_tachycardia = runtimeEntityType.AddProperty(
+                "total_ventricular_tachycardia",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("total_ventricular_tachycardia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<total_ventricular_tachycardia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_ventricular_tachycardia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_at = runtimeEntityType.AddProperty(
+                "updated_at",
+                typeof(DateTime),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            updated_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var updated_by = runtimeEntityType.AddProperty(
+                "updated_by",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_by_name = runtimeEntityType.AddProperty(
+                "updated_by_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var valid_heartbeats = runtimeEntityType.AddProperty(
+                "valid_heartbeats",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("valid_heartbeats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<valid_heartbeats>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            valid_heartbeats.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventricular_ectopic_beats = runtimeEntityType.AddProperty(
+                "ventricular_ectopic_beats",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("ventricular_ectopic_beats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<ventricular_ectopic_beats>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ventricular_ectopic_beats.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventricular_premature_beats_percentage = runtimeEntityType.AddProperty(
+                "ventricular_premature_beats_percentage",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("ventricular_premature_beats_percentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<ventricular_premature_beats_percentage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ventricular_premature_beats_percentage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventricular_premature_beats_total = runtimeEntityType.AddProperty(
+                "ventricular_premature_beats_total",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("ventricular_premature_beats_total", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<ventricular_premature_beats_total>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ventricular_premature_beats_total.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventricular_tachycardia_total = runtimeEntityType.AddProperty(
+                "ventricular_tachycardia_total",
+                typeof(decimal?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("ventricular_tachycardia_total", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<ventricular_tachycardia_total>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ventricular_tachycardia_total.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_id = runtimeEntityType.AddProperty(
+                "ward_id",
+                typeof(Guid?),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_name = runtimeEntityType.AddProperty(
+                "ward_name",
+                typeof(string),
+                propertyInfo: typeof(dynamic_ecg_examination).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(dynamic_ecg_examination).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var key = runtimeEntityType.AddKey(
+                new[] { id });
+            runtimeEntityType.SetPrimaryKey(key);
+
+            var index = runtimeEntityType.AddIndex(
+                new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { project_id, card_id, card_sub_id },
+                name: "IX_dynamic_ecg_examination_pe_card");
+
+            var index1 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id },
+                name: "IX_dynamic_ecg_examination_pe_id");
+
+            var index2 = runtimeEntityType.AddIndex(
+                new[] { project_id },
+                name: "IX_dynamic_ecg_examination_pe_project_id");
+
+            var index3 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id, card_id, card_sub_id },
+                name: "UIX_dynamic_ecg_examination_unique",
+                unique: true);
+
+            return runtimeEntityType;
+        }
+
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! },

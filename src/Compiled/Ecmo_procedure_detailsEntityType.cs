@@ -7,12 +7,1371 @@ using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.EntityFrameworkCore.Storage;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace Dorrinor.Models.Compiled
 {
     [EntityFrameworkInternal]
     public partial class Ecmo_procedure_detailsEntityType
     {
+        public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
+        {
+            var runtimeEntityType = model.AddEntityType(
+                "Dorrinor.Models.ecmo_procedure_details",
+                typeof(ecmo_procedure_details),
+                baseEntityType,
+                propertyCount: 151,
+                navigationCount: 2,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 1,
+                namedIndexCount: 4,
+                keyCount: 1);
+
+            var id = runtimeEntityType.AddProperty(
+                "id",
+                typeof(Guid),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                afterSaveBehavior: PropertySaveBehavior.Throw,
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var all_cannulas_removed = runtimeEntityType.AddProperty(
+                "all_cannulas_removed",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("all_cannulas_removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<all_cannulas_removed>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            all_cannulas_removed.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var blood_product_type = runtimeEntityType.AddProperty(
+                "blood_product_type",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("blood_product_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<blood_product_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            blood_product_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cannulation_site_ecmo = runtimeEntityType.AddProperty(
+                "cannulation_site_ecmo",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cannulation_site_ecmo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cannulation_site_ecmo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cannulation_site_ecmo.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cannulation_site_vessel_management_at_weaning = runtimeEntityType.AddProperty(
+                "cannulation_site_vessel_management_at_weaning",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cannulation_site_vessel_management_at_weaning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cannulation_site_vessel_management_at_weaning>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cannulation_site_vessel_management_at_weaning.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_id = runtimeEntityType.AddProperty(
+                "card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_name = runtimeEntityType.AddProperty(
+                "card_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_sub_id = runtimeEntityType.AddProperty(
+                "card_sub_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiac_function_assessment = runtimeEntityType.AddProperty(
+                "cardiac_function_assessment",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cardiac_function_assessment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cardiac_function_assessment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cardiac_function_assessment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiac_index_ci = runtimeEntityType.AddProperty(
+                "cardiac_index_ci",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cardiac_index_ci", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cardiac_index_ci>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            cardiac_index_ci.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var central_venous_pressure = runtimeEntityType.AddProperty(
+                "central_venous_pressure",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("central_venous_pressure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<central_venous_pressure>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            central_venous_pressure.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var check_time = runtimeEntityType.AddProperty(
+                "check_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("check_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<check_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            check_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            check_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var circuit_priming = runtimeEntityType.AddProperty(
+                "circuit_priming",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("circuit_priming", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<circuit_priming>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            circuit_priming.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var coagulation_monitoring_indicators = runtimeEntityType.AddProperty(
+                "coagulation_monitoring_indicators",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("coagulation_monitoring_indicators", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<coagulation_monitoring_indicators>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            coagulation_monitoring_indicators.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cooling_method = runtimeEntityType.AddProperty(
+                "cooling_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cooling_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cooling_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cooling_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cpb_flow_setting_strategy = runtimeEntityType.AddProperty(
+                "cpb_flow_setting_strategy",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cpb_flow_setting_strategy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cpb_flow_setting_strategy>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cpb_flow_setting_strategy.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cpr_to_ecmo_initiation_time = runtimeEntityType.AddProperty(
+                "cpr_to_ecmo_initiation_time",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cpr_to_ecmo_initiation_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cpr_to_ecmo_initiation_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            cpr_to_ecmo_initiation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_at = runtimeEntityType.AddProperty(
+                "created_at",
+                typeof(DateTime),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            created_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            created_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            created_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var created_by = runtimeEntityType.AddProperty(
+                "created_by",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_by_name = runtimeEntityType.AddProperty(
+                "created_by_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var crrt_treatment = runtimeEntityType.AddProperty(
+                "crrt_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("crrt_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<crrt_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            crrt_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cryoprecipitate = runtimeEntityType.AddProperty(
+                "cryoprecipitate",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("cryoprecipitate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<cryoprecipitate>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            cryoprecipitate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_id = runtimeEntityType.AddProperty(
+                "department_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_name = runtimeEntityType.AddProperty(
+                "department_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var disconnection_duration = runtimeEntityType.AddProperty(
+                "disconnection_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("disconnection_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<disconnection_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            disconnection_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecls_72hr_max_temperature = runtimeEntityType.AddProperty(
+                "ecls_72hr_max_temperature",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecls_72hr_max_temperature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecls_72hr_max_temperature>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecls_72hr_max_temperature.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecls_post_initial_water_temperature_setting = runtimeEntityType.AddProperty(
+                "ecls_post_initial_water_temperature_setting",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecls_post_initial_water_temperature_setting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecls_post_initial_water_temperature_setting>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecls_post_initial_water_temperature_setting.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecls_system = runtimeEntityType.AddProperty(
+                "ecls_system",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecls_system", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecls_system>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecls_system.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecls_temperature_control_duration = runtimeEntityType.AddProperty(
+                "ecls_temperature_control_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecls_temperature_control_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecls_temperature_control_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecls_temperature_control_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_assistance_mode_conversion_type = runtimeEntityType.AddProperty(
+                "ecmo_assistance_mode_conversion_type",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_assistance_mode_conversion_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_assistance_mode_conversion_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_assistance_mode_conversion_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_cannulation_approach_peripheral = runtimeEntityType.AddProperty(
+                "ecmo_cannulation_approach_peripheral",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_cannulation_approach_peripheral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_cannulation_approach_peripheral>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_cannulation_approach_peripheral.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_cannulation_method = runtimeEntityType.AddProperty(
+                "ecmo_cannulation_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_cannulation_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_cannulation_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_cannulation_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_clinical_indication = runtimeEntityType.AddProperty(
+                "ecmo_clinical_indication",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_clinical_indication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_clinical_indication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_clinical_indication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_final_outcome = runtimeEntityType.AddProperty(
+                "ecmo_final_outcome",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_final_outcome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_final_outcome>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_final_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_flow_12hrs = runtimeEntityType.AddProperty(
+                "ecmo_flow_12hrs",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_flow_12hrs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_flow_12hrs>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_flow_12hrs.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_flow_24hrs = runtimeEntityType.AddProperty(
+                "ecmo_flow_24hrs",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_flow_24hrs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_flow_24hrs>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_flow_24hrs.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_flow_4hrs = runtimeEntityType.AddProperty(
+                "ecmo_flow_4hrs",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_flow_4hrs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_flow_4hrs>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_flow_4hrs.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_installation_site = runtimeEntityType.AddProperty(
+                "ecmo_installation_site",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_installation_site", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_installation_site>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_installation_site.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_intraoperative_ultrafiltration_amount = runtimeEntityType.AddProperty(
+                "ecmo_intraoperative_ultrafiltration_amount",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_intraoperative_ultrafiltration_amount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_intraoperative_ultrafiltration_amount>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_intraoperative_ultrafiltration_amount.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_mode_conversion_occurred = runtimeEntityType.AddProperty(
+                "ecmo_mode_conversion_occurred",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_mode_conversion_occurred", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_mode_conversion_occurred>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_mode_conversion_occurred.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_other_support_indications_text = runtimeEntityType.AddProperty(
+                "ecmo_other_support_indications_text",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_other_support_indications_text", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_other_support_indications_text>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_other_support_indications_text.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_perfusion_duration = runtimeEntityType.AddProperty(
+                "ecmo_perfusion_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_perfusion_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_perfusion_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_perfusion_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_procedure_name = runtimeEntityType.AddProperty(
+                "ecmo_procedure_name",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_procedure_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_procedure_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_procedure_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_setup_to_initiation_time = runtimeEntityType.AddProperty(
+                "ecmo_setup_to_initiation_time",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_setup_to_initiation_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_setup_to_initiation_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_setup_to_initiation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_start_time = runtimeEntityType.AddProperty(
+                "ecmo_start_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_start_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_start_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_start_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            ecmo_start_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var ecmo_support_indication = runtimeEntityType.AddProperty(
+                "ecmo_support_indication",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_support_indication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_support_indication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_support_indication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_team_call_to_initiation_time = runtimeEntityType.AddProperty(
+                "ecmo_team_call_to_initiation_time",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_team_call_to_initiation_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_team_call_to_initiation_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_team_call_to_initiation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_team_response_time = runtimeEntityType.AddProperty(
+                "ecmo_team_response_time",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_team_response_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_team_response_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ecmo_team_response_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_timing_of_initiation = runtimeEntityType.AddProperty(
+                "ecmo_timing_of_initiation",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_timing_of_initiation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_timing_of_initiation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_timing_of_initiation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_volume_control_method = runtimeEntityType.AddProperty(
+                "ecmo_volume_control_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_volume_control_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_volume_control_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_volume_control_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_weaning_difficulty_reason = runtimeEntityType.AddProperty(
+                "ecmo_weaning_difficulty_reason",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_weaning_difficulty_reason", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_weaning_difficulty_reason>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_weaning_difficulty_reason.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_weaning_successful = runtimeEntityType.AddProperty(
+                "ecmo_weaning_successful",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_weaning_successful", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_weaning_successful>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_weaning_successful.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_weaning_time = runtimeEntityType.AddProperty(
+                "ecmo_weaning_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecmo_weaning_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecmo_weaning_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_weaning_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            ecmo_weaning_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var ecpr_review_summary_time = runtimeEntityType.AddProperty(
+                "ecpr_review_summary_time",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecpr_review_summary_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecpr_review_summary_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecpr_review_summary_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecpr_system_priming = runtimeEntityType.AddProperty(
+                "ecpr_system_priming",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecpr_system_priming", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecpr_system_priming>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecpr_system_priming.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecpr_temperature_control_target = runtimeEntityType.AddProperty(
+                "ecpr_temperature_control_target",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ecpr_temperature_control_target", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ecpr_temperature_control_target>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecpr_temperature_control_target.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var eeg_monitoring = runtimeEntityType.AddProperty(
+                "eeg_monitoring",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("eeg_monitoring", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<eeg_monitoring>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            eeg_monitoring.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var establish_cpb = runtimeEntityType.AddProperty(
+                "establish_cpb",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("establish_cpb", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<establish_cpb>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            establish_cpb.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fio2 = runtimeEntityType.AddProperty(
+                "fio2",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("fio2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<fio2>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fio2.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var first_24hr_max_temperature = runtimeEntityType.AddProperty(
+                "first_24hr_max_temperature",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("first_24hr_max_temperature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<first_24hr_max_temperature>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            first_24hr_max_temperature.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var first_24hr_min_temperature = runtimeEntityType.AddProperty(
+                "first_24hr_min_temperature",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("first_24hr_min_temperature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<first_24hr_min_temperature>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            first_24hr_min_temperature.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var first_diagnosis = runtimeEntityType.AddProperty(
+                "first_diagnosis",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("first_diagnosis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<first_diagnosis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            first_diagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var first_heparin_dose = runtimeEntityType.AddProperty(
+                "first_heparin_dose",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("first_heparin_dose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<first_heparin_dose>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            first_heparin_dose.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_id = runtimeEntityType.AddProperty(
+                "form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_name = runtimeEntityType.AddProperty(
+                "form_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_id = runtimeEntityType.AddProperty(
+                "form_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_name = runtimeEntityType.AddProperty(
+                "form_set_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fresh_frozen_plasma_ffp = runtimeEntityType.AddProperty(
+                "fresh_frozen_plasma_ffp",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("fresh_frozen_plasma_ffp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<fresh_frozen_plasma_ffp>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fresh_frozen_plasma_ffp.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var gradual_weaning_performed = runtimeEntityType.AddProperty(
+                "gradual_weaning_performed",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("gradual_weaning_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<gradual_weaning_performed>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            gradual_weaning_performed.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_id = runtimeEntityType.AddProperty(
+                "hospital_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_name = runtimeEntityType.AddProperty(
+                "hospital_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var iabp_assistance = runtimeEntityType.AddProperty(
+                "iabp_assistance",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("iabp_assistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<iabp_assistance>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            iabp_assistance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var initial_ecmo_assistance_mode = runtimeEntityType.AddProperty(
+                "initial_ecmo_assistance_mode",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("initial_ecmo_assistance_mode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<initial_ecmo_assistance_mode>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            initial_ecmo_assistance_mode.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intracranial_imaging = runtimeEntityType.AddProperty(
+                "intracranial_imaging",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("intracranial_imaging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<intracranial_imaging>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intracranial_imaging.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_examination_method = runtimeEntityType.AddProperty(
+                "intraoperative_examination_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("intraoperative_examination_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<intraoperative_examination_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_examination_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_awake_ecmo = runtimeEntityType.AddProperty(
+                "is_awake_ecmo",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("is_awake_ecmo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<is_awake_ecmo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_awake_ecmo.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_valid = runtimeEntityType.AddProperty(
+                "is_valid",
+                typeof(bool),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: true);
+            is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var left_ventricular_ejection_fraction_ef = runtimeEntityType.AddProperty(
+                "left_ventricular_ejection_fraction_ef",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("left_ventricular_ejection_fraction_ef", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<left_ventricular_ejection_fraction_ef>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            left_ventricular_ejection_fraction_ef.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var left_ventricular_end_diastolic_diameter = runtimeEntityType.AddProperty(
+                "left_ventricular_end_diastolic_diameter",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("left_ventricular_end_diastolic_diameter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<left_ventricular_end_diastolic_diameter>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            left_ventricular_end_diastolic_diameter.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var location_after_discharge = runtimeEntityType.AddProperty(
+                "location_after_discharge",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("location_after_discharge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<location_after_discharge>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            location_after_discharge.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lowest_nasal_temperature = runtimeEntityType.AddProperty(
+                "lowest_nasal_temperature",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("lowest_nasal_temperature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<lowest_nasal_temperature>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            lowest_nasal_temperature.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lowest_temperature_recorded = runtimeEntityType.AddProperty(
+                "lowest_temperature_recorded",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("lowest_temperature_recorded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<lowest_temperature_recorded>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            lowest_temperature_recorded.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lowest_venous_oxygen_saturation_at_weaning = runtimeEntityType.AddProperty(
+                "lowest_venous_oxygen_saturation_at_weaning",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("lowest_venous_oxygen_saturation_at_weaning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<lowest_venous_oxygen_saturation_at_weaning>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            lowest_venous_oxygen_saturation_at_weaning.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lung_compliance = runtimeEntityType.AddProperty(
+                "lung_compliance",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("lung_compliance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<lung_compliance>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            lung_compliance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var management_measures_for_difficulty = runtimeEntityType.AddProperty(
+                "management_measures_for_difficulty",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("management_measures_for_difficulty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<management_measures_for_difficulty>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            management_measures_for_difficulty.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var mean_arterial_pressure = runtimeEntityType.AddProperty(
+                "mean_arterial_pressure",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("mean_arterial_pressure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<mean_arterial_pressure>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            mean_arterial_pressure.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var mild_hypothermia_treatment = runtimeEntityType.AddProperty(
+                "mild_hypothermia_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("mild_hypothermia_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<mild_hypothermia_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            mild_hypothermia_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var modified_ultrafiltration_applied = runtimeEntityType.AddProperty(
+                "modified_ultrafiltration_applied",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("modified_ultrafiltration_applied", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<modified_ultrafiltration_applied>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            modified_ultrafiltration_applied.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var multidisciplinary_team_review_post_ecpr = runtimeEntityType.AddProperty(
+                "multidisciplinary_team_review_post_ecpr",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("multidisciplinary_team_review_post_ecpr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<multidisciplinary_team_review_post_ecpr>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            multidisciplinary_team_review_post_ecpr.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var neurological_monitoring = runtimeEntityType.AddProperty(
+                "neurological_monitoring",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("neurological_monitoring", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<neurological_monitoring>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            neurological_monitoring.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var no_inhalation = runtimeEntityType.AddProperty(
+                "no_inhalation",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("no_inhalation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<no_inhalation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            no_inhalation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var no_inhalation_duration = runtimeEntityType.AddProperty(
+                "no_inhalation_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("no_inhalation_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<no_inhalation_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            no_inhalation_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_cannulation_site = runtimeEntityType.AddProperty(
+                "other_cannulation_site",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("other_cannulation_site", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<other_cannulation_site>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_cannulation_site.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_ecmo_indication = runtimeEntityType.AddProperty(
+                "other_ecmo_indication",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("other_ecmo_indication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<other_ecmo_indication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_ecmo_indication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_primary_diagnosis_ecmo = runtimeEntityType.AddProperty(
+                "other_primary_diagnosis_ecmo",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("other_primary_diagnosis_ecmo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<other_primary_diagnosis_ecmo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_primary_diagnosis_ecmo.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_ventilator_mode = runtimeEntityType.AddProperty(
+                "other_ventilator_mode",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("other_ventilator_mode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<other_ventilator_mode>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_ventilator_mode.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_weaning_trial_method = runtimeEntityType.AddProperty(
+                "other_weaning_trial_method",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("other_weaning_trial_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<other_weaning_trial_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_weaning_trial_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var oxygenator_type = runtimeEntityType.AddProperty(
+                "oxygenator_type",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("oxygenator_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<oxygenator_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            oxygenator_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var packed_red_blood_cells = runtimeEntityType.AddProperty(
+                "packed_red_blood_cells",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("packed_red_blood_cells", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<packed_red_blood_cells>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            packed_red_blood_cells.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_id = runtimeEntityType.AddProperty(
+                "parent_table_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_name = runtimeEntityType.AddProperty(
+                "parent_table_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_event_id = runtimeEntityType.AddProperty(
+                "patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_id = runtimeEntityType.AddProperty(
+                "patient_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_outcome = runtimeEntityType.AddProperty(
+                "patient_outcome",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("patient_outcome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<patient_outcome>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var peak_inspiratory_pressure_delta_p = runtimeEntityType.AddProperty(
+                "peak_inspiratory_pressure_delta_p",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("peak_inspiratory_pressure_delta_p", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<peak_inspiratory_pressure_delta_p>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            peak_inspiratory_pressure_delta_p.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var peep = runtimeEntityType.AddProperty(
+                "peep",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("peep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<peep>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            peep.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var perfusion_cooling_applied = runtimeEntityType.AddProperty(
+                "perfusion_cooling_applied",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("perfusion_cooling_applied", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<perfusion_cooling_applied>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            perfusion_cooling_applied.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var perfusion_method = runtimeEntityType.AddProperty(
+                "perfusion_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("perfusion_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<perfusion_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            perfusion_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var perfusion_rewarming_applied = runtimeEntityType.AddProperty(
+                "perfusion_rewarming_applied",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("perfusion_rewarming_applied", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<perfusion_rewarming_applied>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            perfusion_rewarming_applied.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var physical_examination_time = runtimeEntityType.AddProperty(
+                "physical_examination_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("physical_examination_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<physical_examination_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            physical_examination_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            physical_examination_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var pip_delta_p = runtimeEntityType.AddProperty(
+                "pip_delta_p",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("pip_delta_p", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<pip_delta_p>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pip_delta_p.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var platelets = runtimeEntityType.AddProperty(
+                "platelets",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("platelets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<platelets>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            platelets.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var post_op_examination_time = runtimeEntityType.AddProperty(
+                "post_op_examination_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("post_op_examination_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<post_op_examination_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            post_op_examination_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            post_op_examination_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var post_operative_sf = runtimeEntityType.AddProperty(
+                "post_operative_sf",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("post_operative_sf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<post_operative_sf>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            post_operative_sf.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_examination_method = runtimeEntityType.AddProperty(
+                "postoperative_examination_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("postoperative_examination_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<postoperative_examination_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_examination_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var preoperative_ef = runtimeEntityType.AddProperty(
+                "preoperative_ef",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("preoperative_ef", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<preoperative_ef>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            preoperative_ef.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var preoperative_examination_method = runtimeEntityType.AddProperty(
+                "preoperative_examination_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("preoperative_examination_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<preoperative_examination_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            preoperative_examination_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var preoperative_sf = runtimeEntityType.AddProperty(
+                "preoperative_sf",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("preoperative_sf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<preoperative_sf>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            preoperative_sf.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var primary_diagnosis_ecmo = runtimeEntityType.AddProperty(
+                "primary_diagnosis_ecmo",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("primary_diagnosis_ecmo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<primary_diagnosis_ecmo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            primary_diagnosis_ecmo.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var priming_solution = runtimeEntityType.AddProperty(
+                "priming_solution",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("priming_solution", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<priming_solution>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            priming_solution.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_id = runtimeEntityType.AddProperty(
+                "project_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_name = runtimeEntityType.AddProperty(
+                "project_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var prone_position_ventilation = runtimeEntityType.AddProperty(
+                "prone_position_ventilation",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("prone_position_ventilation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<prone_position_ventilation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            prone_position_ventilation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var prone_position_ventilation_duration = runtimeEntityType.AddProperty(
+                "prone_position_ventilation_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("prone_position_ventilation_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<prone_position_ventilation_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            prone_position_ventilation_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var reason_for_ecmo_termination = runtimeEntityType.AddProperty(
+                "reason_for_ecmo_termination",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("reason_for_ecmo_termination", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<reason_for_ecmo_termination>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            reason_for_ecmo_termination.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_id = runtimeEntityType.AddProperty(
+                "region_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_name = runtimeEntityType.AddProperty(
+                "region_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var respiratory_rate_hz = runtimeEntityType.AddProperty(
+                "respiratory_rate_hz",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("respiratory_rate_hz", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<respiratory_rate_hz>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            respiratory_rate_hz.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rewarming_duration = runtimeEntityType.AddProperty(
+                "rewarming_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("rewarming_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<rewarming_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            rewarming_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var shortening_fraction_echo = runtimeEntityType.AddProperty(
+                "shortening_fraction_echo",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("shortening_fraction_echo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<shortening_fraction_echo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            shortening_fraction_echo.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var spo2 = runtimeEntityType.AddProperty(
+                "spo2",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("spo2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<spo2>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            spo2.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var support_indication = runtimeEntityType.AddProperty(
+                "support_indication",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("support_indication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<support_indication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            support_indication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var target_cooling_temperature = runtimeEntityType.AddProperty(
+                "target_cooling_temperature",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("target_cooling_temperature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<target_cooling_temperature>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            target_cooling_temperature.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var temperature_32_to_34_duration = runtimeEntityType.AddProperty(
+                "temperature_32_to_34_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("temperature_32_to_34_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<temperature_32_to_34_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            temperature_32_to_34_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var temperature_34_to_35_duration = runtimeEntityType.AddProperty(
+                "temperature_34_to_35_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("temperature_34_to_35_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<temperature_34_to_35_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            temperature_34_to_35_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var temperature_35_to_36_duration = runtimeEntityType.AddProperty(
+                "temperature_35_to_36_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("temperature_35_to_36_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<temperature_35_to_36_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            temperature_35_to_36_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var temperature_gt_36_duration = runtimeEntityType.AddProperty(
+                "temperature_gt_36_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("temperature_gt_36_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<temperature_gt_36_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            temperature_gt_36_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var temperature_lt_32_duration = runtimeEntityType.AddProperty(
+                "temperature_lt_32_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("temperature_lt_32_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<temperature_lt_32_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            temperature_lt_32_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tidal_volume = runtimeEntityType.AddProperty(
+                "tidal_volume",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("tidal_volume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<tidal_volume>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            tidal_volume.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tidal_volume_per_weight = runtimeEntityType.AddProperty(
+                "tidal_volume_per_weight",
+                typeof(decimal?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("tidal_volume_per_weight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<tidal_volume_per_weight>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            tidal_volume_per_weight.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_at = runtimeEntityType.AddProperty(
+                "updated_at",
+                typeof(DateTime),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            updated_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var updated_by = runtimeEntityType.AddProperty(
+                "updated_by",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_by_name = runtimeEntityType.AddProperty(
+                "updated_by_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventilator_assistance = runtimeEntityType.AddProperty(
+                "ventilator_assistance",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ventilator_assistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ventilator_assistance>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ventilator_assistance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventilator_mode = runtimeEntityType.AddProperty(
+                "ventilator_mode",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ventilator_mode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ventilator_mode>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ventilator_mode.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventilator_parameters_selection = runtimeEntityType.AddProperty(
+                "ventilator_parameters_selection",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ventilator_parameters_selection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ventilator_parameters_selection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ventilator_parameters_selection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_id = runtimeEntityType.AddProperty(
+                "ward_id",
+                typeof(Guid?),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_name = runtimeEntityType.AddProperty(
+                "ward_name",
+                typeof(string),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var weaning_process_status = runtimeEntityType.AddProperty(
+                "weaning_process_status",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("weaning_process_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<weaning_process_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            weaning_process_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var weaning_trial = runtimeEntityType.AddProperty(
+                "weaning_trial",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("weaning_trial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<weaning_trial>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            weaning_trial.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var weaning_trial_method = runtimeEntityType.AddProperty(
+                "weaning_trial_method",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_procedure_details).GetProperty("weaning_trial_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_procedure_details).GetField("<weaning_trial_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            weaning_trial_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var key = runtimeEntityType.AddKey(
+                new[] { id });
+            runtimeEntityType.SetPrimaryKey(key);
+
+            var index = runtimeEntityType.AddIndex(
+                new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { project_id, card_id, card_sub_id },
+                name: "IX_ecmo_procedure_details_pe_card");
+
+            var index1 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id },
+                name: "IX_ecmo_procedure_details_pe_id");
+
+            var index2 = runtimeEntityType.AddIndex(
+                new[] { project_id },
+                name: "IX_ecmo_procedure_details_pe_project_id");
+
+            var index3 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id, card_id, card_sub_id },
+                name: "UIX_ecmo_procedure_details_unique",
+                unique: true);
+
+            return runtimeEntityType;
+        }
+
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new [] { declaringEntityType.FindProperty("patient_event_id") },

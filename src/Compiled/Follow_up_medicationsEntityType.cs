@@ -6,6 +6,7 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Metadata.Internal;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 #pragma warning disable 219, 612, 618
 
@@ -13,6 +14,1183 @@ namespace Dorrinor.Models.Compiled
 {
     public partial class Follow_up_medicationsEntityType
     {
+        public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
+        {
+            var runtimeEntityType = model.AddEntityType(
+                "Dorrinor.Models.follow_up_medications",
+                typeof(follow_up_medications),
+                baseEntityType,
+                propertyCount: 137,
+                navigationCount: 2,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 1,
+                namedIndexCount: 4,
+                keyCount: 1);
+
+            var id = runtimeEntityType.AddProperty(
+                "id",
+                typeof(Guid),
+                propertyInfo: typeof(follow_up_medications).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                afterSaveBehavior: PropertySaveBehavior.Throw,
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var aldosterone_receptor_antagonist = runtimeEntityType.AddProperty(
+                "aldosterone_receptor_antagonist",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("aldosterone_receptor_antagonist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<aldosterone_receptor_antagonist>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            aldosterone_receptor_antagonist.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var antihypertensive_medication_therapy = runtimeEntityType.AddProperty(
+                "antihypertensive_medication_therapy",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("antihypertensive_medication_therapy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<antihypertensive_medication_therapy>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            antihypertensive_medication_therapy.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var antihypertensive_medication_usage = runtimeEntityType.AddProperty(
+                "antihypertensive_medication_usage",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("antihypertensive_medication_usage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<antihypertensive_medication_usage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            antihypertensive_medication_usage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var antiplatelet_anticoagulant_med_status = runtimeEntityType.AddProperty(
+                "antiplatelet_anticoagulant_med_status",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("antiplatelet_anticoagulant_med_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<antiplatelet_anticoagulant_med_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            antiplatelet_anticoagulant_med_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var antiplatelet_clopidogrel_dose_unit = runtimeEntityType.AddProperty(
+                "antiplatelet_clopidogrel_dose_unit",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("antiplatelet_clopidogrel_dose_unit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<antiplatelet_clopidogrel_dose_unit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            antiplatelet_clopidogrel_dose_unit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var antiplatelet_clopidogrel_frequency = runtimeEntityType.AddProperty(
+                "antiplatelet_clopidogrel_frequency",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("antiplatelet_clopidogrel_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<antiplatelet_clopidogrel_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            antiplatelet_clopidogrel_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var antiplatelet_drug = runtimeEntityType.AddProperty(
+                "antiplatelet_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("antiplatelet_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<antiplatelet_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            antiplatelet_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var aspirin_dosage = runtimeEntityType.AddProperty(
+                "aspirin_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("aspirin_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<aspirin_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            aspirin_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var aspirin_dose_unit = runtimeEntityType.AddProperty(
+                "aspirin_dose_unit",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("aspirin_dose_unit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<aspirin_dose_unit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            aspirin_dose_unit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var aspirin_frequency = runtimeEntityType.AddProperty(
+                "aspirin_frequency",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("aspirin_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<aspirin_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            aspirin_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var beta_blocker_dosage = runtimeEntityType.AddProperty(
+                "beta_blocker_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("beta_blocker_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<beta_blocker_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            beta_blocker_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var beta_blocker_frequency = runtimeEntityType.AddProperty(
+                "beta_blocker_frequency",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("beta_blocker_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<beta_blocker_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            beta_blocker_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var calcium_channel_blocker_dosage = runtimeEntityType.AddProperty(
+                "calcium_channel_blocker_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("calcium_channel_blocker_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<calcium_channel_blocker_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            calcium_channel_blocker_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_id = runtimeEntityType.AddProperty(
+                "card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_name = runtimeEntityType.AddProperty(
+                "card_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_sub_id = runtimeEntityType.AddProperty(
+                "card_sub_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var chinese_patent_medicine_name = runtimeEntityType.AddProperty(
+                "chinese_patent_medicine_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("chinese_patent_medicine_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<chinese_patent_medicine_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            chinese_patent_medicine_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var clopidogrel_dosage = runtimeEntityType.AddProperty(
+                "clopidogrel_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("clopidogrel_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<clopidogrel_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            clopidogrel_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_at = runtimeEntityType.AddProperty(
+                "created_at",
+                typeof(DateTime),
+                propertyInfo: typeof(follow_up_medications).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            created_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            created_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            created_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var created_by = runtimeEntityType.AddProperty(
+                "created_by",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_by_name = runtimeEntityType.AddProperty(
+                "created_by_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var current_medication_status = runtimeEntityType.AddProperty(
+                "current_medication_status",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("current_medication_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<current_medication_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            current_medication_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_id = runtimeEntityType.AddProperty(
+                "department_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_name = runtimeEntityType.AddProperty(
+                "department_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var diabetes_pharmacotherapy = runtimeEntityType.AddProperty(
+                "diabetes_pharmacotherapy",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("diabetes_pharmacotherapy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<diabetes_pharmacotherapy>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            diabetes_pharmacotherapy.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var digoxin_dosage = runtimeEntityType.AddProperty(
+                "digoxin_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("digoxin_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<digoxin_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            digoxin_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var drug_classification = runtimeEntityType.AddProperty(
+                "drug_classification",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("drug_classification", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<drug_classification>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            drug_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_id = runtimeEntityType.AddProperty(
+                "form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_name = runtimeEntityType.AddProperty(
+                "form_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_id = runtimeEntityType.AddProperty(
+                "form_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_name = runtimeEntityType.AddProperty(
+                "form_set_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_acei_class = runtimeEntityType.AddProperty(
+                "fu_med_acei_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_acei_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_acei_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_acei_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_adherence_medication_on_time = runtimeEntityType.AddProperty(
+                "fu_med_adherence_medication_on_time",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_adherence_medication_on_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_adherence_medication_on_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_adherence_medication_on_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_adjustment_details = runtimeEntityType.AddProperty(
+                "fu_med_adjustment_details",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_adjustment_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_adjustment_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_adjustment_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_adjustment_reason = runtimeEntityType.AddProperty(
+                "fu_med_adjustment_reason",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_adjustment_reason", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_adjustment_reason>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_adjustment_reason.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_adjustment_reason_other = runtimeEntityType.AddProperty(
+                "fu_med_adjustment_reason_other",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_adjustment_reason_other", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_adjustment_reason_other>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_adjustment_reason_other.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_adjustment_status = runtimeEntityType.AddProperty(
+                "fu_med_adjustment_status",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_adjustment_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_adjustment_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_adjustment_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antiarrhythmic_drug = runtimeEntityType.AddProperty(
+                "fu_med_antiarrhythmic_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antiarrhythmic_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antiarrhythmic_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antiarrhythmic_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_anticoagulant_drug = runtimeEntityType.AddProperty(
+                "fu_med_anticoagulant_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_anticoagulant_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_anticoagulant_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_anticoagulant_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_agi_class = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_agi_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_agi_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_agi_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_agi_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_biguanide_class = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_biguanide_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_biguanide_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_biguanide_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_biguanide_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_dpp4i_class = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_dpp4i_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_dpp4i_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_dpp4i_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_dpp4i_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_dur_mon = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_dur_mon",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_dur_mon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_dur_mon>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fu_med_antidiabetic_dur_mon.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_glinide_class = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_glinide_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_glinide_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_glinide_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_glinide_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_name = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_name_select = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_name_select",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_name_select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_name_select>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_name_select.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_sglt2i_class = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_sglt2i_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_sglt2i_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_sglt2i_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_sglt2i_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_sulfonylurea_class = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_sulfonylurea_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_sulfonylurea_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_sulfonylurea_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_sulfonylurea_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_taking = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antidiabetic_tzd_class = runtimeEntityType.AddProperty(
+                "fu_med_antidiabetic_tzd_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antidiabetic_tzd_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antidiabetic_tzd_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antidiabetic_tzd_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antihypertensive_dur_mon = runtimeEntityType.AddProperty(
+                "fu_med_antihypertensive_dur_mon",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antihypertensive_dur_mon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antihypertensive_dur_mon>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fu_med_antihypertensive_dur_mon.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antihypertensive_name = runtimeEntityType.AddProperty(
+                "fu_med_antihypertensive_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antihypertensive_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antihypertensive_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antihypertensive_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antihypertensive_selection = runtimeEntityType.AddProperty(
+                "fu_med_antihypertensive_selection",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antihypertensive_selection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antihypertensive_selection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antihypertensive_selection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_antihypertensive_taking = runtimeEntityType.AddProperty(
+                "fu_med_antihypertensive_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_antihypertensive_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_antihypertensive_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_antihypertensive_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_arb_class = runtimeEntityType.AddProperty(
+                "fu_med_arb_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_arb_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_arb_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_arb_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_aspirin_dur_mon = runtimeEntityType.AddProperty(
+                "fu_med_aspirin_dur_mon",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_aspirin_dur_mon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_aspirin_dur_mon>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fu_med_aspirin_dur_mon.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_aspirin_health_improvement = runtimeEntityType.AddProperty(
+                "fu_med_aspirin_health_improvement",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_aspirin_health_improvement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_aspirin_health_improvement>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_aspirin_health_improvement.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_aspirin_taking = runtimeEntityType.AddProperty(
+                "fu_med_aspirin_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_aspirin_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_aspirin_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_aspirin_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_beta_blocker_class = runtimeEntityType.AddProperty(
+                "fu_med_beta_blocker_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_beta_blocker_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_beta_blocker_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_beta_blocker_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_bg_control_status = runtimeEntityType.AddProperty(
+                "fu_med_bg_control_status",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_bg_control_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_bg_control_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_bg_control_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_bp_control_status = runtimeEntityType.AddProperty(
+                "fu_med_bp_control_status",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_bp_control_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_bp_control_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_bp_control_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_calcium_channel_blocker_class = runtimeEntityType.AddProperty(
+                "fu_med_calcium_channel_blocker_class",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_calcium_channel_blocker_class", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_calcium_channel_blocker_class>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_calcium_channel_blocker_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_cardiotonic_heart_failure_drug = runtimeEntityType.AddProperty(
+                "fu_med_cardiotonic_heart_failure_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_cardiotonic_heart_failure_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_cardiotonic_heart_failure_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_cardiotonic_heart_failure_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_clopidogrel_dur_mon = runtimeEntityType.AddProperty(
+                "fu_med_clopidogrel_dur_mon",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_clopidogrel_dur_mon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_clopidogrel_dur_mon>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fu_med_clopidogrel_dur_mon.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_clopidogrel_improve = runtimeEntityType.AddProperty(
+                "fu_med_clopidogrel_improve",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_clopidogrel_improve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_clopidogrel_improve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_clopidogrel_improve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_clopidogrel_taking = runtimeEntityType.AddProperty(
+                "fu_med_clopidogrel_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_clopidogrel_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_clopidogrel_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_clopidogrel_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_current_medications = runtimeEntityType.AddProperty(
+                "fu_med_current_medications",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_current_medications", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_current_medications>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_current_medications.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_diuretic_name = runtimeEntityType.AddProperty(
+                "fu_med_diuretic_name",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_diuretic_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_diuretic_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_diuretic_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_dosage = runtimeEntityType.AddProperty(
+                "fu_med_dosage",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_drug_type = runtimeEntityType.AddProperty(
+                "fu_med_drug_type",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_drug_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_drug_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_drug_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_frequency = runtimeEntityType.AddProperty(
+                "fu_med_frequency",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_general_improve = runtimeEntityType.AddProperty(
+                "fu_med_general_improve",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_general_improve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_general_improve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_general_improve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_kidney_medication_taking = runtimeEntityType.AddProperty(
+                "fu_med_kidney_medication_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_kidney_medication_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_kidney_medication_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_kidney_medication_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_lipid_control_status = runtimeEntityType.AddProperty(
+                "fu_med_lipid_control_status",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_lipid_control_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_lipid_control_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_lipid_control_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_lipid_lowering_dur_mon = runtimeEntityType.AddProperty(
+                "fu_med_lipid_lowering_dur_mon",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_lipid_lowering_dur_mon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_lipid_lowering_dur_mon>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            fu_med_lipid_lowering_dur_mon.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_lipid_lowering_name = runtimeEntityType.AddProperty(
+                "fu_med_lipid_lowering_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_lipid_lowering_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_lipid_lowering_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_lipid_lowering_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_lipid_lowering_taking = runtimeEntityType.AddProperty(
+                "fu_med_lipid_lowering_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_lipid_lowering_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_lipid_lowering_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_lipid_lowering_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_missed_info = runtimeEntityType.AddProperty(
+                "fu_med_missed_info",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_missed_info", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_missed_info>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_missed_info.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_myocardial_improvement_drug = runtimeEntityType.AddProperty(
+                "fu_med_myocardial_improvement_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_myocardial_improvement_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_myocardial_improvement_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_myocardial_improvement_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_other_antiarrhythmic = runtimeEntityType.AddProperty(
+                "fu_med_other_antiarrhythmic",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_other_antiarrhythmic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_other_antiarrhythmic>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_other_antiarrhythmic.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_other_anticoagulant_drug_name = runtimeEntityType.AddProperty(
+                "fu_med_other_anticoagulant_drug_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_other_anticoagulant_drug_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_other_anticoagulant_drug_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_other_anticoagulant_drug_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_other_lipid_lowering_drug = runtimeEntityType.AddProperty(
+                "fu_med_other_lipid_lowering_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_other_lipid_lowering_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_other_lipid_lowering_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_other_lipid_lowering_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_other_medications = runtimeEntityType.AddProperty(
+                "fu_med_other_medications",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_other_medications", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_other_medications>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_other_medications.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_other_medications_desc = runtimeEntityType.AddProperty(
+                "fu_med_other_medications_desc",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_other_medications_desc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_other_medications_desc>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_other_medications_desc.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_other_medications_taking = runtimeEntityType.AddProperty(
+                "fu_med_other_medications_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_other_medications_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_other_medications_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_other_medications_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_package_image = runtimeEntityType.AddProperty(
+                "fu_med_package_image",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_package_image", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_package_image>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_package_image.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_route = runtimeEntityType.AddProperty(
+                "fu_med_route",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_route", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_route>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_route.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_sleep_anxiety_depression_drug = runtimeEntityType.AddProperty(
+                "fu_med_sleep_anxiety_depression_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_sleep_anxiety_depression_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_sleep_anxiety_depression_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_sleep_anxiety_depression_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_statin_drug_name = runtimeEntityType.AddProperty(
+                "fu_med_statin_drug_name",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_statin_drug_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_statin_drug_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_statin_drug_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_unit = runtimeEntityType.AddProperty(
+                "fu_med_unit",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_unit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_unit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_unit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_usage_image = runtimeEntityType.AddProperty(
+                "fu_med_usage_image",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_usage_image", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_usage_image>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_usage_image.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fu_med_vasodilator_antianginal_drug = runtimeEntityType.AddProperty(
+                "fu_med_vasodilator_antianginal_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("fu_med_vasodilator_antianginal_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<fu_med_vasodilator_antianginal_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fu_med_vasodilator_antianginal_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var has_anticoagulant_medication = runtimeEntityType.AddProperty(
+                "has_anticoagulant_medication",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("has_anticoagulant_medication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<has_anticoagulant_medication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            has_anticoagulant_medication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_id = runtimeEntityType.AddProperty(
+                "hospital_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_name = runtimeEntityType.AddProperty(
+                "hospital_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraop_postop_tirofiban_used = runtimeEntityType.AddProperty(
+                "intraop_postop_tirofiban_used",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("intraop_postop_tirofiban_used", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<intraop_postop_tirofiban_used>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraop_postop_tirofiban_used.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_antiarrhythmic_treatment = runtimeEntityType.AddProperty(
+                "is_antiarrhythmic_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_antiarrhythmic_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_antiarrhythmic_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_antiarrhythmic_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_beta_blocker_taking = runtimeEntityType.AddProperty(
+                "is_beta_blocker_taking",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_beta_blocker_taking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_beta_blocker_taking>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_beta_blocker_taking.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_calcium_channel_blocker_treatment = runtimeEntityType.AddProperty(
+                "is_calcium_channel_blocker_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_calcium_channel_blocker_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_calcium_channel_blocker_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_calcium_channel_blocker_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_digoxin_treatment = runtimeEntityType.AddProperty(
+                "is_digoxin_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_digoxin_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_digoxin_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_digoxin_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_noac_treatment = runtimeEntityType.AddProperty(
+                "is_noac_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_noac_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_noac_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_noac_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_ticagrelor_treatment = runtimeEntityType.AddProperty(
+                "is_ticagrelor_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_ticagrelor_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_ticagrelor_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_ticagrelor_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_valid = runtimeEntityType.AddProperty(
+                "is_valid",
+                typeof(bool),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: true);
+            is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var is_warfarin_treatment = runtimeEntityType.AddProperty(
+                "is_warfarin_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("is_warfarin_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<is_warfarin_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            is_warfarin_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var lipid_lowering_medication_names = runtimeEntityType.AddProperty(
+                "lipid_lowering_medication_names",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("lipid_lowering_medication_names", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<lipid_lowering_medication_names>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            lipid_lowering_medication_names.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var low_molecular_weight_heparin_dosage = runtimeEntityType.AddProperty(
+                "low_molecular_weight_heparin_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("low_molecular_weight_heparin_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<low_molecular_weight_heparin_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            low_molecular_weight_heparin_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var low_molecular_weight_heparin_name = runtimeEntityType.AddProperty(
+                "low_molecular_weight_heparin_name",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("low_molecular_weight_heparin_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<low_molecular_weight_heparin_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            low_molecular_weight_heparin_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var medication_non_adherence_reason_side_effect = runtimeEntityType.AddProperty(
+                "medication_non_adherence_reason_side_effect",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("medication_non_adherence_reason_side_effect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<medication_non_adherence_reason_side_effect>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            medication_non_adherence_reason_side_effect.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var medication_status = runtimeEntityType.AddProperty(
+                "medication_status",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("medication_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<medication_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            medication_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var medication_trade_names = runtimeEntityType.AddProperty(
+                "medication_trade_names",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("medication_trade_names", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<medication_trade_names>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            medication_trade_names.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nitrate_class_drug = runtimeEntityType.AddProperty(
+                "nitrate_class_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("nitrate_class_drug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<nitrate_class_drug>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            nitrate_class_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nitrate_drug_name = runtimeEntityType.AddProperty(
+                "nitrate_drug_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("nitrate_drug_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<nitrate_drug_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            nitrate_drug_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var noac_dosage = runtimeEntityType.AddProperty(
+                "noac_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("noac_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<noac_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            noac_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var novel_oral_anticoagulant_dosage_unit = runtimeEntityType.AddProperty(
+                "novel_oral_anticoagulant_dosage_unit",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("novel_oral_anticoagulant_dosage_unit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<novel_oral_anticoagulant_dosage_unit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            novel_oral_anticoagulant_dosage_unit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var novel_oral_anticoagulant_frequency = runtimeEntityType.AddProperty(
+                "novel_oral_anticoagulant_frequency",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("novel_oral_anticoagulant_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<novel_oral_anticoagulant_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            novel_oral_anticoagulant_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_diuretic_names = runtimeEntityType.AddProperty(
+                "other_diuretic_names",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("other_diuretic_names", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<other_diuretic_names>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_diuretic_names.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_lipid_lowering_drugs = runtimeEntityType.AddProperty(
+                "other_lipid_lowering_drugs",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("other_lipid_lowering_drugs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<other_lipid_lowering_drugs>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_lipid_lowering_drugs.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_id = runtimeEntityType.AddProperty(
+                "parent_table_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_name = runtimeEntityType.AddProperty(
+                "parent_table_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_event_id = runtimeEntityType.AddProperty(
+                "patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_id = runtimeEntityType.AddProperty(
+                "patient_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_id = runtimeEntityType.AddProperty(
+                "project_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_name = runtimeEntityType.AddProperty(
+                "project_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_id = runtimeEntityType.AddProperty(
+                "region_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_name = runtimeEntityType.AddProperty(
+                "region_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ticagrelor_dosage = runtimeEntityType.AddProperty(
+                "ticagrelor_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("ticagrelor_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<ticagrelor_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            ticagrelor_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ticagrelor_dose_unit = runtimeEntityType.AddProperty(
+                "ticagrelor_dose_unit",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("ticagrelor_dose_unit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<ticagrelor_dose_unit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ticagrelor_dose_unit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ticagrelor_frequency = runtimeEntityType.AddProperty(
+                "ticagrelor_frequency",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("ticagrelor_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<ticagrelor_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ticagrelor_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_at = runtimeEntityType.AddProperty(
+                "updated_at",
+                typeof(DateTime),
+                propertyInfo: typeof(follow_up_medications).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            updated_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var updated_by = runtimeEntityType.AddProperty(
+                "updated_by",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_by_name = runtimeEntityType.AddProperty(
+                "updated_by_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_id = runtimeEntityType.AddProperty(
+                "ward_id",
+                typeof(Guid?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_name = runtimeEntityType.AddProperty(
+                "ward_name",
+                typeof(string),
+                propertyInfo: typeof(follow_up_medications).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var warfarin_dosage = runtimeEntityType.AddProperty(
+                "warfarin_dosage",
+                typeof(decimal?),
+                propertyInfo: typeof(follow_up_medications).GetProperty("warfarin_dosage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<warfarin_dosage>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            warfarin_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var warfarin_dose_unit = runtimeEntityType.AddProperty(
+                "warfarin_dose_unit",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("warfarin_dose_unit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<warfarin_dose_unit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            warfarin_dose_unit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var warfarin_frequency = runtimeEntityType.AddProperty(
+                "warfarin_frequency",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_medications).GetProperty("warfarin_frequency", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_medications).GetField("<warfarin_frequency>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            warfarin_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var key = runtimeEntityType.AddKey(
+                new[] { id });
+            runtimeEntityType.SetPrimaryKey(key);
+
+            var index = runtimeEntityType.AddIndex(
+                new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { project_id, card_id, card_sub_id },
+                name: "IX_follow_up_medications_pe_card");
+
+            var index1 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id },
+                name: "IX_follow_up_medications_pe_id");
+
+            var index2 = runtimeEntityType.AddIndex(
+                new[] { project_id },
+                name: "IX_follow_up_medications_pe_project_id");
+
+            var index3 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id, card_id, card_sub_id },
+                name: "UIX_follow_up_medications_unique",
+                unique: true);
+
+            return runtimeEntityType;
+        }
+
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },

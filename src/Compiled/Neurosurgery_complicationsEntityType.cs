@@ -5,6 +5,7 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 #pragma warning disable 219, 612, 618
 #nullable disable
@@ -13,6 +14,1174 @@ namespace Dorrinor.Models.Compiled
 {
     public partial class Neurosurgery_complicationsEntityType
     {
+        public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
+        {
+            var runtimeEntityType = model.AddEntityType(
+                "Dorrinor.Models.neurosurgery_complications",
+                typeof(neurosurgery_complications),
+                baseEntityType,
+                propertyCount: 138,
+                navigationCount: 2,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 1,
+                namedIndexCount: 4,
+                keyCount: 1);
+
+            var id = runtimeEntityType.AddProperty(
+                "id",
+                typeof(Guid),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                afterSaveBehavior: PropertySaveBehavior.Throw,
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var acute_thrombosis_formation = runtimeEntityType.AddProperty(
+                "acute_thrombosis_formation",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("acute_thrombosis_formation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<acute_thrombosis_formation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            acute_thrombosis_formation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var aneurysm_bearing_artery_occlusion = runtimeEntityType.AddProperty(
+                "aneurysm_bearing_artery_occlusion",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("aneurysm_bearing_artery_occlusion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<aneurysm_bearing_artery_occlusion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            aneurysm_bearing_artery_occlusion.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var aneurysm_neck_branch_vessel_occlusion = runtimeEntityType.AddProperty(
+                "aneurysm_neck_branch_vessel_occlusion",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("aneurysm_neck_branch_vessel_occlusion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<aneurysm_neck_branch_vessel_occlusion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            aneurysm_neck_branch_vessel_occlusion.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var aneurysm_rupture = runtimeEntityType.AddProperty(
+                "aneurysm_rupture",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("aneurysm_rupture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<aneurysm_rupture>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            aneurysm_rupture.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var arterial_dissection = runtimeEntityType.AddProperty(
+                "arterial_dissection",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("arterial_dissection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<arterial_dissection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            arterial_dissection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var avm_postoperative_complication = runtimeEntityType.AddProperty(
+                "avm_postoperative_complication",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("avm_postoperative_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<avm_postoperative_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            avm_postoperative_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_id = runtimeEntityType.AddProperty(
+                "card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_name = runtimeEntityType.AddProperty(
+                "card_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_sub_id = runtimeEntityType.AddProperty(
+                "card_sub_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var central_infection_detail = runtimeEntityType.AddProperty(
+                "central_infection_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("central_infection_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<central_infection_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            central_infection_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebral_herniation_onset_time = runtimeEntityType.AddProperty(
+                "cerebral_herniation_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_herniation_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_herniation_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_herniation_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            cerebral_herniation_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var cerebral_herniation_type = runtimeEntityType.AddProperty(
+                "cerebral_herniation_type",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_herniation_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_herniation_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_herniation_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebral_infarction = runtimeEntityType.AddProperty(
+                "cerebral_infarction",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_infarction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_infarction>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_infarction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebral_infarction_detail = runtimeEntityType.AddProperty(
+                "cerebral_infarction_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_infarction_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_infarction_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_infarction_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebral_infarction_onset_time = runtimeEntityType.AddProperty(
+                "cerebral_infarction_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_infarction_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_infarction_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_infarction_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            cerebral_infarction_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var cerebral_infarction_surgical_details = runtimeEntityType.AddProperty(
+                "cerebral_infarction_surgical_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_infarction_surgical_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_infarction_surgical_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_infarction_surgical_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebral_infarction_surgical_treatment = runtimeEntityType.AddProperty(
+                "cerebral_infarction_surgical_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_infarction_surgical_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_infarction_surgical_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_infarction_surgical_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebral_infarction_type = runtimeEntityType.AddProperty(
+                "cerebral_infarction_type",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cerebral_infarction_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cerebral_infarction_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cerebral_infarction_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var chordoma_perioperative_complication = runtimeEntityType.AddProperty(
+                "chordoma_perioperative_complication",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("chordoma_perioperative_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<chordoma_perioperative_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            chordoma_perioperative_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var chordoma_post_op_other_complication_details = runtimeEntityType.AddProperty(
+                "chordoma_post_op_other_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("chordoma_post_op_other_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<chordoma_post_op_other_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            chordoma_post_op_other_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cranial_nerve_injury = runtimeEntityType.AddProperty(
+                "cranial_nerve_injury",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("cranial_nerve_injury", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<cranial_nerve_injury>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cranial_nerve_injury.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var craniopharyngioma_perioperative_complication = runtimeEntityType.AddProperty(
+                "craniopharyngioma_perioperative_complication",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("craniopharyngioma_perioperative_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<craniopharyngioma_perioperative_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            craniopharyngioma_perioperative_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var craniosynostosis_other_postoperative_complication_details = runtimeEntityType.AddProperty(
+                "craniosynostosis_other_postoperative_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("craniosynostosis_other_postoperative_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<craniosynostosis_other_postoperative_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            craniosynostosis_other_postoperative_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var craniosynostosis_postoperative_complication_types_multi = runtimeEntityType.AddProperty(
+                "craniosynostosis_postoperative_complication_types_multi",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("craniosynostosis_postoperative_complication_types_multi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<craniosynostosis_postoperative_complication_types_multi>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            craniosynostosis_postoperative_complication_types_multi.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var craniotomy_complication_details = runtimeEntityType.AddProperty(
+                "craniotomy_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("craniotomy_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<craniotomy_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            craniotomy_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_at = runtimeEntityType.AddProperty(
+                "created_at",
+                typeof(DateTime),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            created_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            created_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            created_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var created_by = runtimeEntityType.AddProperty(
+                "created_by",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_by_name = runtimeEntityType.AddProperty(
+                "created_by_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var csf_leak_location = runtimeEntityType.AddProperty(
+                "csf_leak_location",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("csf_leak_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<csf_leak_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            csf_leak_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var csf_leak_treatment = runtimeEntityType.AddProperty(
+                "csf_leak_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("csf_leak_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<csf_leak_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            csf_leak_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dbs_complication_details = runtimeEntityType.AddProperty(
+                "dbs_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("dbs_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<dbs_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dbs_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dbs_complication_type = runtimeEntityType.AddProperty(
+                "dbs_complication_type",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("dbs_complication_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<dbs_complication_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dbs_complication_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_id = runtimeEntityType.AddProperty(
+                "department_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_name = runtimeEntityType.AddProperty(
+                "department_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var diabetes_insipidus_detail = runtimeEntityType.AddProperty(
+                "diabetes_insipidus_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("diabetes_insipidus_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<diabetes_insipidus_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            diabetes_insipidus_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var diabetes_insipidus_onset_time = runtimeEntityType.AddProperty(
+                "diabetes_insipidus_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("diabetes_insipidus_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<diabetes_insipidus_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            diabetes_insipidus_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            diabetes_insipidus_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var dissection_site = runtimeEntityType.AddProperty(
+                "dissection_site",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("dissection_site", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<dissection_site>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dissection_site.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var encephalocele = runtimeEntityType.AddProperty(
+                "encephalocele",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("encephalocele", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<encephalocele>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            encephalocele.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var encephalocele_complication_name = runtimeEntityType.AddProperty(
+                "encephalocele_complication_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("encephalocele_complication_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<encephalocele_complication_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            encephalocele_complication_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var encephalocele_treatment_method = runtimeEntityType.AddProperty(
+                "encephalocele_treatment_method",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("encephalocele_treatment_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<encephalocele_treatment_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            encephalocele_treatment_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var epidural_hematoma_detail = runtimeEntityType.AddProperty(
+                "epidural_hematoma_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("epidural_hematoma_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<epidural_hematoma_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            epidural_hematoma_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var epilepsy_occurrence = runtimeEntityType.AddProperty(
+                "epilepsy_occurrence",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("epilepsy_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<epilepsy_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            epilepsy_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var epilepsy_onset_time = runtimeEntityType.AddProperty(
+                "epilepsy_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("epilepsy_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<epilepsy_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            epilepsy_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            epilepsy_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var epilepsy_spongiform = runtimeEntityType.AddProperty(
+                "epilepsy_spongiform",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("epilepsy_spongiform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<epilepsy_spongiform>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            epilepsy_spongiform.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var foramen_magnum_herniation_detail = runtimeEntityType.AddProperty(
+                "foramen_magnum_herniation_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("foramen_magnum_herniation_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<foramen_magnum_herniation_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            foramen_magnum_herniation_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_id = runtimeEntityType.AddProperty(
+                "form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_name = runtimeEntityType.AddProperty(
+                "form_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_id = runtimeEntityType.AddProperty(
+                "form_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_name = runtimeEntityType.AddProperty(
+                "form_set_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var has_intraoperative_adverse_event = runtimeEntityType.AddProperty(
+                "has_intraoperative_adverse_event",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("has_intraoperative_adverse_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<has_intraoperative_adverse_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            has_intraoperative_adverse_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var has_puncture_site_csf_leak = runtimeEntityType.AddProperty(
+                "has_puncture_site_csf_leak",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("has_puncture_site_csf_leak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<has_puncture_site_csf_leak>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            has_puncture_site_csf_leak.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var headache_spongiform = runtimeEntityType.AddProperty(
+                "headache_spongiform",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("headache_spongiform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<headache_spongiform>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            headache_spongiform.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hematoma_treatment = runtimeEntityType.AddProperty(
+                "hematoma_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hematoma_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hematoma_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hematoma_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hemorrhage_diagnostic_basis = runtimeEntityType.AddProperty(
+                "hemorrhage_diagnostic_basis",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hemorrhage_diagnostic_basis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hemorrhage_diagnostic_basis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hemorrhage_diagnostic_basis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hemorrhage_onset_time = runtimeEntityType.AddProperty(
+                "hemorrhage_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hemorrhage_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hemorrhage_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hemorrhage_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            hemorrhage_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var hemorrhage_other_basis = runtimeEntityType.AddProperty(
+                "hemorrhage_other_basis",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hemorrhage_other_basis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hemorrhage_other_basis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hemorrhage_other_basis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hemorrhage_surgical_details = runtimeEntityType.AddProperty(
+                "hemorrhage_surgical_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hemorrhage_surgical_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hemorrhage_surgical_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hemorrhage_surgical_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_id = runtimeEntityType.AddProperty(
+                "hospital_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_name = runtimeEntityType.AddProperty(
+                "hospital_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hydrocephalus_detail = runtimeEntityType.AddProperty(
+                "hydrocephalus_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hydrocephalus_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hydrocephalus_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hydrocephalus_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hydrocephalus_diagnostic_basis = runtimeEntityType.AddProperty(
+                "hydrocephalus_diagnostic_basis",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hydrocephalus_diagnostic_basis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hydrocephalus_diagnostic_basis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hydrocephalus_diagnostic_basis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hydrocephalus_occurrence = runtimeEntityType.AddProperty(
+                "hydrocephalus_occurrence",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hydrocephalus_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hydrocephalus_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hydrocephalus_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hydrocephalus_onset_time = runtimeEntityType.AddProperty(
+                "hydrocephalus_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hydrocephalus_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hydrocephalus_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hydrocephalus_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            hydrocephalus_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var hydrocephalus_other_basis = runtimeEntityType.AddProperty(
+                "hydrocephalus_other_basis",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("hydrocephalus_other_basis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<hydrocephalus_other_basis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hydrocephalus_other_basis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var incision_infection_detail = runtimeEntityType.AddProperty(
+                "incision_infection_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("incision_infection_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<incision_infection_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            incision_infection_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var infection_diagnostic_basis = runtimeEntityType.AddProperty(
+                "infection_diagnostic_basis",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("infection_diagnostic_basis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<infection_diagnostic_basis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            infection_diagnostic_basis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var infection_onset_time = runtimeEntityType.AddProperty(
+                "infection_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("infection_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<infection_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            infection_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            infection_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var interventional_complication_details = runtimeEntityType.AddProperty(
+                "interventional_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("interventional_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<interventional_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            interventional_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var interventional_complication_type = runtimeEntityType.AddProperty(
+                "interventional_complication_type",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("interventional_complication_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<interventional_complication_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            interventional_complication_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var interventional_therapy_complication = runtimeEntityType.AddProperty(
+                "interventional_therapy_complication",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("interventional_therapy_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<interventional_therapy_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            interventional_therapy_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intracerebral_hematoma_detail = runtimeEntityType.AddProperty(
+                "intracerebral_hematoma_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intracerebral_hematoma_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intracerebral_hematoma_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intracerebral_hematoma_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intracerebral_hemorrhage_location = runtimeEntityType.AddProperty(
+                "intracerebral_hemorrhage_location",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intracerebral_hemorrhage_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intracerebral_hemorrhage_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intracerebral_hemorrhage_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intracerebral_hemorrhage_occurrence = runtimeEntityType.AddProperty(
+                "intracerebral_hemorrhage_occurrence",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intracerebral_hemorrhage_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intracerebral_hemorrhage_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intracerebral_hemorrhage_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intracerebral_hemorrhage_surgical_treatment = runtimeEntityType.AddProperty(
+                "intracerebral_hemorrhage_surgical_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intracerebral_hemorrhage_surgical_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intracerebral_hemorrhage_surgical_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intracerebral_hemorrhage_surgical_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intracerebral_hemorrhage_type = runtimeEntityType.AddProperty(
+                "intracerebral_hemorrhage_type",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intracerebral_hemorrhage_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intracerebral_hemorrhage_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intracerebral_hemorrhage_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_adverse_event_details = runtimeEntityType.AddProperty(
+                "intraoperative_adverse_event_details",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intraoperative_adverse_event_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intraoperative_adverse_event_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_adverse_event_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_aneurysm_rupture = runtimeEntityType.AddProperty(
+                "intraoperative_aneurysm_rupture",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intraoperative_aneurysm_rupture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intraoperative_aneurysm_rupture>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_aneurysm_rupture.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_complication = runtimeEntityType.AddProperty(
+                "intraoperative_complication",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intraoperative_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intraoperative_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_complication_meningioma = runtimeEntityType.AddProperty(
+                "intraoperative_complication_meningioma",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("intraoperative_complication_meningioma", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<intraoperative_complication_meningioma>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_complication_meningioma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_valid = runtimeEntityType.AddProperty(
+                "is_valid",
+                typeof(bool),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: true);
+            is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var major_vessel_rupture = runtimeEntityType.AddProperty(
+                "major_vessel_rupture",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("major_vessel_rupture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<major_vessel_rupture>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            major_vessel_rupture.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var major_vessel_rupture_complication_name = runtimeEntityType.AddProperty(
+                "major_vessel_rupture_complication_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("major_vessel_rupture_complication_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<major_vessel_rupture_complication_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            major_vessel_rupture_complication_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var major_vessel_rupture_treatment = runtimeEntityType.AddProperty(
+                "major_vessel_rupture_treatment",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("major_vessel_rupture_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<major_vessel_rupture_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            major_vessel_rupture_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nausea_spongiform = runtimeEntityType.AddProperty(
+                "nausea_spongiform",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("nausea_spongiform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<nausea_spongiform>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            nausea_spongiform.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var neurological_dysfunction_spongiform = runtimeEntityType.AddProperty(
+                "neurological_dysfunction_spongiform",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("neurological_dysfunction_spongiform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<neurological_dysfunction_spongiform>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            neurological_dysfunction_spongiform.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var neurosurgical_intraoperative_complication_details = runtimeEntityType.AddProperty(
+                "neurosurgical_intraoperative_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("neurosurgical_intraoperative_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<neurosurgical_intraoperative_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            neurosurgical_intraoperative_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_complication_name = runtimeEntityType.AddProperty(
+                "other_complication_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("other_complication_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<other_complication_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_complication_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_complications_treatment_method = runtimeEntityType.AddProperty(
+                "other_complications_treatment_method",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("other_complications_treatment_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<other_complications_treatment_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_complications_treatment_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_dbs_complication_name = runtimeEntityType.AddProperty(
+                "other_dbs_complication_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("other_dbs_complication_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<other_dbs_complication_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_dbs_complication_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_hematoma_treatment_method = runtimeEntityType.AddProperty(
+                "other_hematoma_treatment_method",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("other_hematoma_treatment_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<other_hematoma_treatment_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_hematoma_treatment_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_hemorrhage_complication_detail = runtimeEntityType.AddProperty(
+                "other_hemorrhage_complication_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("other_hemorrhage_complication_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<other_hemorrhage_complication_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_hemorrhage_complication_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_nervous_system_complication = runtimeEntityType.AddProperty(
+                "other_nervous_system_complication",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("other_nervous_system_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<other_nervous_system_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_nervous_system_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_remote_hematoma_location = runtimeEntityType.AddProperty(
+                "other_remote_hematoma_location",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("other_remote_hematoma_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<other_remote_hematoma_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_remote_hematoma_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_id = runtimeEntityType.AddProperty(
+                "parent_table_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_name = runtimeEntityType.AddProperty(
+                "parent_table_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_event_id = runtimeEntityType.AddProperty(
+                "patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_id = runtimeEntityType.AddProperty(
+                "patient_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_cerebral_infarction_diagnostic_basis = runtimeEntityType.AddProperty(
+                "postoperative_cerebral_infarction_diagnostic_basis",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_cerebral_infarction_diagnostic_basis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_cerebral_infarction_diagnostic_basis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_cerebral_infarction_diagnostic_basis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_cerebral_infarction_supporting_evidence = runtimeEntityType.AddProperty(
+                "postoperative_cerebral_infarction_supporting_evidence",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_cerebral_infarction_supporting_evidence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_cerebral_infarction_supporting_evidence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_cerebral_infarction_supporting_evidence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_chiari_malformation_complications = runtimeEntityType.AddProperty(
+                "postoperative_chiari_malformation_complications",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_chiari_malformation_complications", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_chiari_malformation_complications>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_chiari_malformation_complications.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_complication = runtimeEntityType.AddProperty(
+                "postoperative_complication",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_complication_details = runtimeEntityType.AddProperty(
+                "postoperative_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_complication_onset_time = runtimeEntityType.AddProperty(
+                "postoperative_complication_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_complication_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_complication_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_complication_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            postoperative_complication_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var postoperative_hemorrhage_occurrence = runtimeEntityType.AddProperty(
+                "postoperative_hemorrhage_occurrence",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_hemorrhage_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_hemorrhage_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_hemorrhage_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_hemorrhage_onset_time = runtimeEntityType.AddProperty(
+                "postoperative_hemorrhage_onset_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_hemorrhage_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_hemorrhage_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_hemorrhage_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            postoperative_hemorrhage_onset_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var postoperative_hemorrhage_type = runtimeEntityType.AddProperty(
+                "postoperative_hemorrhage_type",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_hemorrhage_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_hemorrhage_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_hemorrhage_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_infection_details = runtimeEntityType.AddProperty(
+                "postoperative_infection_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_infection_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_infection_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_infection_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_intracranial_infection = runtimeEntityType.AddProperty(
+                "postoperative_intracranial_infection",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_intracranial_infection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_intracranial_infection>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_intracranial_infection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_intracranial_infection_occurrence = runtimeEntityType.AddProperty(
+                "postoperative_intracranial_infection_occurrence",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_intracranial_infection_occurrence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_intracranial_infection_occurrence>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_intracranial_infection_occurrence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_other_complications_details_neuro = runtimeEntityType.AddProperty(
+                "postoperative_other_complications_details_neuro",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_other_complications_details_neuro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_other_complications_details_neuro>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_other_complications_details_neuro.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_remote_hematoma = runtimeEntityType.AddProperty(
+                "postoperative_remote_hematoma",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_remote_hematoma", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_remote_hematoma>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_remote_hematoma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_shunt_complication_details = runtimeEntityType.AddProperty(
+                "postoperative_shunt_complication_details",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_shunt_complication_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_shunt_complication_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_shunt_complication_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_surgical_site_hematoma = runtimeEntityType.AddProperty(
+                "postoperative_surgical_site_hematoma",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_surgical_site_hematoma", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_surgical_site_hematoma>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_surgical_site_hematoma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_surgical_site_hematoma_reoperation_required = runtimeEntityType.AddProperty(
+                "postoperative_surgical_site_hematoma_reoperation_required",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("postoperative_surgical_site_hematoma_reoperation_required", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<postoperative_surgical_site_hematoma_reoperation_required>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_surgical_site_hematoma_reoperation_required.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_id = runtimeEntityType.AddProperty(
+                "project_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_name = runtimeEntityType.AddProperty(
+                "project_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_id = runtimeEntityType.AddProperty(
+                "region_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_name = runtimeEntityType.AddProperty(
+                "region_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var remote_hematoma_location = runtimeEntityType.AddProperty(
+                "remote_hematoma_location",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("remote_hematoma_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<remote_hematoma_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            remote_hematoma_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var remote_hematoma_location_multi_select = runtimeEntityType.AddProperty(
+                "remote_hematoma_location_multi_select",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("remote_hematoma_location_multi_select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<remote_hematoma_location_multi_select>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            remote_hematoma_location_multi_select.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var remote_hematoma_treatment = runtimeEntityType.AddProperty(
+                "remote_hematoma_treatment",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("remote_hematoma_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<remote_hematoma_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            remote_hematoma_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sah_hydrocephalus_onset_duration = runtimeEntityType.AddProperty(
+                "sah_hydrocephalus_onset_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("sah_hydrocephalus_onset_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<sah_hydrocephalus_onset_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            sah_hydrocephalus_onset_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var status_epilepticus_detail = runtimeEntityType.AddProperty(
+                "status_epilepticus_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("status_epilepticus_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<status_epilepticus_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            status_epilepticus_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var subdural_hematoma_detail = runtimeEntityType.AddProperty(
+                "subdural_hematoma_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("subdural_hematoma_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<subdural_hematoma_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            subdural_hematoma_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tentorial_herniation_detail = runtimeEntityType.AddProperty(
+                "tentorial_herniation_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("tentorial_herniation_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<tentorial_herniation_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tentorial_herniation_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var thrombosis_formation_site = runtimeEntityType.AddProperty(
+                "thrombosis_formation_site",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("thrombosis_formation_site", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<thrombosis_formation_site>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            thrombosis_formation_site.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var time_to_puncture_complication = runtimeEntityType.AddProperty(
+                "time_to_puncture_complication",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("time_to_puncture_complication", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<time_to_puncture_complication>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            time_to_puncture_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var transient_seizure_detail = runtimeEntityType.AddProperty(
+                "transient_seizure_detail",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("transient_seizure_detail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<transient_seizure_detail>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            transient_seizure_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_at = runtimeEntityType.AddProperty(
+                "updated_at",
+                typeof(DateTime),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            updated_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var updated_by = runtimeEntityType.AddProperty(
+                "updated_by",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_by_name = runtimeEntityType.AddProperty(
+                "updated_by_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var venous_sinus_rupture = runtimeEntityType.AddProperty(
+                "venous_sinus_rupture",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("venous_sinus_rupture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<venous_sinus_rupture>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            venous_sinus_rupture.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var venous_sinus_rupture_complication_name = runtimeEntityType.AddProperty(
+                "venous_sinus_rupture_complication_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("venous_sinus_rupture_complication_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<venous_sinus_rupture_complication_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            venous_sinus_rupture_complication_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var venous_sinus_rupture_treatment_method = runtimeEntityType.AddProperty(
+                "venous_sinus_rupture_treatment_method",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("venous_sinus_rupture_treatment_method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<venous_sinus_rupture_treatment_method>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            venous_sinus_rupture_treatment_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var vomiting_spongiform = runtimeEntityType.AddProperty(
+                "vomiting_spongiform",
+                typeof(List<string>),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("vomiting_spongiform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<vomiting_spongiform>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            vomiting_spongiform.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_id = runtimeEntityType.AddProperty(
+                "ward_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_name = runtimeEntityType.AddProperty(
+                "ward_name",
+                typeof(string),
+                propertyInfo: typeof(neurosurgery_complications).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosurgery_complications).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var key = runtimeEntityType.AddKey(
+                new[] { id });
+            runtimeEntityType.SetPrimaryKey(key);
+
+            var index = runtimeEntityType.AddIndex(
+                new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { project_id, card_id, card_sub_id },
+                name: "IX_neurosurgery_complications_pe_card");
+
+            var index1 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id },
+                name: "IX_neurosurgery_complications_pe_id");
+
+            var index2 = runtimeEntityType.AddIndex(
+                new[] { project_id },
+                name: "IX_neurosurgery_complications_pe_project_id");
+
+            var index3 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id, card_id, card_sub_id },
+                name: "UIX_neurosurgery_complications_unique",
+                unique: true);
+
+            return runtimeEntityType;
+        }
+
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },

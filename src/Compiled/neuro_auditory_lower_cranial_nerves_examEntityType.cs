@@ -2,6 +2,8 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
+using System.Reflection;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 #pragma warning disable 219, 612, 618
 #nullable disable
@@ -11,6 +13,733 @@ namespace Dorrinor.Models.Compiled
     [EntityFrameworkInternal]
     public partial class Neuro_auditory_lower_cranial_nerves_examEntityType
     {
+        public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
+        {
+            var runtimeEntityType = model.AddEntityType(
+                "Dorrinor.Models.neuro_auditory_lower_cranial_nerves_exam",
+                typeof(neuro_auditory_lower_cranial_nerves_exam),
+                baseEntityType,
+                propertyCount: 82,
+                navigationCount: 2,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 1,
+                namedIndexCount: 4,
+                keyCount: 1);
+
+            var id = runtimeEntityType.AddProperty(
+                "id",
+                typeof(Guid),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                afterSaveBehavior: PropertySaveBehavior.Throw,
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var abnormal_side_accessory_nerve = runtimeEntityType.AddProperty(
+                "abnormal_side_accessory_nerve",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("abnormal_side_accessory_nerve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<abnormal_side_accessory_nerve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            abnormal_side_accessory_nerve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var abnormal_side_hypoglossal_nerve = runtimeEntityType.AddProperty(
+                "abnormal_side_hypoglossal_nerve",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("abnormal_side_hypoglossal_nerve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<abnormal_side_hypoglossal_nerve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            abnormal_side_hypoglossal_nerve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var accessory_nerve_dysfunction_manifestations = runtimeEntityType.AddProperty(
+                "accessory_nerve_dysfunction_manifestations",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("accessory_nerve_dysfunction_manifestations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<accessory_nerve_dysfunction_manifestations>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            accessory_nerve_dysfunction_manifestations.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var accessory_nerve_status = runtimeEntityType.AddProperty(
+                "accessory_nerve_status",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("accessory_nerve_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<accessory_nerve_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            accessory_nerve_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var affected_ear_hearing_distance = runtimeEntityType.AddProperty(
+                "affected_ear_hearing_distance",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("affected_ear_hearing_distance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<affected_ear_hearing_distance>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            affected_ear_hearing_distance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_id = runtimeEntityType.AddProperty(
+                "card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("card_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<card_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_name = runtimeEntityType.AddProperty(
+                "card_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("card_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<card_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var card_sub_id = runtimeEntityType.AddProperty(
+                "card_sub_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("card_sub_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<card_sub_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cochlear_nerve_function_test = runtimeEntityType.AddProperty(
+                "cochlear_nerve_function_test",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("cochlear_nerve_function_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<cochlear_nerve_function_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            cochlear_nerve_function_test.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var comparison_with_contralateral_side = runtimeEntityType.AddProperty(
+                "comparison_with_contralateral_side",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("comparison_with_contralateral_side", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<comparison_with_contralateral_side>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            comparison_with_contralateral_side.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_at = runtimeEntityType.AddProperty(
+                "created_at",
+                typeof(DateTime),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("created_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<created_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            created_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            created_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            created_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var created_by = runtimeEntityType.AddProperty(
+                "created_by",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("created_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<created_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var created_by_name = runtimeEntityType.AddProperty(
+                "created_by_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("created_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<created_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_id = runtimeEntityType.AddProperty(
+                "department_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("department_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<department_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var department_name = runtimeEntityType.AddProperty(
+                "department_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("department_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<department_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dysphagia_symptom = runtimeEntityType.AddProperty(
+                "dysphagia_symptom",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("dysphagia_symptom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<dysphagia_symptom>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            dysphagia_symptom.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var effective_hearing_test = runtimeEntityType.AddProperty(
+                "effective_hearing_test",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("effective_hearing_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<effective_hearing_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            effective_hearing_test.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_id = runtimeEntityType.AddProperty(
+                "form_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("form_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<form_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_name = runtimeEntityType.AddProperty(
+                "form_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("form_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<form_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_id = runtimeEntityType.AddProperty(
+                "form_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("form_set_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<form_set_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var form_set_name = runtimeEntityType.AddProperty(
+                "form_set_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("form_set_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<form_set_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var fujita_water_swallowing_test = runtimeEntityType.AddProperty(
+                "fujita_water_swallowing_test",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("fujita_water_swallowing_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<fujita_water_swallowing_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            fujita_water_swallowing_test.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var glossopharyngeal_nerve_dysfunction_manifestations = runtimeEntityType.AddProperty(
+                "glossopharyngeal_nerve_dysfunction_manifestations",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("glossopharyngeal_nerve_dysfunction_manifestations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<glossopharyngeal_nerve_dysfunction_manifestations>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            glossopharyngeal_nerve_dysfunction_manifestations.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var glossopharyngeal_nerve_status = runtimeEntityType.AddProperty(
+                "glossopharyngeal_nerve_status",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("glossopharyngeal_nerve_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<glossopharyngeal_nerve_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            glossopharyngeal_nerve_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hearing_decline = runtimeEntityType.AddProperty(
+                "hearing_decline",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hearing_decline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hearing_decline>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hearing_decline.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hearing_decline_onset_time = runtimeEntityType.AddProperty(
+                "hearing_decline_onset_time",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hearing_decline_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hearing_decline_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hearing_decline_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hearing_level_aao_nhs_grading = runtimeEntityType.AddProperty(
+                "hearing_level_aao_nhs_grading",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hearing_level_aao_nhs_grading", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hearing_level_aao_nhs_grading>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hearing_level_aao_nhs_grading.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hearing_preservation = runtimeEntityType.AddProperty(
+                "hearing_preservation",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hearing_preservation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hearing_preservation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hearing_preservation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hearing_side = runtimeEntityType.AddProperty(
+                "hearing_side",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hearing_side", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hearing_side>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hearing_side.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_id = runtimeEntityType.AddProperty(
+                "hospital_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hospital_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hospital_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hospital_name = runtimeEntityType.AddProperty(
+                "hospital_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hospital_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hospital_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hypoglossal_nerve_dysfunction_manifestations = runtimeEntityType.AddProperty(
+                "hypoglossal_nerve_dysfunction_manifestations",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hypoglossal_nerve_dysfunction_manifestations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hypoglossal_nerve_dysfunction_manifestations>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hypoglossal_nerve_dysfunction_manifestations.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hypoglossal_nerve_status = runtimeEntityType.AddProperty(
+                "hypoglossal_nerve_status",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hypoglossal_nerve_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hypoglossal_nerve_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hypoglossal_nerve_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hypoglossal_nerve_tongue_atrophy_symptom = runtimeEntityType.AddProperty(
+                "hypoglossal_nerve_tongue_atrophy_symptom",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("hypoglossal_nerve_tongue_atrophy_symptom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<hypoglossal_nerve_tongue_atrophy_symptom>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hypoglossal_nerve_tongue_atrophy_symptom.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intensity_dysphagia = runtimeEntityType.AddProperty(
+                "intensity_dysphagia",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("intensity_dysphagia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<intensity_dysphagia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            intensity_dysphagia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_valid = runtimeEntityType.AddProperty(
+                "is_valid",
+                typeof(bool),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: true);
+            is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var left_ear_hearing = runtimeEntityType.AddProperty(
+                "left_ear_hearing",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("left_ear_hearing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<left_ear_hearing>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            left_ear_hearing.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var left_side_duration_accessory_nerve = runtimeEntityType.AddProperty(
+                "left_side_duration_accessory_nerve",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("left_side_duration_accessory_nerve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<left_side_duration_accessory_nerve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            left_side_duration_accessory_nerve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var left_side_duration_hypoglossal_nerve = runtimeEntityType.AddProperty(
+                "left_side_duration_hypoglossal_nerve",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("left_side_duration_hypoglossal_nerve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<left_side_duration_hypoglossal_nerve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            left_side_duration_hypoglossal_nerve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var palatine_uvula_symptom_present = runtimeEntityType.AddProperty(
+                "palatine_uvula_symptom_present",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("palatine_uvula_symptom_present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<palatine_uvula_symptom_present>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            palatine_uvula_symptom_present.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_id = runtimeEntityType.AddProperty(
+                "parent_table_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("parent_table_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<parent_table_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parent_table_name = runtimeEntityType.AddProperty(
+                "parent_table_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("parent_table_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<parent_table_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_event_id = runtimeEntityType.AddProperty(
+                "patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("patient_event_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<patient_event_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var patient_id = runtimeEntityType.AddProperty(
+                "patient_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("patient_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<patient_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pharyngeal_reflex_present = runtimeEntityType.AddProperty(
+                "pharyngeal_reflex_present",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("pharyngeal_reflex_present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<pharyngeal_reflex_present>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pharyngeal_reflex_present.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_pure_tone_audiometry = runtimeEntityType.AddProperty(
+                "postoperative_pure_tone_audiometry",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("postoperative_pure_tone_audiometry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<postoperative_pure_tone_audiometry>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_pure_tone_audiometry.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_id = runtimeEntityType.AddProperty(
+                "project_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("project_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<project_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var project_name = runtimeEntityType.AddProperty(
+                "project_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("project_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<project_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rear_cranial_nerve_abnormal_location = runtimeEntityType.AddProperty(
+                "rear_cranial_nerve_abnormal_location",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("rear_cranial_nerve_abnormal_location", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<rear_cranial_nerve_abnormal_location>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            rear_cranial_nerve_abnormal_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rear_cranial_nerve_symptoms_present = runtimeEntityType.AddProperty(
+                "rear_cranial_nerve_symptoms_present",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("rear_cranial_nerve_symptoms_present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<rear_cranial_nerve_symptoms_present>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            rear_cranial_nerve_symptoms_present.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_id = runtimeEntityType.AddProperty(
+                "region_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("region_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<region_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var region_name = runtimeEntityType.AddProperty(
+                "region_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("region_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<region_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var right_ear_hearing = runtimeEntityType.AddProperty(
+                "right_ear_hearing",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("right_ear_hearing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<right_ear_hearing>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            right_ear_hearing.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var right_side_duration_accessory_nerve = runtimeEntityType.AddProperty(
+                "right_side_duration_accessory_nerve",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("right_side_duration_accessory_nerve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<right_side_duration_accessory_nerve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            right_side_duration_accessory_nerve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var right_side_duration_hypoglossal_nerve = runtimeEntityType.AddProperty(
+                "right_side_duration_hypoglossal_nerve",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("right_side_duration_hypoglossal_nerve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<right_side_duration_hypoglossal_nerve>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            right_side_duration_hypoglossal_nerve.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rinne_test = runtimeEntityType.AddProperty(
+                "rinne_test",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("rinne_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<rinne_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            rinne_test.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sternocleidomastoid_muscle_neck_turning_symptom_left = runtimeEntityType.AddProperty(
+                "sternocleidomastoid_muscle_neck_turning_symptom_left",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("sternocleidomastoid_muscle_neck_turning_symptom_left", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<sternocleidomastoid_muscle_neck_turning_symptom_left>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sternocleidomastoid_muscle_neck_turning_symptom_left.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sternocleidomastoid_muscle_neck_turning_symptom_right = runtimeEntityType.AddProperty(
+                "sternocleidomastoid_muscle_neck_turning_symptom_right",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("sternocleidomastoid_muscle_neck_turning_symptom_right", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<sternocleidomastoid_muscle_neck_turning_symptom_right>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sternocleidomastoid_muscle_neck_turning_symptom_right.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sternocleidomastoid_muscle_torticollis_symptom_left = runtimeEntityType.AddProperty(
+                "sternocleidomastoid_muscle_torticollis_symptom_left",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("sternocleidomastoid_muscle_torticollis_symptom_left", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<sternocleidomastoid_muscle_torticollis_symptom_left>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sternocleidomastoid_muscle_torticollis_symptom_left.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sternocleidomastoid_muscle_torticollis_symptom_right = runtimeEntityType.AddProperty(
+                "sternocleidomastoid_muscle_torticollis_symptom_right",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("sternocleidomastoid_muscle_torticollis_symptom_right", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<sternocleidomastoid_muscle_torticollis_symptom_right>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sternocleidomastoid_muscle_torticollis_symptom_right.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var swallowing_duration = runtimeEntityType.AddProperty(
+                "swallowing_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("swallowing_duration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<swallowing_duration>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            swallowing_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tinnitus_description = runtimeEntityType.AddProperty(
+                "tinnitus_description",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("tinnitus_description", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<tinnitus_description>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tinnitus_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tinnitus_onset_time = runtimeEntityType.AddProperty(
+                "tinnitus_onset_time",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("tinnitus_onset_time", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<tinnitus_onset_time>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tinnitus_onset_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tinnitus_present = runtimeEntityType.AddProperty(
+                "tinnitus_present",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("tinnitus_present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<tinnitus_present>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tinnitus_present.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tongue_deviation_presente = runtimeEntityType.AddProperty(
+                "tongue_deviation_presente",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("tongue_deviation_presente", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<tongue_deviation_presente>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tongue_deviation_presente.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tongue_pharyngeal_vagus_symptoms = runtimeEntityType.AddProperty(
+                "tongue_pharyngeal_vagus_symptoms",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("tongue_pharyngeal_vagus_symptoms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<tongue_pharyngeal_vagus_symptoms>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tongue_pharyngeal_vagus_symptoms.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tongue_protrusion_tremor_symptom_present = runtimeEntityType.AddProperty(
+                "tongue_protrusion_tremor_symptom_present",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("tongue_protrusion_tremor_symptom_present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<tongue_protrusion_tremor_symptom_present>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            tongue_protrusion_tremor_symptom_present.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var trapezius_shoulder_elevation_symptom_left = runtimeEntityType.AddProperty(
+                "trapezius_shoulder_elevation_symptom_left",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("trapezius_shoulder_elevation_symptom_left", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<trapezius_shoulder_elevation_symptom_left>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            trapezius_shoulder_elevation_symptom_left.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var trapezius_shoulder_elevation_symptom_right = runtimeEntityType.AddProperty(
+                "trapezius_shoulder_elevation_symptom_right",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("trapezius_shoulder_elevation_symptom_right", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<trapezius_shoulder_elevation_symptom_right>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            trapezius_shoulder_elevation_symptom_right.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var trapezius_shoulder_symptom_left = runtimeEntityType.AddProperty(
+                "trapezius_shoulder_symptom_left",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("trapezius_shoulder_symptom_left", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<trapezius_shoulder_symptom_left>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            trapezius_shoulder_symptom_left.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var trapezius_shoulder_symptom_right = runtimeEntityType.AddProperty(
+                "trapezius_shoulder_symptom_right",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("trapezius_shoulder_symptom_right", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<trapezius_shoulder_symptom_right>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            trapezius_shoulder_symptom_right.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_at = runtimeEntityType.AddProperty(
+                "updated_at",
+                typeof(DateTime),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("updated_at", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<updated_at>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: false,
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+            updated_at.AddAnnotation("Relational:DefaultValueSql", "CURRENT_TIMESTAMP");
+
+            var updated_by = runtimeEntityType.AddProperty(
+                "updated_by",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("updated_by", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<updated_by>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var updated_by_name = runtimeEntityType.AddProperty(
+                "updated_by_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("updated_by_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<updated_by_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var vagus_nerve_dysfunction_manifestations = runtimeEntityType.AddProperty(
+                "vagus_nerve_dysfunction_manifestations",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("vagus_nerve_dysfunction_manifestations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<vagus_nerve_dysfunction_manifestations>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            vagus_nerve_dysfunction_manifestations.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var vagus_nerve_status = runtimeEntityType.AddProperty(
+                "vagus_nerve_status",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("vagus_nerve_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<vagus_nerve_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            vagus_nerve_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var vestibular_dysfunction_manifestations = runtimeEntityType.AddProperty(
+                "vestibular_dysfunction_manifestations",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("vestibular_dysfunction_manifestations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<vestibular_dysfunction_manifestations>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            vestibular_dysfunction_manifestations.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var vestibular_nerve_function_test = runtimeEntityType.AddProperty(
+                "vestibular_nerve_function_test",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("vestibular_nerve_function_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<vestibular_nerve_function_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            vestibular_nerve_function_test.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_id = runtimeEntityType.AddProperty(
+                "ward_id",
+                typeof(Guid?),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("ward_id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<ward_id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ward_name = runtimeEntityType.AddProperty(
+                "ward_name",
+                typeof(string),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("ward_name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var weber_test = runtimeEntityType.AddProperty(
+                "weber_test",
+                typeof(List<string>),
+                propertyInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetProperty("weber_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neuro_auditory_lower_cranial_nerves_exam).GetField("<weber_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            weber_test.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var key = runtimeEntityType.AddKey(
+                new[] { id });
+            runtimeEntityType.SetPrimaryKey(key);
+
+            var index = runtimeEntityType.AddIndex(
+                new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { project_id, card_id, card_sub_id },
+                name: "IX_neuro_auditory_lower_cranial_nerves_exam_pe_card");
+
+            var index1 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id },
+                name: "IX_neuro_auditory_lower_cranial_nerves_exam_pe_id");
+
+            var index2 = runtimeEntityType.AddIndex(
+                new[] { project_id },
+                name: "IX_neuro_auditory_lower_cranial_nerves_exam_pe_project_id");
+
+            var index3 = runtimeEntityType.AddIndex(
+                new[] { patient_event_id, card_id, card_sub_id },
+                name: "UIX_neuro_auditory_lower_cranial_nerves_exam_unique",
+                unique: true);
+
+            return runtimeEntityType;
+        }
+
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },
