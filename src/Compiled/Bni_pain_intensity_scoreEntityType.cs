@@ -378,8 +378,8 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade);
 
-            // Both ends of this relationship are marked eagerLoaded. Loading a score also loads
-            // its event, and loading an event loads all of its scores.
+            // Only this end is marked eagerLoaded. Loading a score also loads its event, but an
+            // event's scores load only when included or loaded explicitly.
             var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
@@ -395,8 +395,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<bni_pain_intensity_score>),
                 propertyInfo: typeof(patient_event).GetProperty("bni_pain_intensity_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<bni_pain_intensity_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<bni_pain_intensity_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // Fixes the constraint name to match the existing database rather than relying on EF
             // Core's naming convention.
@@ -406,8 +405,8 @@ namespace Dorrinor.Models.Compiled
 
         /// <summary>
         /// Links a score to its patient. It follows the same rules as CreateForeignKey1: the
-        /// relationship is optional because patient_id is nullable, deletes cascade, and both ends
-        /// are eager-loaded.
+        /// relationship is optional because patient_id is nullable, deletes cascade, and only the
+        /// score's end is eager-loaded.
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
@@ -416,9 +415,8 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade);
 
-            // Eager loading in both directions here and in CreateForeignKey1 means a patient query
-            // also pulls in scores, and through those scores their events. This can widen result
-            // sets considerably.
+            // Eager-loaded, so a score query also loads its patient. A patient's scores load only
+            // when included or loaded explicitly.
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
@@ -432,8 +430,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<bni_pain_intensity_score>),
                 propertyInfo: typeof(patient).GetProperty("bni_pain_intensity_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<bni_pain_intensity_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<bni_pain_intensity_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // Explicit name that must match the constraint in the database.
             runtimeForeignKey.AddAnnotation("Relational:Name", "bni_pain_intensity_score_patient_id_fkey");

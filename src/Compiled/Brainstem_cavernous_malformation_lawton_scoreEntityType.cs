@@ -404,8 +404,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<brainstem_cavernous_malformation_lawton_score>),
                 propertyInfo: typeof(patient_event).GetProperty("brainstem_cavernous_malformation_lawton_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<brainstem_cavernous_malformation_lawton_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<brainstem_cavernous_malformation_lawton_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "brainstem_cavernous_malformation_lawton_s_patient_event_id_fkey");
 
@@ -432,8 +431,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<brainstem_cavernous_malformation_lawton_score>),
                 propertyInfo: typeof(patient).GetProperty("brainstem_cavernous_malformation_lawton_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<brainstem_cavernous_malformation_lawton_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<brainstem_cavernous_malformation_lawton_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "brainstem_cavernous_malformation_lawton_score_patient_id_fkey");
 

@@ -1503,17 +1503,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(cardiovascular_and_hematologic_drugs).GetField("<patient_event>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // The principal side is auto-included as well. Every query on patient_event loads all
-            // of its rows from this table, so the cost of reading events grows with the number of
-            // drug rows attached to them. IgnoreAutoIncludes() on the query turns this off for
-            // that query only.
+            // Not auto-included: an event's rows from this table load only when included or
+            // loaded explicitly.
             var runtimeNavigation = principalEntityType.AddNavigation("cardiovascular_and_hematologic_drugs",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<cardiovascular_and_hematologic_drugs>),
                 propertyInfo: typeof(patient_event).GetProperty("cardiovascular_and_hematologic_drugs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<cardiovascular_and_hematologic_drugs>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<cardiovascular_and_hematologic_drugs>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly));
 
             // The constraint name as it appears in the database. Database errors name the
             // constraint this way, and schema tooling matches on it, so keep it equal to the real
@@ -1546,15 +1543,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(cardiovascular_and_hematologic_drugs).GetField("<patient>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Every patient query also loads all of the patient's rows from this table, in
-            // addition to whatever patient_event brings in.
+            // Not auto-included: a patient's rows from this table load only when included or
+            // loaded explicitly.
             var runtimeNavigation = principalEntityType.AddNavigation("cardiovascular_and_hematologic_drugs",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<cardiovascular_and_hematologic_drugs>),
                 propertyInfo: typeof(patient).GetProperty("cardiovascular_and_hematologic_drugs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<cardiovascular_and_hematologic_drugs>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<cardiovascular_and_hematologic_drugs>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly));
 
             // Keep this name equal to the patient_id constraint in the database, for the same
             // reason as the patient_event constraint.

@@ -727,8 +727,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<cervical_lumbar_joa_score>),
                 propertyInfo: typeof(patient_event).GetProperty("cervical_lumbar_joa_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<cervical_lumbar_joa_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<cervical_lumbar_joa_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "cervical_lumbar_joa_score_patient_event_id_fkey");
             return runtimeForeignKey;
@@ -755,8 +754,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<cervical_lumbar_joa_score>),
                 propertyInfo: typeof(patient).GetProperty("cervical_lumbar_joa_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<cervical_lumbar_joa_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<cervical_lumbar_joa_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "cervical_lumbar_joa_score_patient_id_fkey");
             return runtimeForeignKey;

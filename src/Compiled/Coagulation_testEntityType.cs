@@ -458,7 +458,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(ICollection<coagulation_test>),
                 propertyInfo: typeof(patient_event).GetProperty("coagulation_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(patient_event).GetField("<coagulation_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true,
                 propertyAccessMode: PropertyAccessMode.FieldDuringConstruction);
 
             // This must match the real constraint name in the database, because migrations and
@@ -494,7 +493,6 @@ namespace Dorrinor.Models.Compiled
                 typeof(ICollection<coagulation_test>),
                 propertyInfo: typeof(patient).GetProperty("coagulation_test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(patient).GetField("<coagulation_test>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true,
                 propertyAccessMode: PropertyAccessMode.FieldDuringConstruction);
 
             // This must match the database constraint name for patient_id.

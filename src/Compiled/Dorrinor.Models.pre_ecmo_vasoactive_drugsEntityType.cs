@@ -629,16 +629,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(global::Dorrinor.Models.pre_ecmo_vasoactive_drugs).GetField("<patient_event>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Inverse collection on patient_event. It is also eager-loaded, so the two ends load
-            // each other. EF Core stops cycles of eager navigations, but each query still pulls in
-            // both ends.
+            // Inverse collection on patient_event, loaded only when included or loaded explicitly.
             var pre_ecmo_vasoactive_drugs = principalEntityType.AddNavigation("pre_ecmo_vasoactive_drugs",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.pre_ecmo_vasoactive_drugs>),
                 propertyInfo: typeof(global::Dorrinor.Models.patient_event).GetProperty("pre_ecmo_vasoactive_drugs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<pre_ecmo_vasoactive_drugs>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<pre_ecmo_vasoactive_drugs>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
 
             // The constraint name must match the one in the database, so that migrations and error
             // messages refer to the same constraint.
@@ -648,7 +645,7 @@ namespace Dorrinor.Models.Compiled
 
         /// <summary>
         /// Same shape as CreateForeignKey1, but links patient_id to the id key of the patient type,
-        /// also with Restrict and eager navigations in both directions.
+        /// also with Restrict and only the reference to the patient eager-loaded.
         /// </summary>
         public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeForeignKey CreateForeignKey2(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType declaringEntityType, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType principalEntityType)
         {
@@ -671,8 +668,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.pre_ecmo_vasoactive_drugs>),
                 propertyInfo: typeof(global::Dorrinor.Models.patient).GetProperty("pre_ecmo_vasoactive_drugs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.patient).GetField("<pre_ecmo_vasoactive_drugs>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(global::Dorrinor.Models.patient).GetField("<pre_ecmo_vasoactive_drugs>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly));
 
             // The constraint name must match the one in the database.
             runtimeForeignKey.AddAnnotation("Relational:Name", "pre_ecmo_vasoactive_drugs_patient_id_fkey");

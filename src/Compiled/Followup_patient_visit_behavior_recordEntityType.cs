@@ -128,15 +128,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.followup_patient_visit_behavior_record).GetField("<patient>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // This is eager loaded too, so a query for a patient also loads all of that patient's
-            // visit records.
+            // Not eager loaded: a patient's visit records load only when included or loaded
+            // explicitly.
             var followup_patient_visit_behavior_record = principalEntityType.AddNavigation("followup_patient_visit_behavior_record",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.followup_patient_visit_behavior_record>),
                 propertyInfo: typeof(Dorrinor.Models.patient).GetProperty("followup_patient_visit_behavior_record", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<followup_patient_visit_behavior_record>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<followup_patient_visit_behavior_record>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             // The constraint name must match the one in the database so that migrations and error
             // messages refer to the same constraint.
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_followup_patient_visit_behavior_record_patient_id_SysPatient");

@@ -361,8 +361,7 @@ namespace Dorrinor.Models.Compiled
                 deleteBehavior: DeleteBehavior.Cascade);
 
             // Marked eager-loaded, so every query for score rows also loads the patient event
-            // unless the query turns auto-includes off; the same applies to the reverse collection
-            // below, which can make loading either side pull in the other.
+            // unless the query turns auto-includes off. The reverse collection below is not.
             var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
@@ -379,8 +378,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<gose_score>),
                 propertyInfo: typeof(patient_event).GetProperty("gose_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<gose_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<gose_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             runtimeForeignKey.AddAnnotation("Relational:Name", "gose_score_patient_event_id_fkey");
             return runtimeForeignKey;
         }
@@ -412,8 +410,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(ICollection<gose_score>),
                 propertyInfo: typeof(patient).GetProperty("gose_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<gose_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<gose_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             runtimeForeignKey.AddAnnotation("Relational:Name", "gose_score_patient_id_fkey");
             return runtimeForeignKey;
         }

@@ -616,15 +616,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.hpi_brain_tumor_assessment).GetField("<patient_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Inverse collection on patient_event. It is also eager loaded, so loading events
-            // pulls all their assessments.
+            // Inverse collection on patient_event, loaded only when included or loaded explicitly.
             var hpi_brain_tumor_assessment = principalEntityType.AddNavigation("hpi_brain_tumor_assessment",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.hpi_brain_tumor_assessment>),
                 propertyInfo: typeof(Dorrinor.Models.patient_event).GetProperty("hpi_brain_tumor_assessment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<hpi_brain_tumor_assessment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<hpi_brain_tumor_assessment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // Must match the constraint name in the database, since migrations and error messages
             // refer to it by name.
@@ -652,14 +650,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.hpi_brain_tumor_assessment).GetField("<patient>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Inverse collection on patient, also eager loaded.
+            // Inverse collection on patient, loaded only when included or loaded explicitly.
             var hpi_brain_tumor_assessment = principalEntityType.AddNavigation("hpi_brain_tumor_assessment",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.hpi_brain_tumor_assessment>),
                 propertyInfo: typeof(Dorrinor.Models.patient).GetProperty("hpi_brain_tumor_assessment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<hpi_brain_tumor_assessment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<hpi_brain_tumor_assessment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // Must equal the constraint name in the database.
             runtimeForeignKey.AddAnnotation("Relational:Name", "hpi_brain_tumor_assessment_patient_id_fkey");

@@ -576,16 +576,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(hysteroscopy_laparoscopy_surgery).GetField("<patient_event>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
                 eagerLoaded: true);
 
-            // The collection on patient_event is also eager-loaded. Loading a patient event brings
-            // in all of its surgery rows by default, which can be many per event because the
-            // unique rule also involves card columns.
+            // The collection on patient_event is not eager-loaded; it loads only when included or
+            // loaded explicitly.
             var patient_event0 = principalEntityType.AddNavigation("hysteroscopy_laparoscopy_surgery",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<hysteroscopy_laparoscopy_surgery>),
                 propertyInfo: typeof(global::Dorrinor.Models.patient_event).GetProperty("hysteroscopy_laparoscopy_surgery", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
-                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<hysteroscopy_laparoscopy_surgery>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
-                eagerLoaded: true);
+                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<hysteroscopy_laparoscopy_surgery>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic));
 
             // The relational name must match the constraint name in the database. Migrations and
             // error messages refer to it by this name.
@@ -626,8 +624,7 @@ namespace Dorrinor.Models.Compiled
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<hysteroscopy_laparoscopy_surgery>),
                 propertyInfo: typeof(global::Dorrinor.Models.patient).GetProperty("hysteroscopy_laparoscopy_surgery", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
-                fieldInfo: typeof(global::Dorrinor.Models.patient).GetField("<hysteroscopy_laparoscopy_surgery>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
-                eagerLoaded: true);
+                fieldInfo: typeof(global::Dorrinor.Models.patient).GetField("<hysteroscopy_laparoscopy_surgery>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic));
 
             // This constraint name must match the database's foreign key on patient_id.
             runtimeForeignKey.AddAnnotation("Relational:Name", "hysteroscopy_laparoscopy_surgery_patient_id_fkey");

@@ -492,16 +492,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(intrinsic_capacity_screening_whoicope).GetField("<patient_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // This inverse collection is also eager-loaded, so any query for patient_event pulls
-            // in all of its screenings. Its name must match the collection property on
-            // patient_event.
+            // This inverse collection loads only when included or loaded explicitly. Its name
+            // must match the collection property on patient_event.
             var intrinsic_capacity_screening_whoicope = principalEntityType.AddNavigation("intrinsic_capacity_screening_whoicope",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<intrinsic_capacity_screening_whoicope>),
                 propertyInfo: typeof(patient_event).GetProperty("intrinsic_capacity_screening_whoicope", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<intrinsic_capacity_screening_whoicope>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<intrinsic_capacity_screening_whoicope>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // This must match the constraint name in the database. Any schema change or error
             // message refers to the constraint by this name.
@@ -529,15 +527,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(intrinsic_capacity_screening_whoicope).GetField("<patient>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // This is eager-loaded from the patient side too, so querying patients brings back
-            // every screening for each patient.
+            // The collection on patient loads only when included or loaded explicitly.
             var intrinsic_capacity_screening_whoicope = principalEntityType.AddNavigation("intrinsic_capacity_screening_whoicope",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<intrinsic_capacity_screening_whoicope>),
                 propertyInfo: typeof(patient).GetProperty("intrinsic_capacity_screening_whoicope", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<intrinsic_capacity_screening_whoicope>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<intrinsic_capacity_screening_whoicope>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "intrinsic_capacity_screening_whoicope_patient_id_fkey");
             return runtimeForeignKey;

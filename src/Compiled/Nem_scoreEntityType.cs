@@ -482,15 +482,13 @@ public class Nem_scoreEntityType
             fieldInfo: typeof(nem_score).GetField("<patient_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
             eagerLoaded: true);
 
-        // The inverse collection is also eager-loaded. Loading an event therefore pulls in all its
-        // scores, and each score pulls in its patient, so a single query can widen considerably.
+        // The inverse collection loads only when included or loaded explicitly.
         var nem_score = principalEntityType.AddNavigation("nem_score",
             runtimeForeignKey,
             onDependent: false,
             typeof(ICollection<nem_score>),
             propertyInfo: typeof(patient_event).GetProperty("nem_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-            fieldInfo: typeof(patient_event).GetField("<nem_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-            eagerLoaded: true);
+            fieldInfo: typeof(patient_event).GetField("<nem_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
         // This must match the constraint name in the database so migrations and error messages
         // line up.
@@ -523,8 +521,7 @@ public class Nem_scoreEntityType
             onDependent: false,
             typeof(ICollection<nem_score>),
             propertyInfo: typeof(patient).GetProperty("nem_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-            fieldInfo: typeof(patient).GetField("<nem_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-            eagerLoaded: true);
+            fieldInfo: typeof(patient).GetField("<nem_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
         runtimeForeignKey.AddAnnotation("Relational:Name", "nem_score_patient_id_fkey");
 

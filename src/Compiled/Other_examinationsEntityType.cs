@@ -618,17 +618,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(other_examinations).GetField("<patient_event>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // This is the inverse collection, and it is also eager loaded. Every patient_event
-            // query pulls in all of its other_examinations. Together with the navigation above,
-            // this makes auto-includes go both ways, and EF Core stops at cycles rather than
-            // following them again.
+            // This is the inverse collection. It loads only when included or loaded explicitly.
             var other_examinations0 = principalEntityType.AddNavigation("other_examinations",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<other_examinations>),
                 propertyInfo: typeof(patient_event).GetProperty("other_examinations", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<other_examinations>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<other_examinations>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
             // This constraint name must match the foreign key name in the database, so that
             // migrations and error messages line up with the actual schema.
             runtimeForeignKey.AddAnnotation("Relational:Name", "other_examinations_patient_event_id_fkey");
@@ -658,15 +654,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(other_examinations).GetField("<patient>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // This collection is eager loaded on patient, so loading a patient also loads all of
-            // its other examinations.
+            // This collection on patient loads only when included or loaded explicitly.
             var other_examinations0 = principalEntityType.AddNavigation("other_examinations",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<other_examinations>),
                 propertyInfo: typeof(patient).GetProperty("other_examinations", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<other_examinations>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<other_examinations>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
             // This name has to equal the constraint name in the database.
             runtimeForeignKey.AddAnnotation("Relational:Name", "other_examinations_patient_id_fkey");
             return runtimeForeignKey;

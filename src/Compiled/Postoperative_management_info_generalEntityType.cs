@@ -1015,10 +1015,9 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // unique: true marks patient_event_id as a unique foreign key, yet the principal side
-            // is still a collection navigation. Deleting a patient event that records still point
-            // to is not cascaded (NoAction), so the database rejects it.
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { (RuntimeProperty)declaringEntityType.FindProperty("patient_event_id")! }, principalEntityType.FindKey(new[] { (RuntimeProperty)principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, unique: true, required: false);
+            // Deleting a patient event that records still point to is not cascaded (NoAction), so
+            // the database rejects it.
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { (RuntimeProperty)declaringEntityType.FindProperty("patient_event_id")! }, principalEntityType.FindKey(new[] { (RuntimeProperty)principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, required: false);
 
             var patientEvent = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,

@@ -527,16 +527,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.pulmonary_embolism_assessment).GetField("<patient_event>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic),
                 eagerLoaded: true);
 
-            // The inverse collection on patient_event is also eager, so loading a patient_event
-            // brings in all of its assessments. Large visits therefore cost one extra join or
-            // query each time.
+            // The inverse collection on patient_event loads only when included or loaded
+            // explicitly.
             var pulmonary_embolism_assessment = principalEntityType.AddNavigation("pulmonary_embolism_assessment",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.pulmonary_embolism_assessment>),
                 propertyInfo: typeof(Dorrinor.Models.patient_event).GetProperty("pulmonary_embolism_assessment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<pulmonary_embolism_assessment>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<pulmonary_embolism_assessment>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic));
             // The constraint name must match the name in the database, so migrations and error
             // messages refer to the same constraint.
             runtimeForeignKey.AddAnnotation("Relational:Name", "pulmonary_embolism_assessment_patient_event_id_fkey");
@@ -563,15 +561,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.pulmonary_embolism_assessment).GetField("<patient>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic),
                 eagerLoaded: true);
 
-            // The inverse collection on patient is eager too, so loading a patient pulls every
-            // assessment they have across all visits.
+            // The inverse collection on patient loads only when included or loaded explicitly.
             var pulmonary_embolism_assessment = principalEntityType.AddNavigation("pulmonary_embolism_assessment",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.pulmonary_embolism_assessment>),
                 propertyInfo: typeof(Dorrinor.Models.patient).GetProperty("pulmonary_embolism_assessment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<pulmonary_embolism_assessment>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<pulmonary_embolism_assessment>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic));
             // The constraint name must match the existing database constraint on patient_id.
             runtimeForeignKey.AddAnnotation("Relational:Name", "pulmonary_embolism_assessment_patient_id_fkey");
             return runtimeForeignKey;

@@ -443,15 +443,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(stool_routine).GetField("<patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Also eager loaded from the principal side, so loading a patient_event pulls in all
-            // of its stool_routine rows.
+            // Not eager loaded from the principal side: a patient_event's stool_routine rows load
+            // only when included or loaded explicitly.
             var stool_routine = principalEntityType.AddNavigation("stool_routine",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(System.Collections.Generic.ICollection<stool_routine>),
                 propertyInfo: typeof(patient_event).GetProperty("stool_routine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient_event).GetField("<stool_routine>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient_event).GetField("<stool_routine>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // The constraint name must match the existing database foreign key for migrations and
             // error messages to line up.
@@ -479,15 +478,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(stool_routine).GetField("<patient>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Loading a patient eager loads all of its stool_routine rows, which can grow large
-            // for patients with many records.
+            // A patient's stool_routine rows load only when included or loaded explicitly.
             var stool_routine = principalEntityType.AddNavigation("stool_routine",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(System.Collections.Generic.ICollection<stool_routine>),
                 propertyInfo: typeof(patient).GetProperty("stool_routine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(patient).GetField("<stool_routine>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(patient).GetField("<stool_routine>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "stool_routine_patient_id_fkey");
             return runtimeForeignKey;

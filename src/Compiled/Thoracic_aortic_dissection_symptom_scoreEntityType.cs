@@ -773,15 +773,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.thoracic_aortic_dissection_symptom_score).GetField("<patient_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Collection on patient_event holding its scores. It is also eager, so loading an
-            // event brings back all of its score rows. Large result sets follow from that.
+            // Collection on patient_event holding its scores. It loads only when included or
+            // loaded explicitly.
             var thoracic_aortic_dissection_symptom_score = principalEntityType.AddNavigation("thoracic_aortic_dissection_symptom_score",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.thoracic_aortic_dissection_symptom_score>),
                 propertyInfo: typeof(Dorrinor.Models.patient_event).GetProperty("thoracic_aortic_dissection_symptom_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<thoracic_aortic_dissection_symptom_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<thoracic_aortic_dissection_symptom_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // Must match the constraint name in the database. Migrations and error messages refer
             // to the constraint by this name.
@@ -812,14 +811,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.thoracic_aortic_dissection_symptom_score).GetField("<patient>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Eager collection on patient. Loading a patient brings back all of its score rows.
+            // Collection on patient. It loads only when included or loaded explicitly.
             var thoracic_aortic_dissection_symptom_score = principalEntityType.AddNavigation("thoracic_aortic_dissection_symptom_score",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.thoracic_aortic_dissection_symptom_score>),
                 propertyInfo: typeof(Dorrinor.Models.patient).GetProperty("thoracic_aortic_dissection_symptom_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<thoracic_aortic_dissection_symptom_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<thoracic_aortic_dissection_symptom_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             // Database constraint name for the patient link. It must match the name in the
             // database.

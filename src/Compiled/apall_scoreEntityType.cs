@@ -531,15 +531,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.apall_score).GetField("<patient_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // The inverse collection on patient_event is also eager-loaded. Querying patient_event
-            // pulls in all of its scores.
+            // The inverse collection on patient_event loads only when included or loaded
+            // explicitly.
             var apall_score = principalEntityType.AddNavigation("apall_score",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.apall_score>),
                 propertyInfo: typeof(Dorrinor.Models.patient_event).GetProperty("apall_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<apall_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient_event).GetField("<apall_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             // This name must match the constraint name in the database. Migrations and error
             // messages refer to the constraint by this name.
             runtimeForeignKey.AddAnnotation("Relational:Name", "apall_score_patient_event_id_fkey");
@@ -568,14 +567,13 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(Dorrinor.Models.apall_score).GetField("<patient>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 eagerLoaded: true);
 
-            // Loading a patient brings all of its apall_score rows along.
+            // A patient's apall_score rows load only when included or loaded explicitly.
             var apall_score = principalEntityType.AddNavigation("apall_score",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Dorrinor.Models.apall_score>),
                 propertyInfo: typeof(Dorrinor.Models.patient).GetProperty("apall_score", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<apall_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                fieldInfo: typeof(Dorrinor.Models.patient).GetField("<apall_score>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             // Must match the database's foreign key constraint name.
             runtimeForeignKey.AddAnnotation("Relational:Name", "apall_score_patient_id_fkey");
             return runtimeForeignKey;
