@@ -244,7 +244,8 @@ namespace Dorrinor.Models.Compiled
                 typeof(bool),
                 propertyInfo: typeof(contrast_imaging).GetProperty("is_valid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(contrast_imaging).GetField("<is_valid>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                valueGenerated: ValueGenerated.OnAdd);
+                valueGenerated: ValueGenerated.OnAdd,
+                sentinel: false);
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             is_valid.AddAnnotation("Relational:DefaultValue", true);
 
