@@ -300,8 +300,6 @@ public partial class patient_event
 
     public virtual ICollection<followup_record> followup_record { get; set; } = new List<followup_record>();
 
-    public virtual ICollection<followup_referral> followup_referral { get; set; } = new List<followup_referral>();
-
     public virtual form_form_set? form_set { get; set; }
 
     public virtual ICollection<fractional_flow_reserve_examination> fractional_flow_reserve_examination { get; set; } = new List<fractional_flow_reserve_examination>();

@@ -768,6 +768,7 @@ namespace Dorrinor.Models.Compiled
             Followup_referralEntityType.CreateForeignKey2(followup_referral, patient);
             Followup_referralEntityType.CreateForeignKey3(followup_referral, patient_event);
             Followup_referralEntityType.CreateForeignKey4(followup_referral, patient);
+            Followup_referralEntityType.CreateForeignKey5(followup_referral, patient_event);
 
             Followup_unique_patient_tagEntityType.CreateForeignKey1(followup_unique_patient_tag, unique_patient);
 
@@ -1179,6 +1180,7 @@ namespace Dorrinor.Models.Compiled
             Patient_labelEntityType.CreateForeignKey1(patient_label, form_project);
 
             Patient_label_mapEntityType.CreateForeignKey1(patient_label_map, patient);
+            Patient_label_mapEntityType.CreateForeignKey2(patient_label_map, patient_label);
 
             Patient_outpatientEntityType.CreateForeignKey1(patient_outpatient, patient_event);
             Patient_outpatientEntityType.CreateForeignKey2(patient_outpatient, patient);

@@ -23,16 +23,16 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType? baseEntityType = null)
         {
             // The counts given here size the metadata collections up front and must match what the
-            // method actually adds: eight properties, five indexes, one key, with the four foreign
-            // keys and five navigations added by the CreateForeignKey methods.
+            // method actually adds: nine properties, six indexes, one key, with the five foreign
+            // keys and six navigations added by the CreateForeignKey methods.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.followup_referral",
                 typeof(followup_referral),
                 baseEntityType,
-                propertyCount: 8,
-                navigationCount: 5,
-                foreignKeyCount: 4,
-                namedIndexCount: 5,
+                propertyCount: 9,
+                navigationCount: 6,
+                foreignKeyCount: 5,
+                namedIndexCount: 6,
                 keyCount: 1);
 
             // The key is generated on add and throws if changed after saving, so an entity's id is
@@ -100,6 +100,17 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never,
                 sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
             doctor_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var from_patient_event_id = runtimeEntityType.AddProperty(
+                "from_patient_event_id",
+                typeof(Guid?),
+                propertyInfo: typeof(followup_referral).GetProperty("from_patient_event_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(followup_referral).GetField("<from_patient_event_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                sentinel: null);
+            from_patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             var from_patient_id = runtimeEntityType.AddProperty(
                 "from_patient_id",
                 typeof(Guid),
@@ -163,6 +174,10 @@ namespace Dorrinor.Models.Compiled
             var idx_followup_referral_doctor_id = runtimeEntityType.AddIndex(
                 new[] { doctor_id },
                 name: "idx_followup_referral_doctor_id");
+
+            var idx_followup_referral_from_patient_event_id = runtimeEntityType.AddIndex(
+                new[] { from_patient_event_id },
+                name: "idx_followup_referral_from_patient_event_id");
 
             var idx_followup_referral_from_patient_id = runtimeEntityType.AddIndex(
                 new[] { from_patient_id },
@@ -284,12 +299,12 @@ namespace Dorrinor.Models.Compiled
                 eagerLoaded: false,
                 lazyLoadingEnabled: true);
 
-            var followup_referral = principalEntityType.AddNavigation("followup_referral",
+            var followup_referralpatient_event = principalEntityType.AddNavigation("followup_referralpatient_event",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<global::Dorrinor.Models.followup_referral>),
-                propertyInfo: typeof(global::Dorrinor.Models.patient_event).GetProperty("followup_referral", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<followup_referral>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyInfo: typeof(global::Dorrinor.Models.patient_event).GetProperty("followup_referralpatient_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.patient_event).GetField("<followup_referralpatient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 eagerLoaded: false,
                 lazyLoadingEnabled: true);
@@ -332,6 +347,38 @@ namespace Dorrinor.Models.Compiled
                 lazyLoadingEnabled: true);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "fk_followup_referral_patient_id");
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey5(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("from_patient_event_id")! },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.ClientSetNull,
+                unique: false);
+
+            var from_patient_event = declaringEntityType.AddNavigation("from_patient_event",
+                runtimeForeignKey,
+                onDependent: true,
+                typeof(patient_event),
+                propertyInfo: typeof(followup_referral).GetProperty("from_patient_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(followup_referral).GetField("<from_patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                eagerLoaded: false,
+                lazyLoadingEnabled: true);
+
+            var followup_referralfrom_patient_event = principalEntityType.AddNavigation("followup_referralfrom_patient_event",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<followup_referral>),
+                propertyInfo: typeof(patient_event).GetProperty("followup_referralfrom_patient_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<followup_referralfrom_patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                eagerLoaded: false,
+                lazyLoadingEnabled: true);
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "fk_followup_referral_from_patient_event_id");
             return runtimeForeignKey;
         }
 

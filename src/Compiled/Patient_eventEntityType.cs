@@ -25,8 +25,8 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.patient_event",
                 typeof(patient_event),
                 baseEntityType,
-                propertyCount: 17,
-                navigationCount: 304,
+                propertyCount: 30,
+                navigationCount: 305,
                 namedIndexCount: 2,
                 foreignKeyCount: 4,
                 unnamedIndexCount: 3,
@@ -47,6 +47,31 @@ namespace Dorrinor.Models.Compiled
             // database exactly as it is.
             id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var audit_doctor = runtimeEntityType.AddProperty(
+                "audit_doctor",
+                typeof(Guid?),
+                propertyInfo: typeof(patient_event).GetProperty("audit_doctor", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<audit_doctor>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            audit_doctor.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var audit_result = runtimeEntityType.AddProperty(
+                "audit_result",
+                typeof(string),
+                propertyInfo: typeof(patient_event).GetProperty("audit_result", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<audit_result>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            audit_result.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var audit_time = runtimeEntityType.AddProperty(
+                "audit_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(patient_event).GetProperty("audit_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<audit_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            audit_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            audit_time.AddAnnotation("Relational:ColumnType", "timestamp(6) without time zone");
+
             // Numeric precision 5 with scale 2 allows values from -999.99 to 999.99. For example,
             // 87.5 is stored as 87.50, and 87.456 is rounded by PostgreSQL to 87.46. A value of
             // 1000 or more makes the insert fail with a numeric overflow. Null means no percentage
@@ -60,6 +85,15 @@ namespace Dorrinor.Models.Compiled
                 precision: 5,
                 scale: 2);
             completion_percentage.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var create_time = runtimeEntityType.AddProperty(
+                "create_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(patient_event).GetProperty("create_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<create_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            create_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            create_time.AddAnnotation("Relational:ColumnType", "timestamp(6) without time zone");
 
             var event_end_time = runtimeEntityType.AddProperty(
                 "event_end_time",
@@ -103,6 +137,22 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             event_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var event_type_definition_id = runtimeEntityType.AddProperty(
+                "event_type_definition_id",
+                typeof(Guid?),
+                propertyInfo: typeof(patient_event).GetProperty("event_type_definition_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<event_type_definition_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            event_type_definition_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var file_list = runtimeEntityType.AddProperty(
+                "file_list",
+                typeof(List<Guid>),
+                propertyInfo: typeof(patient_event).GetProperty("file_list", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<file_list>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            file_list.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var follow_up_method = runtimeEntityType.AddProperty(
                 "follow_up_method",
                 typeof(string),
@@ -110,6 +160,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(patient_event).GetField("<follow_up_method>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             follow_up_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var followup_education_id = runtimeEntityType.AddProperty(
+                "followup_education_id",
+                typeof(Guid?),
+                propertyInfo: typeof(patient_event).GetProperty("followup_education_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<followup_education_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            followup_education_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // Like patient_id and project_id, this is a non-nullable Guid foreign key. A zero Guid
             // is treated as unset rather than as a real reference.
@@ -128,6 +186,15 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(patient_event).GetField("<form_set_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var input_time = runtimeEntityType.AddProperty(
+                "input_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(patient_event).GetProperty("input_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<input_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            input_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            input_time.AddAnnotation("Relational:ColumnType", "timestamp(6) without time zone");
 
             var is_valid = runtimeEntityType.AddProperty(
                 "is_valid",
@@ -188,6 +255,48 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(patient_event).GetField("<project_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var push_flag = runtimeEntityType.AddProperty(
+                "push_flag",
+                typeof(string),
+                propertyInfo: typeof(patient_event).GetProperty("push_flag", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<push_flag>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            push_flag.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var push_time = runtimeEntityType.AddProperty(
+                "push_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(patient_event).GetProperty("push_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<push_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            push_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            push_time.AddAnnotation("Relational:ColumnType", "timestamp(6) without time zone");
+
+            var scode = runtimeEntityType.AddProperty(
+                "scode",
+                typeof(string),
+                propertyInfo: typeof(patient_event).GetProperty("scode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<scode>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            scode.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var stop_time = runtimeEntityType.AddProperty(
+                "stop_time",
+                typeof(DateTime?),
+                propertyInfo: typeof(patient_event).GetProperty("stop_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<stop_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            stop_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            stop_time.AddAnnotation("Relational:ColumnType", "timestamp(6) without time zone");
+
+            var task_name = runtimeEntityType.AddProperty(
+                "task_name",
+                typeof(string),
+                propertyInfo: typeof(patient_event).GetProperty("task_name", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_event).GetField("<task_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            task_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var unique_patient_id = runtimeEntityType.AddProperty(
                 "unique_patient_id",

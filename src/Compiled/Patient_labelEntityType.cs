@@ -23,7 +23,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(patient_label),
                 baseEntityType,
                 propertyCount: 3,
-                navigationCount: 1,
+                navigationCount: 2,
                 foreignKeyCount: 1,
                 unnamedIndexCount: 1,
                 keyCount: 1);

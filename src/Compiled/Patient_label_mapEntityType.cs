@@ -22,10 +22,10 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.patient_label_map",
                 typeof(patient_label_map),
                 baseEntityType,
-                propertyCount: 3,
+                propertyCount: 4,
                 navigationCount: 1,
-                foreignKeyCount: 1,
-                unnamedIndexCount: 1,
+                foreignKeyCount: 2,
+                unnamedIndexCount: 2,
                 keyCount: 1);
 
             var id = runtimeEntityType.AddProperty(
@@ -53,6 +53,14 @@ namespace Dorrinor.Models.Compiled
             patient_label.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             patient_label.AddAnnotation("Relational:ColumnType", "jsonb");
 
+            var patient_label_id = runtimeEntityType.AddProperty(
+                "patient_label_id",
+                typeof(Guid),
+                propertyInfo: typeof(patient_label_map).GetProperty("patient_label_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_label_map).GetField("<patient_label_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
+            patient_label_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var key = runtimeEntityType.AddKey(
                 new[] { id });
             runtimeEntityType.SetPrimaryKey(key);
@@ -60,6 +68,9 @@ namespace Dorrinor.Models.Compiled
 
             var index = runtimeEntityType.AddIndex(
                 new[] { patient_id });
+
+            var index0 = runtimeEntityType.AddIndex(
+                new[] { patient_label_id });
 
             return runtimeEntityType;
         }
@@ -88,6 +99,26 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(patient).GetField("<patient_label_map>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "fk_patient_label_map_patient_id");
+            return runtimeForeignKey;
+        }
+
+        public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
+        {
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_label_id") },
+                principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
+                principalEntityType,
+                deleteBehavior: DeleteBehavior.ClientSetNull,
+                unique: false,
+                required: true);
+
+            var patient_label_map0 = principalEntityType.AddNavigation("patient_label_map",
+                runtimeForeignKey,
+                onDependent: false,
+                typeof(ICollection<patient_label_map>),
+                propertyInfo: typeof(patient_label).GetProperty("patient_label_map", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_label).GetField("<patient_label_map>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+
+            runtimeForeignKey.AddAnnotation("Relational:Name", "fk_patient_label_map_patient_label_id");
             return runtimeForeignKey;
         }
 
