@@ -94,6 +94,27 @@ public class CareTests
     }
 
     [Fact]
+    public async Task An_event_keeps_its_audit_result_time_and_doctor()
+    {
+        var org = await Db.SeedOrgAsync();
+        var doctor = Db.NewUser();
+        doctor.id = Guid.NewGuid();
+        var ev = Db.NewEvent(org, Db.NewPatient(org));
+        (ev.audit_result, ev.audit_time, ev.audit_doctor) = ("approved", new DateTime(2025, 3, 4, 16, 0, 0), doctor.id);
+        await using (var ctx = Db.Open())
+        {
+            ctx.AddRange(doctor, ev);
+            await ctx.SaveChangesAsync();
+        }
+
+        await using (var ctx = Db.Open())
+        {
+            var read = await ctx.Set<patient_event>().SingleAsync(e => e.id == ev.id);
+            Assert.Equal(("approved", new DateTime(2025, 3, 4, 16, 0, 0), doctor.id), (read.audit_result, read.audit_time, read.audit_doctor));
+        }
+    }
+
+    [Fact]
     public async Task An_inclusion_rule_enrols_patients_and_both_sides_read_the_enrolment()
     {
         var org = await Db.SeedOrgAsync();

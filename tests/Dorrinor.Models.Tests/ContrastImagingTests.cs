@@ -12,8 +12,8 @@ public class ContrastImagingTests
         var org = await Db.SeedOrgAsync();
         var patient = Db.NewPatient(org);
         var ev = Db.NewEvent(org, patient);
-        // id and the timestamps stay at their sentinels and is_valid at its sentinel (true), so the
-        // INSERT leaves them to the column defaults.
+        // id and the timestamps stay at their sentinels, so the INSERT leaves them to the column
+        // defaults; is_valid = true matches no sentinel, so the INSERT writes it.
         var imaging = new contrast_imaging
         {
             patient = patient, patient_event = ev, card_id = Guid.NewGuid(), is_valid = true,
@@ -41,6 +41,24 @@ public class ContrastImagingTests
             Assert.Null(c.segment_location);
             Assert.Equal(72.3457m, c.narrowest_stenosis_rate);
             Assert.Equal(3.5m, c.pressure_gradient);
+        }
+    }
+
+    [Fact]
+    public async Task An_unset_is_valid_takes_the_database_default_true()
+    {
+        var org = await Db.SeedOrgAsync();
+        var patient = Db.NewPatient(org);
+        var imaging = new contrast_imaging { patient = patient, patient_event = Db.NewEvent(org, patient), card_id = Guid.NewGuid() };
+        await using (var ctx = Db.Open())
+        {
+            ctx.Add(imaging);
+            await ctx.SaveChangesAsync();
+        }
+
+        await using (var ctx = Db.Open())
+        {
+            Assert.True((await ctx.Set<contrast_imaging>().SingleAsync(c => c.id == imaging.id)).is_valid);
         }
     }
 

@@ -132,6 +132,37 @@ public class FollowUpTests
     }
 
     [Fact]
+    public async Task A_referral_from_an_event_reads_back_from_both_events()
+    {
+        var org = await Db.SeedOrgAsync();
+        var (from, to) = (Db.NewPatient(org), Db.NewPatient(org));
+        var (fromEvent, toEvent) = (Db.NewEvent(org, from), Db.NewEvent(org, to));
+        var referral = new followup_referral
+        {
+            id = Guid.NewGuid(), doctor = Db.NewUser(), from_patient = from, from_patient_event = fromEvent, patient = to, patient_event = toEvent
+        };
+        await using (var ctx = Db.Open())
+        {
+            ctx.Add(referral);
+            await ctx.SaveChangesAsync();
+        }
+
+        await using (var ctx = Db.Open())
+        {
+            var read = await ctx.Set<followup_referral>().Include(r => r.from_patient_event).SingleAsync(r => r.id == referral.id);
+            Assert.Equal((fromEvent.id, (Guid?)fromEvent.id), (read.from_patient_event.id, read.from_patient_event_id));
+
+            // Read untracked, so each collection holds only what its Include loaded.
+            var fromSide = await ctx.Set<patient_event>().AsNoTracking().Include(e => e.followup_referralfrom_patient_event)
+                .SingleAsync(e => e.id == fromEvent.id);
+            Assert.Equal(referral.id, Assert.Single(fromSide.followup_referralfrom_patient_event).id);
+            var toSide = await ctx.Set<patient_event>().AsNoTracking().Include(e => e.followup_referralpatient_event)
+                .SingleAsync(e => e.id == toEvent.id);
+            Assert.Equal(referral.id, Assert.Single(toSide.followup_referralpatient_event).id);
+        }
+    }
+
+    [Fact]
     public async Task An_article_has_its_category_author_and_read_log()
     {
         var org = await Db.SeedOrgAsync();

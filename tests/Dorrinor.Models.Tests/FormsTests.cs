@@ -46,6 +46,8 @@ public class FormsTests
         var card = NewCard(org, form, "single");
         var table = NewTable();
         var question = NewQuestion(org, card, NewColumn(table, "asa_score"));
+        question.image_hotspots = """[{"id": "h1", "alias": "LAD"}]""";
+        question.related_card_id = card.id;
         await using (var ctx = Db.Open())
         {
             ctx.Add(question);
@@ -66,6 +68,7 @@ public class FormsTests
             Assert.NotEqual(default, c.created_at);
             Assert.Equal((short)1, q.placeholder_width_ratio);
             Assert.False(q.is_required);
+            Assert.Equal(("""[{"id": "h1", "alias": "LAD"}]""", (Guid?)card.id), (q.image_hotspots, q.related_card_id));
             Assert.Equal(["yes", "no"], q.column_definition.option_set);
             Assert.Equal(table.unique_name, q.column_definition.table.unique_name);
             Assert.Equal(q.table_definition_id, q.column_definition.table.id);
