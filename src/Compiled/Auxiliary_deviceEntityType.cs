@@ -26,7 +26,7 @@ namespace Dorrinor.Models.Compiled
     {
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
-            // The counts passed here must match the members added below: 42 properties, 2
+            // The counts passed here must match the members added below: 44 properties, 2
             // navigations, 2 foreign keys, 1 unnamed and 4 named indexes, and 1 key. Adding or
             // removing a property in this method without updating the count breaks model
             // construction. Snapshot tracking finds changes by comparing current values with the
@@ -36,7 +36,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(auxiliary_device),
                 baseEntityType,
                 changeTrackingStrategy: ChangeTrackingStrategy.Snapshot,
-                propertyCount: 42,
+                propertyCount: 44,
                 navigationCount: 2,
                 complexPropertyCount: 0,
                 foreignKeyCount: 2,
@@ -319,6 +319,21 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             machine_technology_assistance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var map_mean_arterial_pressure = runtimeEntityType.AddProperty(
+                "map_mean_arterial_pressure",
+                typeof(decimal?),
+                propertyInfo: typeof(auxiliary_device).GetProperty("map_mean_arterial_pressure", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(auxiliary_device).GetField("<map_mean_arterial_pressure>k__BackingField", BindingFlags.NonPublic | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                precision: 12,
+                scale: 4);
+            map_mean_arterial_pressure.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var parent_table_id = runtimeEntityType.AddProperty(
                 "parent_table_id",
                 typeof(Guid?),
@@ -497,6 +512,19 @@ namespace Dorrinor.Models.Compiled
                 beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             tracheostomy.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tracheostomy_status = runtimeEntityType.AddProperty(
+                "tracheostomy_status",
+                typeof(List<string>),
+                propertyInfo: typeof(auxiliary_device).GetProperty("tracheostomy_status", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(auxiliary_device).GetField("<tracheostomy_status>k__BackingField", BindingFlags.NonPublic | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            tracheostomy_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // Same rule as created_at: the database default applies only on insert when the value
             // is left at 0001-01-01. Nothing in this mapping refreshes it on update, so callers

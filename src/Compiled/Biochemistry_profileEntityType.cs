@@ -43,7 +43,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.biochemistry_profile",
                 typeof(biochemistry_profile),
                 baseEntityType,
-                propertyCount: 64,
+                propertyCount: 66,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -286,6 +286,14 @@ namespace Dorrinor.Models.Compiled
                 scale: 4);
             direct_bilirubin.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             
+            var enteral_nutrition_albumin = runtimeEntityType.AddProperty(
+                "enteral_nutrition_albumin",
+                typeof(string),
+                propertyInfo: typeof(biochemistry_profile).GetProperty("enteral_nutrition_albumin", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(biochemistry_profile).GetField("<enteral_nutrition_albumin>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            enteral_nutrition_albumin.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
             // This is mapped the same way as the lab values: numeric(12,4) and nullable.
             var fev1_fvc_ratio = runtimeEntityType.AddProperty(
                 "fev1_fvc_ratio",
@@ -511,6 +519,14 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             potassium.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var prealbumin = runtimeEntityType.AddProperty(
+                "prealbumin",
+                typeof(string),
+                propertyInfo: typeof(biochemistry_profile).GetProperty("prealbumin", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(biochemistry_profile).GetField("<prealbumin>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            prealbumin.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             
             var project_id = runtimeEntityType.AddProperty(
                 "project_id",

@@ -29,7 +29,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.blood_gas_analysis",
                 typeof(blood_gas_analysis),
                 baseEntityType,
-                propertyCount: 61,
+                propertyCount: 66,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -84,6 +84,19 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             anion_gap.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var best_resuscitation_ph = runtimeEntityType.AddProperty(
+                "best_resuscitation_ph",
+                typeof(decimal?),
+                propertyInfo: typeof(blood_gas_analysis).GetProperty("best_resuscitation_ph", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance),
+                fieldInfo: typeof(blood_gas_analysis).GetField("<best_resuscitation_ph>k__BackingField", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                precision: 12,
+                scale: 4);
+            best_resuscitation_ph.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var bicarbonate_ion = runtimeEntityType.AddProperty(
                 "bicarbonate_ion",
@@ -301,6 +314,17 @@ namespace Dorrinor.Models.Compiled
                 beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecpr_arterial_blood_gas = runtimeEntityType.AddProperty(
+                "ecpr_arterial_blood_gas",
+                typeof(List<string>),
+                propertyInfo: typeof(blood_gas_analysis).GetProperty("ecpr_arterial_blood_gas", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance),
+                fieldInfo: typeof(blood_gas_analysis).GetField("<ecpr_arterial_blood_gas>k__BackingField", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            ecpr_arterial_blood_gas.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var form_id = runtimeEntityType.AddProperty(
                 "form_id",
@@ -576,6 +600,19 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pfr = runtimeEntityType.AddProperty(
+                "pfr",
+                typeof(decimal?),
+                propertyInfo: typeof(blood_gas_analysis).GetProperty("pfr", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance),
+                fieldInfo: typeof(blood_gas_analysis).GetField("<pfr>k__BackingField", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                precision: 12,
+                scale: 4);
+            pfr.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var ph_24h = runtimeEntityType.AddProperty(
                 "ph_24h",
                 typeof(decimal?),
@@ -684,6 +721,17 @@ namespace Dorrinor.Models.Compiled
                 beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resuscitation_blood_gas_ph = runtimeEntityType.AddProperty(
+                "resuscitation_blood_gas_ph",
+                typeof(List<string>),
+                propertyInfo: typeof(blood_gas_analysis).GetProperty("resuscitation_blood_gas_ph", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance),
+                fieldInfo: typeof(blood_gas_analysis).GetField("<resuscitation_blood_gas_ph>k__BackingField", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            resuscitation_blood_gas_ph.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var sodium_ion = runtimeEntityType.AddProperty(
                 "sodium_ion",
@@ -811,6 +859,19 @@ namespace Dorrinor.Models.Compiled
                 beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var worst_resuscitation_ph = runtimeEntityType.AddProperty(
+                "worst_resuscitation_ph",
+                typeof(decimal?),
+                propertyInfo: typeof(blood_gas_analysis).GetProperty("worst_resuscitation_ph", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance),
+                fieldInfo: typeof(blood_gas_analysis).GetField("<worst_resuscitation_ph>k__BackingField", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                precision: 12,
+                scale: 4);
+            worst_resuscitation_ph.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // The table has a single-column key, so id alone identifies a row for tracking and
             // updates.

@@ -28,7 +28,7 @@ namespace Dorrinor.Models.Compiled
                 sharedClrType: false,
                 indexerPropertyInfo: null,
                 propertyBag: false,
-                propertyCount: 45,
+                propertyCount: 48,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -123,6 +123,16 @@ namespace Dorrinor.Models.Compiled
                 scale: 4);
             erythrocyte_sedimentation_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var first_post_ecls_hct = runtimeEntityType.AddProperty(
+                "first_post_ecls_hct",
+                typeof(decimal?),
+                propertyInfo: typeof(blood_routine).GetProperty("first_post_ecls_hct", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(blood_routine).GetField("<first_post_ecls_hct>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            first_post_ecls_hct.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var form_id = runtimeEntityType.AddProperty(
                 "form_id",
                 typeof(Guid?),
@@ -154,6 +164,16 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(blood_routine).GetField("<form_set_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hct_reach_gt_32_percent_time = runtimeEntityType.AddProperty(
+                "hct_reach_gt_32_percent_time",
+                typeof(decimal?),
+                propertyInfo: typeof(blood_routine).GetProperty("hct_reach_gt_32_percent_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(blood_routine).GetField("<hct_reach_gt_32_percent_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            hct_reach_gt_32_percent_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var hemoglobin_measurement = runtimeEntityType.AddProperty(
                 "hemoglobin_measurement",
@@ -322,6 +342,16 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             platelet_volume_distribution_width.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecls_hct_datetime = runtimeEntityType.AddProperty(
+                "pre_ecls_hct_datetime",
+                typeof(DateTime?),
+                propertyInfo: typeof(blood_routine).GetProperty("pre_ecls_hct_datetime", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(blood_routine).GetField("<pre_ecls_hct_datetime>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecls_hct_datetime.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            pre_ecls_hct_datetime.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
 
             var project_id = runtimeEntityType.AddProperty(
                 "project_id",

@@ -14,7 +14,7 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace Dorrinor.Models.Compiled
 {
     /// <summary>
-    /// Runtime metadata for the blood_type_glucose entity: its 34 columns, primary key, five
+    /// Runtime metadata for the blood_type_glucose entity: its 35 columns, primary key, five
     /// indexes, two cascading links and table mapping. Create must run before the foreign key and
     /// annotation methods, because those look up properties and keys that Create adds.
     /// </summary>
@@ -28,13 +28,13 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
-            // The count of 34 matches the AddProperty calls below, and the counts of one unnamed
+            // The count of 35 matches the AddProperty calls below, and the counts of one unnamed
             // and four named indexes match the AddIndex calls near the end.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.blood_type_glucose",
                 typeof(blood_type_glucose),
                 baseEntityType,
-                propertyCount: 34,
+                propertyCount: 35,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -308,6 +308,18 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
 
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var icu_daily_blood_glucose_record = runtimeEntityType.AddProperty(
+                "icu_daily_blood_glucose_record",
+                typeof(string),
+                propertyInfo: typeof(blood_type_glucose).GetProperty("icu_daily_blood_glucose_record", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(blood_type_glucose).GetField("<icu_daily_blood_glucose_record>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            icu_daily_blood_glucose_record.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // is_valid defaults to true in the database. Because the sentinel is also true, a row
             // whose flag is true leaves the column out of the INSERT and gets the default, while

@@ -21,20 +21,20 @@ namespace Dorrinor.Models.Compiled
     public class Brain_tapeEntityType
     {
         /// <summary>
-        /// Builds the entity type with its 46 properties, single key and five indexes. Foreign keys
+        /// Builds the entity type with its 51 properties, single key and five indexes. Foreign keys
         /// and table annotations are added later by CreateForeignKey1, CreateForeignKey2 and
         /// CreateAnnotations, which need the properties this method registers.
         /// </summary>
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts passed here presize the entity's internal collections. They should match
-            // what this method and the foreign key methods actually add: 46 properties, 2
+            // what this method and the foreign key methods actually add: 51 properties, 2
             // navigations on this side, 2 foreign keys, 1 unnamed and 4 named indexes, and 1 key.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.brain_tape",
                 typeof(brain_tape),
                 baseEntityType,
-                propertyCount: 46,
+                propertyCount: 51,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -73,6 +73,38 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(brain_tape).GetField("<accesssories_of_kit>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             accesssories_of_kit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var bci_kit_accessories_clinical_compliance = runtimeEntityType.AddProperty(
+                "bci_kit_accessories_clinical_compliance",
+                typeof(List<string>),
+                propertyInfo: typeof(brain_tape).GetProperty("bci_kit_accessories_clinical_compliance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(brain_tape).GetField("<bci_kit_accessories_clinical_compliance>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            bci_kit_accessories_clinical_compliance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var brain_machine_interface_electrode_lead_tolerance = runtimeEntityType.AddProperty(
+                "brain_machine_interface_electrode_lead_tolerance",
+                typeof(List<string>),
+                propertyInfo: typeof(brain_tape).GetProperty("brain_machine_interface_electrode_lead_tolerance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(brain_tape).GetField("<brain_machine_interface_electrode_lead_tolerance>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            brain_machine_interface_electrode_lead_tolerance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var brain_tape_product_surface_quality = runtimeEntityType.AddProperty(
+                "brain_tape_product_surface_quality",
+                typeof(List<string>),
+                propertyInfo: typeof(brain_tape).GetProperty("brain_tape_product_surface_quality", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(brain_tape).GetField("<brain_tape_product_surface_quality>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            brain_tape_product_surface_quality.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var brain_tape_surgical_product_surface_impurity = runtimeEntityType.AddProperty(
+                "brain_tape_surgical_product_surface_impurity",
+                typeof(List<string>),
+                propertyInfo: typeof(brain_tape).GetProperty("brain_tape_surgical_product_surface_impurity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(brain_tape).GetField("<brain_tape_surgical_product_surface_impurity>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            brain_tape_surgical_product_surface_impurity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var cable_connection = runtimeEntityType.AddProperty(
                 "cable_connection",
@@ -417,6 +449,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(brain_tape).GetField("<surgery_tools>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             surgery_tools.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var surgical_instrument_packaging_sterilization_status = runtimeEntityType.AddProperty(
+                "surgical_instrument_packaging_sterilization_status",
+                typeof(List<string>),
+                propertyInfo: typeof(brain_tape).GetProperty("surgical_instrument_packaging_sterilization_status", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(brain_tape).GetField("<surgical_instrument_packaging_sterilization_status>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            surgical_instrument_packaging_sterilization_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // updated_at follows the same rules as created_at: it takes CURRENT_TIMESTAMP only on
             // insert when left at default(DateTime). Nothing in this mapping refreshes it on

@@ -18,14 +18,14 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts must match exactly what the rest of Create, and the two foreign-key
-            // methods, add: 36 properties, 2 navigations, 2 foreign keys, 1 unnamed and 4 named
+            // methods, add: 37 properties, 2 navigations, 2 foreign keys, 1 unnamed and 4 named
             // indexes, and 1 key. Adding or removing a member without updating them breaks
             // building the model.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.champs_score",
                 typeof(champs_score),
                 baseEntityType,
-                propertyCount: 36,
+                propertyCount: 37,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -384,6 +384,23 @@ namespace Dorrinor.Models.Compiled
                 scale: null,
                 sentinel: null);
             history_of_steroid_use.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hosp_onset_gi_bleeding = runtimeEntityType.AddProperty(
+                "hosp_onset_gi_bleeding",
+                typeof(List<string>),
+                propertyInfo: typeof(champs_score).GetProperty("hosp_onset_gi_bleeding", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(champs_score).GetField("<hosp_onset_gi_bleeding>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                precision: null,
+                scale: null,
+                sentinel: null);
+            hosp_onset_gi_bleeding.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var hospital_id = runtimeEntityType.AddProperty(
                 "hospital_id",

@@ -36,7 +36,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.child_neuropsychological_development_scale",
                 typeof(child_neuropsychological_development_scale),
                 baseEntityType,
-                propertyCount: 78,
+                propertyCount: 80,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -164,6 +164,15 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 valueGenerated: ValueGenerated.Never);
             card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var child_neuro_dev_scale_assessment_period = runtimeEntityType.AddProperty(
+                "child_neuro_dev_scale_assessment_period",
+                typeof(List<string>),
+                propertyInfo: typeof(child_neuropsychological_development_scale).GetProperty("child_neuro_dev_scale_assessment_period", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(child_neuropsychological_development_scale).GetField("<child_neuro_dev_scale_assessment_period>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            child_neuro_dev_scale_assessment_period.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // Conclusions are held as an ordered list of strings in one column. Null and empty
             // remain distinct.
@@ -920,6 +929,17 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 valueGenerated: ValueGenerated.Never);
             updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var visual_tracking_ability_month_age = runtimeEntityType.AddProperty(
+                "visual_tracking_ability_month_age",
+                typeof(decimal?),
+                propertyInfo: typeof(child_neuropsychological_development_scale).GetProperty("visual_tracking_ability_month_age", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(child_neuropsychological_development_scale).GetField("<visual_tracking_ability_month_age>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            visual_tracking_ability_month_age.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // Age in months at numeric(12,4). Null means not recorded.
             var vocal_dialogue_month_age = runtimeEntityType.AddProperty(

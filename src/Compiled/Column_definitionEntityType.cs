@@ -26,7 +26,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.column_definition",
                 typeof(column_definition),
                 baseEntityType,
-                propertyCount: 14,
+                propertyCount: 22,
                 navigationCount: 2,
                 foreignKeyCount: 1,
                 unnamedIndexCount: 1,
@@ -50,6 +50,38 @@ namespace Dorrinor.Models.Compiled
             // The primary key default is evaluated by PostgreSQL. It relies on the
             // uuid_generate_v1() function existing in the database.
             id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v1()");
+
+            var ai_confidence = runtimeEntityType.AddProperty(
+                "ai_confidence",
+                typeof(decimal?),
+                propertyInfo: typeof(column_definition).GetProperty("ai_confidence", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<ai_confidence>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ai_confidence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ai_reasoning = runtimeEntityType.AddProperty(
+                "ai_reasoning",
+                typeof(string),
+                propertyInfo: typeof(column_definition).GetProperty("ai_reasoning", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<ai_reasoning>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ai_reasoning.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ai_status = runtimeEntityType.AddProperty(
+                "ai_status",
+                typeof(string),
+                propertyInfo: typeof(column_definition).GetProperty("ai_status", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<ai_status>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ai_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var concept_id = runtimeEntityType.AddProperty(
+                "concept_id",
+                typeof(Guid?),
+                propertyInfo: typeof(column_definition).GetProperty("concept_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<concept_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            concept_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // This property is not marked nullable, so it maps to a required, non-null column. The
             // same holds for display_name and unique_name.
@@ -110,6 +142,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             keyword.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var normal_range_profile_id = runtimeEntityType.AddProperty(
+                "normal_range_profile_id",
+                typeof(Guid?),
+                propertyInfo: typeof(column_definition).GetProperty("normal_range_profile_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<normal_range_profile_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            normal_range_profile_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var note_cn = runtimeEntityType.AddProperty(
                 "note_cn",
                 typeof(string),
@@ -135,6 +175,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(column_definition).GetField("<option_set>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             option_set.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r4l_code = runtimeEntityType.AddProperty(
+                "r4l_code",
+                typeof(string),
+                propertyInfo: typeof(column_definition).GetProperty("r4l_code", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<r4l_code>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            r4l_code.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // The sentinel and the default are both 0. A sort position of 0 is never sent on
             // insert and comes from the database default instead, with the same result.
@@ -168,6 +216,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(column_definition).GetField("<unique_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             unique_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var unit_profile_id = runtimeEntityType.AddProperty(
+                "unit_profile_id",
+                typeof(Guid?),
+                propertyInfo: typeof(column_definition).GetProperty("unit_profile_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<unit_profile_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            unit_profile_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // Filled by now() only on insert, when left null. This model does not refresh it on
             // later updates.
             var update_time = runtimeEntityType.AddProperty(
@@ -182,6 +238,14 @@ namespace Dorrinor.Models.Compiled
             // conversion, so callers must agree on which zone they use.
             update_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
             update_time.AddAnnotation("Relational:DefaultValueSql", "now()");
+
+            var value_set_id = runtimeEntityType.AddProperty(
+                "value_set_id",
+                typeof(Guid?),
+                propertyInfo: typeof(column_definition).GetProperty("value_set_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(column_definition).GetField("<value_set_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            value_set_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var key = runtimeEntityType.AddKey(
                 new[] { id });

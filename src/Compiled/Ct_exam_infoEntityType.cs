@@ -33,7 +33,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.ct_exam_info",
                 typeof(ct_exam_info),
                 baseEntityType,
-                propertyCount: 55,
+                propertyCount: 56,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -320,6 +320,15 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             intraspinal_hemorrhage_segment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var is_latest_ct_exam_available = runtimeEntityType.AddProperty(
+                "is_latest_ct_exam_available",
+                typeof(List<string>),
+                propertyInfo: typeof(ct_exam_info).GetProperty("is_latest_ct_exam_available", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ct_exam_info).GetField("<is_latest_ct_exam_available>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            is_latest_ct_exam_available.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // is_valid has a database default of true and its sentinel is also true. EF treats a
             // true value as unset and leaves it to the default, which gives true anyway, while

@@ -11,14 +11,14 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType Create(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeModel model, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType baseEntityType = null)
         {
-            // The counts are 50 properties, 2 navigations, 2 foreign keys, 1 key, 1 unnamed index
+            // The counts are 51 properties, 2 navigations, 2 foreign keys, 1 key, 1 unnamed index
             // and 4 named indexes. The two navigations are patient_event and patient. The two
             // inverse collections belong to the principal types, not to this one.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.pre_ecmo_vasoactive_drugs",
                 typeof(global::Dorrinor.Models.pre_ecmo_vasoactive_drugs),
                 baseEntityType,
-                propertyCount: 50,
+                propertyCount: 51,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -283,6 +283,15 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             levosimendan_dosage.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var medication_usage = runtimeEntityType.AddProperty(
+                "medication_usage",
+                typeof(global::System.Collections.Generic.List<string>),
+                propertyInfo: typeof(global::Dorrinor.Models.pre_ecmo_vasoactive_drugs).GetProperty("medication_usage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.pre_ecmo_vasoactive_drugs).GetField("<medication_usage>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true);
+            medication_usage.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var milrinone_dosage = runtimeEntityType.AddProperty(
                 "milrinone_dosage",

@@ -19,14 +19,14 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts passed here size the entity's internal storage, so each one must stay
-            // equal to the matching Add calls below: 73 AddProperty calls, 2 navigations, 2
+            // equal to the matching Add calls below: 85 AddProperty calls, 2 navigations, 2
             // foreign keys, 1 unnamed index, 4 named indexes and 1 key. Adding or removing a field
             // or index without updating its count puts the model out of step with these calls.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.ecmo_complications",
                 typeof(ecmo_complications),
                 baseEntityType,
-                propertyCount: 73,
+                propertyCount: 85,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -218,6 +218,33 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             departmentName.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             
+            var ecmoCardiacTamponadeSubstanceType = runtimeEntityType.AddProperty(
+                "ecmo_cardiac_tamponade_substance_type",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("ecmo_cardiac_tamponade_substance_type", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<ecmo_cardiac_tamponade_substance_type>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            ecmoCardiacTamponadeSubstanceType.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var ecmoComplicationInfectionDiagnosisBasis = runtimeEntityType.AddProperty(
+                "ecmo_complication_infection_diagnosis_basis",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("ecmo_complication_infection_diagnosis_basis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<ecmo_complication_infection_diagnosis_basis>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            ecmoComplicationInfectionDiagnosisBasis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var ecmoComplicationOtherInfectionBacteriaSpecies = runtimeEntityType.AddProperty(
+                "ecmo_complication_other_infection_bacteria_species",
+                typeof(string),
+                propertyInfo: typeof(ecmo_complications).GetProperty("ecmo_complication_other_infection_bacteria_species", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<ecmo_complication_other_infection_bacteria_species>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            ecmoComplicationOtherInfectionBacteriaSpecies.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
             var formId = runtimeEntityType.AddProperty(
                 "form_id",
                 typeof(System.Guid?),
@@ -364,6 +391,60 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             infectionSite.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             
+            var inonInvasiveVentilationAdverseEvents = runtimeEntityType.AddProperty(
+                "inon_invasive_ventilation_adverse_events",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("inon_invasive_ventilation_adverse_events", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<inon_invasive_ventilation_adverse_events>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            inonInvasiveVentilationAdverseEvents.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var inonInvasiveVentilationBarotrauma = runtimeEntityType.AddProperty(
+                "inon_invasive_ventilation_barotrauma",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("inon_invasive_ventilation_barotrauma", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<inon_invasive_ventilation_barotrauma>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            inonInvasiveVentilationBarotrauma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var inonInvasiveVentilationOtherAdverseEvents = runtimeEntityType.AddProperty(
+                "inon_invasive_ventilation_other_adverse_events",
+                typeof(string),
+                propertyInfo: typeof(ecmo_complications).GetProperty("inon_invasive_ventilation_other_adverse_events", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<inon_invasive_ventilation_other_adverse_events>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            inonInvasiveVentilationOtherAdverseEvents.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var invasiveVentilationAdverseEvents = runtimeEntityType.AddProperty(
+                "invasive_ventilation_adverse_events",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("invasive_ventilation_adverse_events", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<invasive_ventilation_adverse_events>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            invasiveVentilationAdverseEvents.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var invasiveVentilationBarotrauma = runtimeEntityType.AddProperty(
+                "invasive_ventilation_barotrauma",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("invasive_ventilation_barotrauma", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<invasive_ventilation_barotrauma>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            invasiveVentilationBarotrauma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var invasiveVentilationOtherAdverseEvents = runtimeEntityType.AddProperty(
+                "invasive_ventilation_other_adverse_events",
+                typeof(string),
+                propertyInfo: typeof(ecmo_complications).GetProperty("invasive_ventilation_other_adverse_events", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<invasive_ventilation_other_adverse_events>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            invasiveVentilationOtherAdverseEvents.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
             // is_valid uses true as its sentinel. When the value is true, EF leaves the column out
             // of the INSERT and the database default (true) applies. When the value is false, it
             // differs from the sentinel and is sent explicitly, so a new row can be stored as
@@ -425,6 +506,33 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             mechanicalComplicationMulti.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var mechanicalVentilationAdverseEvents = runtimeEntityType.AddProperty(
+                "mechanical_ventilation_adverse_events",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("mechanical_ventilation_adverse_events", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<mechanical_ventilation_adverse_events>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            mechanicalVentilationAdverseEvents.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var mechanicalVentilationBarotrauma = runtimeEntityType.AddProperty(
+                "mechanical_ventilation_barotrauma",
+                typeof(List<string>),
+                propertyInfo: typeof(ecmo_complications).GetProperty("mechanical_ventilation_barotrauma", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<mechanical_ventilation_barotrauma>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            mechanicalVentilationBarotrauma.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            
+            var mechanicalVentilationOtherAdverseEvents = runtimeEntityType.AddProperty(
+                "mechanical_ventilation_other_adverse_events",
+                typeof(string),
+                propertyInfo: typeof(ecmo_complications).GetProperty("mechanical_ventilation_other_adverse_events", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(ecmo_complications).GetField("<mechanical_ventilation_other_adverse_events>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            mechanicalVentilationOtherAdverseEvents.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             
             var metabolicInternalEnvironment = runtimeEntityType.AddProperty(
                 "metabolic_internal_environment",

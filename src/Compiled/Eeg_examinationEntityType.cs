@@ -16,7 +16,7 @@ namespace Dorrinor.Models.Compiled
     public class Eeg_examinationEntityType
     {
         /// <summary>
-        /// This builds the runtime description of eeg_examination: its 48 properties, its primary
+        /// This builds the runtime description of eeg_examination: its 49 properties, its primary
         /// key on id, and one unnamed plus four named indexes. Foreign keys and table annotations
         /// are added by the separate methods below, which are called after every entity type
         /// exists.
@@ -30,7 +30,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.eeg_examination",
                 typeof(eeg_examination),
                 baseEntityType,
-                propertyCount: 48,
+                propertyCount: 49,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
                 keyCount: 1,
@@ -166,6 +166,17 @@ namespace Dorrinor.Models.Compiled
                 scale: 4,
                 propertyAccessMode: PropertyAccessMode.PreferField);
             eeg_monitor_day_post_admission.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var eeg_monitoring_admission_day = runtimeEntityType.AddProperty(
+                "eeg_monitoring_admission_day",
+                typeof(decimal?),
+                propertyInfo: typeof(eeg_examination).GetProperty("eeg_monitoring_admission_day", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(eeg_examination).GetField("<eeg_monitoring_admission_day>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                precision: 12,
+                scale: 4,
+                propertyAccessMode: PropertyAccessMode.PreferField);
+            eeg_monitoring_admission_day.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // The column type is set explicitly as timestamp without time zone. That keeps this
             // mapping consistent with the audit timestamps, so the same DateTime kind rules apply

@@ -23,7 +23,7 @@ namespace Dorrinor.Models.Compiled
     public class Family_historyEntityType
     {
         /// <summary>
-        /// Builds the runtime metadata for family_history: 77 scalar properties, the primary key
+        /// Builds the runtime metadata for family_history: 84 scalar properties, the primary key
         /// and five indexes. Foreign keys and navigations are added separately by CreateForeignKey1
         /// and CreateForeignKey2, and table mapping by CreateAnnotations. baseEntityType defaults
         /// to null, which means this type takes part in no inheritance hierarchy.
@@ -31,7 +31,7 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts passed here size the type's internal collections, so keep them equal to
-            // what this method and the two foreign-key methods actually add: 77 properties, 2
+            // what this method and the two foreign-key methods actually add: 84 properties, 2
             // navigations, 2 foreign keys, 1 unnamed index, 4 named indexes and 1 key. Adding or
             // removing a property, index or relation without updating the matching count leaves
             // the runtime model out of step with the entity class.
@@ -39,7 +39,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.family_history",
                 typeof(family_history),
                 baseEntityType,
-                propertyCount: 77,
+                propertyCount: 84,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -727,6 +727,62 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(family_history).GetField("<ward_name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var collateral_relative_relationship = runtimeEntityType.AddProperty(
+                "collateral_relative_relationship",
+                typeof(List<string>),
+                propertyInfo: typeof(family_history).GetProperty("collateral_relative_relationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<collateral_relative_relationship>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            collateral_relative_relationship.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var family_hist_similar_symptom_observed = runtimeEntityType.AddProperty(
+                "family_hist_similar_symptom_observed",
+                typeof(List<string>),
+                propertyInfo: typeof(family_history).GetProperty("family_hist_similar_symptom_observed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<family_hist_similar_symptom_observed>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            family_hist_similar_symptom_observed.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var family_history_number_affected_individuals = runtimeEntityType.AddProperty(
+                "family_history_number_affected_individuals",
+                typeof(List<string>),
+                propertyInfo: typeof(family_history).GetProperty("family_history_number_affected_individuals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<family_history_number_affected_individuals>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            family_history_number_affected_individuals.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var father_other_occupation_details = runtimeEntityType.AddProperty(
+                "father_other_occupation_details",
+                typeof(string),
+                propertyInfo: typeof(family_history).GetProperty("father_other_occupation_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<father_other_occupation_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            father_other_occupation_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var mother_other_occupation_details = runtimeEntityType.AddProperty(
+                "mother_other_occupation_details",
+                typeof(string),
+                propertyInfo: typeof(family_history).GetProperty("mother_other_occupation_details", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<mother_other_occupation_details>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            mother_other_occupation_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var mother_pregnancy_illness_history = runtimeEntityType.AddProperty(
+                "mother_pregnancy_illness_history",
+                typeof(List<string>),
+                propertyInfo: typeof(family_history).GetProperty("mother_pregnancy_illness_history", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<mother_pregnancy_illness_history>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            mother_pregnancy_illness_history.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_relatives_disease_history_present = runtimeEntityType.AddProperty(
+                "other_relatives_disease_history_present",
+                typeof(List<string>),
+                propertyInfo: typeof(family_history).GetProperty("other_relatives_disease_history_present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(family_history).GetField("<other_relatives_disease_history_present>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            other_relatives_disease_history_present.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // The key is the single id column. SetPrimaryKey makes it the identity EF uses for
             // change tracking, and it is the key the two foreign keys above point at on their

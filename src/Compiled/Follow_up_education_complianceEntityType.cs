@@ -17,7 +17,7 @@ namespace Dorrinor.Models.Compiled
     public class Follow_up_education_complianceEntityType
     {
         /// <summary>
-        /// Builds the runtime metadata for follow_up_education_compliance: its 56 scalar
+        /// Builds the runtime metadata for follow_up_education_compliance: its 57 scalar
         /// properties, its key and its indexes. The counts passed to AddEntityType size internal
         /// storage and must match what is added below, so adding or removing a property, index or
         /// foreign key here means updating these numbers as well. The foreign keys and navigations
@@ -32,7 +32,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.follow_up_education_compliance",
                 typeof(follow_up_education_compliance),
                 baseEntityType,
-                propertyCount: 56,
+                propertyCount: 57,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -252,6 +252,15 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 nullable: true);
             discharge_instruction_non_adherence_reason.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var discharge_instruction_sleep_med_options = runtimeEntityType.AddProperty(
+                "discharge_instruction_sleep_med_options",
+                typeof(List<string>),
+                propertyInfo: typeof(follow_up_education_compliance).GetProperty("discharge_instruction_sleep_med_options", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(follow_up_education_compliance).GetField("<discharge_instruction_sleep_med_options>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                nullable: true);
+            discharge_instruction_sleep_med_options.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var discharge_instruction_smoking_alcohol = runtimeEntityType.AddProperty(
                 "discharge_instruction_smoking_alcohol",

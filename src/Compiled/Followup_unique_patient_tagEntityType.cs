@@ -14,7 +14,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(global::Dorrinor.Models.followup_unique_patient_tag),
                 baseEntityType,
                 changeTrackingStrategy: global::Microsoft.EntityFrameworkCore.ChangeTrackingStrategy.Snapshot,
-                propertyCount: 11,
+                propertyCount: 30,
                 navigationCount: 1,
                 foreignKeyCount: 1,
                 namedIndexCount: 2,
@@ -81,6 +81,19 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
             bmi_result.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
+            var bmi_updated_at = runtimeEntityType.AddProperty(
+                "bmi_updated_at",
+                typeof(global::System.Nullable<global::System.DateTime>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bmi_updated_at", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bmi_updated_at>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bmi_updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            bmi_updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
             // Precision 5 with scale 2 allows values up to 999.99; for example 23.456 is stored
             // with two decimals, and 1000.00 does not fit the column.
             var bmi_value = runtimeEntityType.AddProperty(
@@ -97,6 +110,118 @@ namespace Dorrinor.Models.Compiled
                 scale: 2);
             bmi_value.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
+            var bp_diastolic = runtimeEntityType.AddProperty(
+                "bp_diastolic",
+                typeof(global::System.Nullable<int>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bp_diastolic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bp_diastolic>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bp_diastolic.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var bp_pulse = runtimeEntityType.AddProperty(
+                "bp_pulse",
+                typeof(global::System.Nullable<int>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bp_pulse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bp_pulse>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bp_pulse.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var bp_result = runtimeEntityType.AddProperty(
+                "bp_result",
+                typeof(string),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bp_result", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bp_result>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bp_result.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var bp_systolic = runtimeEntityType.AddProperty(
+                "bp_systolic",
+                typeof(global::System.Nullable<int>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bp_systolic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bp_systolic>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bp_systolic.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var bp_updated_at = runtimeEntityType.AddProperty(
+                "bp_updated_at",
+                typeof(global::System.Nullable<global::System.DateTime>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bp_updated_at", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bp_updated_at>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bp_updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            bp_updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var bs_result = runtimeEntityType.AddProperty(
+                "bs_result",
+                typeof(string),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bs_result", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bs_result>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bs_result.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var bs_type = runtimeEntityType.AddProperty(
+                "bs_type",
+                typeof(string),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bs_type", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bs_type>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bs_type.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var bs_updated_at = runtimeEntityType.AddProperty(
+                "bs_updated_at",
+                typeof(global::System.Nullable<global::System.DateTime>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bs_updated_at", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bs_updated_at>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            bs_updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            bs_updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var bs_value = runtimeEntityType.AddProperty(
+                "bs_value",
+                typeof(global::System.Nullable<decimal>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("bs_value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<bs_value>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                precision: 5,
+                scale: 2);
+            bs_value.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
             // Nullable bool, so an unknown answer (null) is kept apart from an explicit no
             // (false).
             var drinking = runtimeEntityType.AddProperty(
@@ -110,6 +235,110 @@ namespace Dorrinor.Models.Compiled
                 beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
                 afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
             drinking.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var fontanel_ap = runtimeEntityType.AddProperty(
+                "fontanel_ap",
+                typeof(global::System.Nullable<decimal>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("fontanel_ap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<fontanel_ap>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                precision: 5,
+                scale: 2);
+            fontanel_ap.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var fontanel_closed = runtimeEntityType.AddProperty(
+                "fontanel_closed",
+                typeof(global::System.Nullable<bool>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("fontanel_closed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<fontanel_closed>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            fontanel_closed.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var fontanel_lr = runtimeEntityType.AddProperty(
+                "fontanel_lr",
+                typeof(global::System.Nullable<decimal>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("fontanel_lr", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<fontanel_lr>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                precision: 5,
+                scale: 2);
+            fontanel_lr.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var fontanel_result = runtimeEntityType.AddProperty(
+                "fontanel_result",
+                typeof(string),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("fontanel_result", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<fontanel_result>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            fontanel_result.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var fontanel_updated_at = runtimeEntityType.AddProperty(
+                "fontanel_updated_at",
+                typeof(global::System.Nullable<global::System.DateTime>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("fontanel_updated_at", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<fontanel_updated_at>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            fontanel_updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            fontanel_updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var head_circ_result = runtimeEntityType.AddProperty(
+                "head_circ_result",
+                typeof(string),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("head_circ_result", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<head_circ_result>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            head_circ_result.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var head_circ_updated_at = runtimeEntityType.AddProperty(
+                "head_circ_updated_at",
+                typeof(global::System.Nullable<global::System.DateTime>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("head_circ_updated_at", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<head_circ_updated_at>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            head_circ_updated_at.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            head_circ_updated_at.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var head_circ_value = runtimeEntityType.AddProperty(
+                "head_circ_value",
+                typeof(global::System.Nullable<decimal>),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("head_circ_value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<head_circ_value>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                precision: 5,
+                scale: 2);
+            head_circ_value.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // Same 5,2 numeric as the BMI value, so a height above 999.99 in whatever unit is
             // stored cannot be saved.
@@ -126,6 +355,18 @@ namespace Dorrinor.Models.Compiled
                 precision: 5,
                 scale: 2);
             height_value.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var pulse_result = runtimeEntityType.AddProperty(
+                "pulse_result",
+                typeof(string),
+                propertyInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetProperty("pulse_result", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(global::Dorrinor.Models.followup_unique_patient_tag).GetField("<pulse_result>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                propertyAccessMode: global::Microsoft.EntityFrameworkCore.PropertyAccessMode.PreferField,
+                nullable: true,
+                valueGenerated: global::Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never,
+                beforeSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save,
+                afterSaveBehavior: global::Microsoft.EntityFrameworkCore.Metadata.PropertySaveBehavior.Save);
+            pulse_result.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // Nullable bool like drinking: null means not recorded, false means recorded as no.
             var smoking = runtimeEntityType.AddProperty(

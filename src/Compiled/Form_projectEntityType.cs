@@ -20,7 +20,7 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts must match the number of properties, navigations, foreign keys, indexes
-            // and keys added to this type: 13 properties here, 3 foreign keys from the three
+            // and keys added to this type: 14 properties here, 3 foreign keys from the three
             // CreateForeignKey methods, and 2 unnamed plus 1 named index. The navigation count
             // covers navigations added to this type, so it is not the count of the three
             // navigations this file adds; changing a member means changing the matching count.
@@ -28,7 +28,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.form_project",
                 typeof(form_project),
                 baseEntityType,
-                propertyCount: 13,
+                propertyCount: 14,
                 navigationCount: 20,
                 foreignKeyCount: 3,
                 unnamedIndexCount: 2,
@@ -56,6 +56,14 @@ namespace Dorrinor.Models.Compiled
             // with an Unspecified kind.
             created_at.AddAnnotation("Relational:ColumnType", "timestamp(6) without time zone");
             created_at.AddAnnotation("Relational:DefaultValueSql", "now()");
+
+            var default_hospital_days = runtimeEntityType.AddProperty(
+                "default_hospital_days",
+                typeof(int),
+                propertyInfo: typeof(form_project).GetProperty("default_hospital_days", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_project).GetField("<default_hospital_days>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                sentinel: 0);
+            default_hospital_days.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var department_id = runtimeEntityType.AddProperty(
                 "department_id",

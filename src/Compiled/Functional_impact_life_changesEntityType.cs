@@ -23,7 +23,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.functional_impact_life_changes",
                 typeof(functional_impact_life_changes),
                 baseEntityType,
-                propertyCount: 71,
+                propertyCount: 74,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -72,6 +72,22 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(functional_impact_life_changes).GetField("<card_sub_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var craniosynostosis_other_symptoms_description = runtimeEntityType.AddProperty(
+                "craniosynostosis_other_symptoms_description",
+                typeof(string),
+                propertyInfo: typeof(functional_impact_life_changes).GetProperty("craniosynostosis_other_symptoms_description", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(functional_impact_life_changes).GetField("<craniosynostosis_other_symptoms_description>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            craniosynostosis_other_symptoms_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var craniosynostosis_sleep_posture_correction_outcome = runtimeEntityType.AddProperty(
+                "craniosynostosis_sleep_posture_correction_outcome",
+                typeof(List<string>),
+                propertyInfo: typeof(functional_impact_life_changes).GetProperty("craniosynostosis_sleep_posture_correction_outcome", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(functional_impact_life_changes).GetField("<craniosynostosis_sleep_posture_correction_outcome>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            craniosynostosis_sleep_posture_correction_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var craniosynostosis_symptoms = runtimeEntityType.AddProperty(
                 "craniosynostosis_symptoms",
@@ -563,6 +579,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(functional_impact_life_changes).GetField("<sleep_position_correction_outcome>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             sleep_position_correction_outcome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sleep_posture_correction_interventions_details = runtimeEntityType.AddProperty(
+                "sleep_posture_correction_interventions_details",
+                typeof(string),
+                propertyInfo: typeof(functional_impact_life_changes).GetProperty("sleep_posture_correction_interventions_details", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(functional_impact_life_changes).GetField("<sleep_posture_correction_interventions_details>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            sleep_posture_correction_interventions_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var snoring_when_lying_flat = runtimeEntityType.AddProperty(
                 "snoring_when_lying_flat",

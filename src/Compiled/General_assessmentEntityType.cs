@@ -23,13 +23,13 @@ namespace Dorrinor.Models.Compiled
     public partial class General_assessmentEntityType
     {
         /// <summary>
-        /// Builds the runtime metadata for general_assessment: 67 scalar columns, the primary key
+        /// Builds the runtime metadata for general_assessment: 153 scalar columns, the primary key
         /// and five indexes. It returns the entity type so the caller can attach relationships to
         /// it.
         /// </summary>
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
-            // These counts match what this method adds: 67 AddProperty calls, one key, one unnamed
+            // These counts match what this method adds: 153 AddProperty calls, one key, one unnamed
             // index and four named ones. If a column or index is added or removed below, the
             // matching count here has to change with it.
             var runtimeEntityType = model.AddEntityType(
@@ -40,7 +40,7 @@ namespace Dorrinor.Models.Compiled
                 indexerPropertyInfo: null,
                 propertyBag: false,
                 derivedTypesCount: 0,
-                propertyCount: 67,
+                propertyCount: 153,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -106,6 +106,28 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never);
             admission_nyha_heart_function_class.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var adult_cpc_score = runtimeEntityType.AddProperty(
+                "adult_cpc_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("adult_cpc_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<adult_cpc_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            adult_cpc_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var age_group = runtimeEntityType.AddProperty(
+                "age_group",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("age_group", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<age_group>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            age_group.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var asa_score_result = runtimeEntityType.AddProperty(
                 "asa_score_result",
                 typeof(List<string>),
@@ -135,6 +157,16 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 valueGenerated: ValueGenerated.Never);
             assessment_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var assessment_score_type_description = runtimeEntityType.AddProperty(
+                "assessment_score_type_description",
+                typeof(string),
+                propertyInfo: typeof(general_assessment).GetProperty("assessment_score_type_description", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<assessment_score_type_description>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            assessment_score_type_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var caprini_score = runtimeEntityType.AddProperty(
                 "caprini_score",
@@ -213,6 +245,26 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never);
             clinical_frailty_scale.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var cognitive_dysfunction = runtimeEntityType.AddProperty(
+                "cognitive_dysfunction",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("cognitive_dysfunction", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<cognitive_dysfunction>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            cognitive_dysfunction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cpc_functional_assessment = runtimeEntityType.AddProperty(
+                "cpc_functional_assessment",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("cpc_functional_assessment", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<cpc_functional_assessment>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            cpc_functional_assessment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // created_at is a non-nullable DateTime with the DateTime.MinValue sentinel. Left at
             // default(DateTime), it is omitted from the INSERT and the database default fills it
             // in. Any other value is inserted as given.
@@ -276,6 +328,16 @@ namespace Dorrinor.Models.Compiled
                 scale: 4);
             daily_living_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var daytime_dysfunction = runtimeEntityType.AddProperty(
+                "daytime_dysfunction",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("daytime_dysfunction", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<daytime_dysfunction>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            daytime_dysfunction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var department_id = runtimeEntityType.AddProperty(
                 "department_id",
                 typeof(Guid?),
@@ -317,6 +379,226 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             discharge_living_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_ecpr_score = runtimeEntityType.AddProperty(
+                "ecmo_24h_ecpr_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_ecpr_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_ecpr_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_24h_ecpr_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_p_prep_score = runtimeEntityType.AddProperty(
+                "ecmo_24h_p_prep_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_p_prep_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_p_prep_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_24h_p_prep_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_resp_hospital_survival_rate = runtimeEntityType.AddProperty(
+                "ecmo_24h_resp_hospital_survival_rate",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_resp_hospital_survival_rate", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_resp_hospital_survival_rate>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_24h_resp_hospital_survival_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_resp_risk_classification = runtimeEntityType.AddProperty(
+                "ecmo_24h_resp_risk_classification",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_resp_risk_classification", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_resp_risk_classification>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_24h_resp_risk_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_resp_score = runtimeEntityType.AddProperty(
+                "ecmo_24h_resp_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_resp_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_resp_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_24h_resp_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_save_hospital_survival_rate = runtimeEntityType.AddProperty(
+                "ecmo_24h_save_hospital_survival_rate",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_save_hospital_survival_rate", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_save_hospital_survival_rate>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_24h_save_hospital_survival_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_save_risk_classification = runtimeEntityType.AddProperty(
+                "ecmo_24h_save_risk_classification",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_save_risk_classification", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_save_risk_classification>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_24h_save_risk_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_save_score = runtimeEntityType.AddProperty(
+                "ecmo_24h_save_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_save_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_save_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_24h_save_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_24h_sofa_score = runtimeEntityType.AddProperty(
+                "ecmo_24h_sofa_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_24h_sofa_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_24h_sofa_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_24h_sofa_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_ecpr_score = runtimeEntityType.AddProperty(
+                "ecmo_pre_ecpr_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_ecpr_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_ecpr_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_pre_ecpr_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_resp_hospital_survival_rate = runtimeEntityType.AddProperty(
+                "ecmo_pre_resp_hospital_survival_rate",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_resp_hospital_survival_rate", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_resp_hospital_survival_rate>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_pre_resp_hospital_survival_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_resp_risk_classification = runtimeEntityType.AddProperty(
+                "ecmo_pre_resp_risk_classification",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_resp_risk_classification", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_resp_risk_classification>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_pre_resp_risk_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_resp_score = runtimeEntityType.AddProperty(
+                "ecmo_pre_resp_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_resp_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_resp_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_pre_resp_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_save_hospital_survival_rate = runtimeEntityType.AddProperty(
+                "ecmo_pre_save_hospital_survival_rate",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_save_hospital_survival_rate", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_save_hospital_survival_rate>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_pre_save_hospital_survival_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_save_risk_classification = runtimeEntityType.AddProperty(
+                "ecmo_pre_save_risk_classification",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_save_risk_classification", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_save_risk_classification>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_pre_save_risk_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_save_score = runtimeEntityType.AddProperty(
+                "ecmo_pre_save_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_save_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_save_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_pre_save_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_scai_score = runtimeEntityType.AddProperty(
+                "ecmo_pre_scai_score",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_scai_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_scai_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_pre_scai_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_pre_sofa_score = runtimeEntityType.AddProperty(
+                "ecmo_pre_sofa_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_pre_sofa_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_pre_sofa_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecmo_pre_sofa_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_scai_score = runtimeEntityType.AddProperty(
+                "ecmo_scai_score",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("ecmo_scai_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecmo_scai_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            ecmo_scai_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecpr_total_score = runtimeEntityType.AddProperty(
+                "ecpr_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("ecpr_total_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<ecpr_total_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            ecpr_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var endometriosis_asrm_score = runtimeEntityType.AddProperty(
                 "endometriosis_asrm_score",
@@ -429,6 +711,26 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never);
             form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var gait_disorder = runtimeEntityType.AddProperty(
+                "gait_disorder",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("gait_disorder", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<gait_disorder>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            gait_disorder.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var gos_score = runtimeEntityType.AddProperty(
+                "gos_score",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("gos_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<gos_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            gos_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var hospital_id = runtimeEntityType.AddProperty(
                 "hospital_id",
                 typeof(Guid?),
@@ -471,6 +773,36 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never);
             hydrocephalus_assessment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var hypnotic_drug = runtimeEntityType.AddProperty(
+                "hypnotic_drug",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("hypnotic_drug", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<hypnotic_drug>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            hypnotic_drug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intra_ecpr_cpr_ecmo_time_le_38min = runtimeEntityType.AddProperty(
+                "intra_ecpr_cpr_ecmo_time_le_38min",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("intra_ecpr_cpr_ecmo_time_le_38min", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<intra_ecpr_cpr_ecmo_time_le_38min>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            intra_ecpr_cpr_ecmo_time_le_38min.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intra_ecpr_ecmo_pulse_pressure_gt_24mmhg = runtimeEntityType.AddProperty(
+                "intra_ecpr_ecmo_pulse_pressure_gt_24mmhg",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("intra_ecpr_ecmo_pulse_pressure_gt_24mmhg", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<intra_ecpr_ecmo_pulse_pressure_gt_24mmhg>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            intra_ecpr_ecmo_pulse_pressure_gt_24mmhg.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // The sentinel is true, matching the database default on line 444. EF leaves the
             // column out of the INSERT only when the value is true, so the default writes true. An
             // explicit false differs from the sentinel and is always sent.
@@ -496,6 +828,18 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 valueGenerated: ValueGenerated.Never);
             killip_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var p_prep_total_score = runtimeEntityType.AddProperty(
+                "p_prep_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("p_prep_total_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<p_prep_total_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            p_prep_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var pain_score_result = runtimeEntityType.AddProperty(
                 "pain_score_result",
@@ -562,6 +906,18 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pediatric_pcpc_score = runtimeEntityType.AddProperty(
+                "pediatric_pcpc_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("pediatric_pcpc_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pediatric_pcpc_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            pediatric_pcpc_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var physical_condition = runtimeEntityType.AddProperty(
                 "physical_condition",
                 typeof(List<string>),
@@ -571,6 +927,38 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 valueGenerated: ValueGenerated.Never);
             physical_condition.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var piper_total_score = runtimeEntityType.AddProperty(
+                "piper_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("piper_total_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<piper_total_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            piper_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var post_ecpr_ecmo_map_gt_57mmhg = runtimeEntityType.AddProperty(
+                "post_ecpr_ecmo_map_gt_57mmhg",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("post_ecpr_ecmo_map_gt_57mmhg", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<post_ecpr_ecmo_map_gt_57mmhg>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            post_ecpr_ecmo_map_gt_57mmhg.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var post_ecpr_ecmo_sofa_score_le_14 = runtimeEntityType.AddProperty(
+                "post_ecpr_ecmo_sofa_score_le_14",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("post_ecpr_ecmo_sofa_score_le_14", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<post_ecpr_ecmo_sofa_score_le_14>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            post_ecpr_ecmo_sofa_score_le_14.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // Same numeric(12,4) rules as the other decimal columns. For example, 7.25 is stored
             // exactly, and 7.123456 is rounded to 7.1235.
@@ -631,6 +1019,76 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 valueGenerated: ValueGenerated.Never);
             postoperative_evaluation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecpr_age_le_66 = runtimeEntityType.AddProperty(
+                "pre_ecpr_age_le_66",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("pre_ecpr_age_le_66", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pre_ecpr_age_le_66>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecpr_age_le_66.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecpr_cardiac_arrest = runtimeEntityType.AddProperty(
+                "pre_ecpr_cardiac_arrest",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("pre_ecpr_cardiac_arrest", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pre_ecpr_cardiac_arrest>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecpr_cardiac_arrest.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecpr_diabetes = runtimeEntityType.AddProperty(
+                "pre_ecpr_diabetes",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("pre_ecpr_diabetes", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pre_ecpr_diabetes>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecpr_diabetes.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecpr_first_arrest_rhythm = runtimeEntityType.AddProperty(
+                "pre_ecpr_first_arrest_rhythm",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("pre_ecpr_first_arrest_rhythm", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pre_ecpr_first_arrest_rhythm>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecpr_first_arrest_rhythm.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecpr_ischemic_cardiomyopathy = runtimeEntityType.AddProperty(
+                "pre_ecpr_ischemic_cardiomyopathy",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("pre_ecpr_ischemic_cardiomyopathy", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pre_ecpr_ischemic_cardiomyopathy>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecpr_ischemic_cardiomyopathy.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecpr_pea_arrest = runtimeEntityType.AddProperty(
+                "pre_ecpr_pea_arrest",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("pre_ecpr_pea_arrest", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pre_ecpr_pea_arrest>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecpr_pea_arrest.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecpr_vf_pulseless_vt = runtimeEntityType.AddProperty(
+                "pre_ecpr_vf_pulseless_vt",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("pre_ecpr_vf_pulseless_vt", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<pre_ecpr_vf_pulseless_vt>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            pre_ecpr_vf_pulseless_vt.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var preop_vas_score = runtimeEntityType.AddProperty(
                 "preop_vas_score",
@@ -694,6 +1152,300 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never);
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var resp_acute_non_pneumonia_infection = runtimeEntityType.AddProperty(
+                "resp_acute_non_pneumonia_infection",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_acute_non_pneumonia_infection", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_acute_non_pneumonia_infection>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_acute_non_pneumonia_infection.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_acute_respiratory_disease_diagnosis = runtimeEntityType.AddProperty(
+                "resp_acute_respiratory_disease_diagnosis",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_acute_respiratory_disease_diagnosis", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_acute_respiratory_disease_diagnosis>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_acute_respiratory_disease_diagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_age = runtimeEntityType.AddProperty(
+                "resp_age",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_age", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_age>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_age.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_central_nervous_system_failure = runtimeEntityType.AddProperty(
+                "resp_central_nervous_system_failure",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_central_nervous_system_failure", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_central_nervous_system_failure>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_central_nervous_system_failure.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_hospital_survival_rate = runtimeEntityType.AddProperty(
+                "resp_hospital_survival_rate",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_hospital_survival_rate", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_hospital_survival_rate>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_hospital_survival_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_immunosuppression_status = runtimeEntityType.AddProperty(
+                "resp_immunosuppression_status",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_immunosuppression_status", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_immunosuppression_status>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_immunosuppression_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_paco2 = runtimeEntityType.AddProperty(
+                "resp_paco2",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_paco2", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_paco2>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_paco2.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_pip = runtimeEntityType.AddProperty(
+                "resp_pip",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_pip", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_pip>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_pip.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_pre_ecmo_bicarbonate = runtimeEntityType.AddProperty(
+                "resp_pre_ecmo_bicarbonate",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_pre_ecmo_bicarbonate", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_pre_ecmo_bicarbonate>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_pre_ecmo_bicarbonate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_pre_ecmo_cardiac_arrest = runtimeEntityType.AddProperty(
+                "resp_pre_ecmo_cardiac_arrest",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_pre_ecmo_cardiac_arrest", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_pre_ecmo_cardiac_arrest>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_pre_ecmo_cardiac_arrest.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_pre_ecmo_mechanical_ventilation_time = runtimeEntityType.AddProperty(
+                "resp_pre_ecmo_mechanical_ventilation_time",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_pre_ecmo_mechanical_ventilation_time", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_pre_ecmo_mechanical_ventilation_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_pre_ecmo_mechanical_ventilation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_pre_ecmo_neuromuscular_blockade = runtimeEntityType.AddProperty(
+                "resp_pre_ecmo_neuromuscular_blockade",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_pre_ecmo_neuromuscular_blockade", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_pre_ecmo_neuromuscular_blockade>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_pre_ecmo_neuromuscular_blockade.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_pre_ecmo_nitric_oxide = runtimeEntityType.AddProperty(
+                "resp_pre_ecmo_nitric_oxide",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_pre_ecmo_nitric_oxide", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_pre_ecmo_nitric_oxide>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_pre_ecmo_nitric_oxide.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_risk_classification = runtimeEntityType.AddProperty(
+                "resp_risk_classification",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_risk_classification", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_risk_classification>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            resp_risk_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var resp_total_score = runtimeEntityType.AddProperty(
+                "resp_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("resp_total_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<resp_total_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            resp_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_acute_cardiogenic_shock_diagnosis = runtimeEntityType.AddProperty(
+                "save_acute_cardiogenic_shock_diagnosis",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_acute_cardiogenic_shock_diagnosis", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_acute_cardiogenic_shock_diagnosis>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_acute_cardiogenic_shock_diagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_age = runtimeEntityType.AddProperty(
+                "save_age",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_age", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_age>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_age.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_constant_value = runtimeEntityType.AddProperty(
+                "save_constant_value",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_constant_value", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_constant_value>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_constant_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_hospital_survival_rate = runtimeEntityType.AddProperty(
+                "save_hospital_survival_rate",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_hospital_survival_rate", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_hospital_survival_rate>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_hospital_survival_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_pip_le_20cmh2o = runtimeEntityType.AddProperty(
+                "save_pip_le_20cmh2o",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_pip_le_20cmh2o", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_pip_le_20cmh2o>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_pip_le_20cmh2o.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_pre_ecmo_acute_organ_failure = runtimeEntityType.AddProperty(
+                "save_pre_ecmo_acute_organ_failure",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_pre_ecmo_acute_organ_failure", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_pre_ecmo_acute_organ_failure>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_pre_ecmo_acute_organ_failure.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_pre_ecmo_cardiac_arrest = runtimeEntityType.AddProperty(
+                "save_pre_ecmo_cardiac_arrest",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_pre_ecmo_cardiac_arrest", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_pre_ecmo_cardiac_arrest>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_pre_ecmo_cardiac_arrest.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_pre_ecmo_hco3_le_15mmol_l = runtimeEntityType.AddProperty(
+                "save_pre_ecmo_hco3_le_15mmol_l",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_pre_ecmo_hco3_le_15mmol_l", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_pre_ecmo_hco3_le_15mmol_l>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_pre_ecmo_hco3_le_15mmol_l.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_pre_ecmo_intubation_time = runtimeEntityType.AddProperty(
+                "save_pre_ecmo_intubation_time",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_pre_ecmo_intubation_time", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_pre_ecmo_intubation_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_pre_ecmo_intubation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_pre_ecmo_pulse_pressure_le_20mmhg = runtimeEntityType.AddProperty(
+                "save_pre_ecmo_pulse_pressure_le_20mmhg",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_pre_ecmo_pulse_pressure_le_20mmhg", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_pre_ecmo_pulse_pressure_le_20mmhg>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_pre_ecmo_pulse_pressure_le_20mmhg.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_pre_ecmo_systolic_bp_ge_40mmhg = runtimeEntityType.AddProperty(
+                "save_pre_ecmo_systolic_bp_ge_40mmhg",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_pre_ecmo_systolic_bp_ge_40mmhg", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_pre_ecmo_systolic_bp_ge_40mmhg>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_pre_ecmo_systolic_bp_ge_40mmhg.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_risk_classification = runtimeEntityType.AddProperty(
+                "save_risk_classification",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_risk_classification", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_risk_classification>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_risk_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_total_score = runtimeEntityType.AddProperty(
+                "save_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("save_total_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_total_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            save_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var save_weight = runtimeEntityType.AddProperty(
+                "save_weight",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("save_weight", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<save_weight>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            save_weight.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // score_result is a single text value, while most other score columns are text arrays.
             // It holds one string, not a list.
             var score_result = runtimeEntityType.AddProperty(
@@ -746,6 +1498,140 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never);
             score_type_spine.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var sleep_disorder = runtimeEntityType.AddProperty(
+                "sleep_disorder",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sleep_disorder", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sleep_disorder>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sleep_disorder.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sleep_duration = runtimeEntityType.AddProperty(
+                "sleep_duration",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sleep_duration", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sleep_duration>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sleep_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sleep_efficiency = runtimeEntityType.AddProperty(
+                "sleep_efficiency",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sleep_efficiency", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sleep_efficiency>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sleep_efficiency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sleep_quality = runtimeEntityType.AddProperty(
+                "sleep_quality",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sleep_quality", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sleep_quality>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sleep_quality.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sofa_circulation = runtimeEntityType.AddProperty(
+                "sofa_circulation",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sofa_circulation", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sofa_circulation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sofa_circulation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sofa_coagulation = runtimeEntityType.AddProperty(
+                "sofa_coagulation",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sofa_coagulation", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sofa_coagulation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sofa_coagulation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sofa_kidney = runtimeEntityType.AddProperty(
+                "sofa_kidney",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sofa_kidney", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sofa_kidney>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sofa_kidney.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sofa_liver = runtimeEntityType.AddProperty(
+                "sofa_liver",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sofa_liver", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sofa_liver>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sofa_liver.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sofa_nervous_system = runtimeEntityType.AddProperty(
+                "sofa_nervous_system",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sofa_nervous_system", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sofa_nervous_system>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sofa_nervous_system.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sofa_respiration = runtimeEntityType.AddProperty(
+                "sofa_respiration",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("sofa_respiration", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sofa_respiration>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            sofa_respiration.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sofa_total_score = runtimeEntityType.AddProperty(
+                "sofa_total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("sofa_total_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<sofa_total_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            sofa_total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var time_to_sleep = runtimeEntityType.AddProperty(
+                "time_to_sleep",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("time_to_sleep", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<time_to_sleep>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            time_to_sleep.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_score = runtimeEntityType.AddProperty(
+                "total_score",
+                typeof(decimal?),
+                propertyInfo: typeof(general_assessment).GetProperty("total_score", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<total_score>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            total_score.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // updated_at is generated only on add. The default fills it at insert when it is left
             // at DateTime.MinValue. Later updates write whatever value the entity holds, so the
             // column changes only if the application sets it.
@@ -782,6 +1668,16 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 valueGenerated: ValueGenerated.Never);
             updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var voiding_dysfunction = runtimeEntityType.AddProperty(
+                "voiding_dysfunction",
+                typeof(List<string>),
+                propertyInfo: typeof(general_assessment).GetProperty("voiding_dysfunction", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(general_assessment).GetField("<voiding_dysfunction>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                valueGenerated: ValueGenerated.Never);
+            voiding_dysfunction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var ward_id = runtimeEntityType.AddProperty(
                 "ward_id",

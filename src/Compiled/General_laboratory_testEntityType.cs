@@ -28,7 +28,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.general_laboratory_test",
                 typeof(general_laboratory_test),
                 baseEntityType,
-                propertyCount: 79,
+                propertyCount: 80,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -604,6 +604,17 @@ namespace Dorrinor.Models.Compiled
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             postop_hcg_recheck_schedule.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postop_hcg_recheck_timing = runtimeEntityType.AddProperty(
+                "postop_hcg_recheck_timing",
+                typeof(List<string>),
+                propertyInfo: typeof(general_laboratory_test).GetProperty(
+                    "postop_hcg_recheck_timing", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(general_laboratory_test).GetField(
+                    "<postop_hcg_recheck_timing>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            postop_hcg_recheck_timing.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var postop_hcg_week1_result = runtimeEntityType.AddProperty(
                 "postop_hcg_week1_result",

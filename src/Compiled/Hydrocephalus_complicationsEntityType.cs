@@ -27,7 +27,7 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts passed here size the metadata collections up front. They must match what
-            // this method and the foreign-key methods add: 43 properties, 2 navigations, 2 foreign
+            // this method and the foreign-key methods add: 45 properties, 2 navigations, 2 foreign
             // keys, 1 unnamed and 4 named indexes, and 1 key. Adding or removing a property, index
             // or relation without updating the matching count leaves the runtime model out of
             // step.
@@ -36,7 +36,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(hydrocephalus_complications),
                 baseEntityType,
                 indexerPropertyInfo: null,
-                propertyCount: 43,
+                propertyCount: 45,
                 navigationCount: 2,
                 complexPropertyCount: 0,
                 foreignKeyCount: 2,
@@ -308,6 +308,15 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var postoperative_complication_onset_date = runtimeEntityType.AddProperty(
+                "postoperative_complication_onset_date",
+                typeof(DateTime?),
+                propertyInfo: typeof(hydrocephalus_complications).GetProperty("postoperative_complication_onset_date", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(hydrocephalus_complications).GetField("<postoperative_complication_onset_date>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_complication_onset_date.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            postoperative_complication_onset_date.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
             // Multi-valued complication list. The free-text other_* columns hold values outside
             // this list.
             var postoperative_hydrocephalus_complication = runtimeEntityType.AddProperty(
@@ -317,6 +326,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(hydrocephalus_complications).GetField("<postoperative_hydrocephalus_complication>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             postoperative_hydrocephalus_complication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var postoperative_other_shunt_obstruction_reason = runtimeEntityType.AddProperty(
+                "postoperative_other_shunt_obstruction_reason",
+                typeof(string),
+                propertyInfo: typeof(hydrocephalus_complications).GetProperty("postoperative_other_shunt_obstruction_reason", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(hydrocephalus_complications).GetField("<postoperative_other_shunt_obstruction_reason>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            postoperative_other_shunt_obstruction_reason.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var project_id = runtimeEntityType.AddProperty(
                 "project_id",

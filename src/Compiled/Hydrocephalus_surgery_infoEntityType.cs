@@ -18,7 +18,7 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace Dorrinor.Models.Compiled
 {
     /// <summary>
-    /// Runtime description of the hydrocephalus_surgery_info entity: its 54 columns, primary key,
+    /// Runtime description of the hydrocephalus_surgery_info entity: its 55 columns, primary key,
     /// five indexes and two optional links, to the patient and to the patient event. Create builds
     /// the type and its columns, the two CreateForeignKey methods attach the relationships once the
     /// principal types exist, and CreateAnnotations maps the type to its table.
@@ -33,7 +33,7 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
-            // The counts passed here must match what the method actually adds. There are 54
+            // The counts passed here must match what the method actually adds. There are 55
             // properties, 2 navigations, 2 foreign keys, 1 unnamed index, 4 named indexes and 1
             // key. When a column, index or relationship is added or removed, these numbers must
             // change with it.
@@ -41,7 +41,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.hydrocephalus_surgery_info",
                 typeof(hydrocephalus_surgery_info),
                 baseEntityType,
-                propertyCount: 54,
+                propertyCount: 55,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -415,6 +415,17 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 beforeSaveBehavior: PropertySaveBehavior.Save);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var previous_related_surgery_history = runtimeEntityType.AddProperty(
+                "previous_related_surgery_history",
+                typeof(List<string>),
+                propertyInfo: typeof(hydrocephalus_surgery_info).GetProperty("previous_related_surgery_history", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(hydrocephalus_surgery_info).GetField("<previous_related_surgery_history>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save);
+            previous_related_surgery_history.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var prior_related_surgery_performed = runtimeEntityType.AddProperty(
                 "prior_related_surgery_performed",

@@ -20,14 +20,14 @@ namespace Dorrinor.Models.Compiled
         public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType Create(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeModel model, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType? baseEntityType = null)
         {
             // The counts passed here size the runtime entity type ahead of time. They must match
-            // what Create and the two foreign-key methods add: 49 properties, 2 navigations on
+            // what Create and the two foreign-key methods add: 50 properties, 2 navigations on
             // this type, 2 foreign keys, 1 unnamed index, 4 named indexes and 1 key. Adding or
             // removing a property, index or relationship means updating the matching count.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.hysteroscopy_laparoscopy_surgery",
                 typeof(hysteroscopy_laparoscopy_surgery),
                 baseEntityType,
-                propertyCount: 49,
+                propertyCount: 50,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -219,6 +219,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(hysteroscopy_laparoscopy_surgery).GetField("<hospital_name>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
                 nullable: true);
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var hysteroscopy_laparoscopy_exam_time_point = runtimeEntityType.AddProperty(
+                "hysteroscopy_laparoscopy_exam_time_point",
+                typeof(global::System.Collections.Generic.List<string>),
+                propertyInfo: typeof(hysteroscopy_laparoscopy_surgery).GetProperty("hysteroscopy_laparoscopy_exam_time_point", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance)!,
+                fieldInfo: typeof(hysteroscopy_laparoscopy_surgery).GetField("<hysteroscopy_laparoscopy_exam_time_point>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            hysteroscopy_laparoscopy_exam_time_point.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var intrauterine_adhesion = runtimeEntityType.AddProperty(
                 "intrauterine_adhesion",

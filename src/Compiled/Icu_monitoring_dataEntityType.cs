@@ -21,7 +21,7 @@ namespace Dorrinor.Models.Compiled
     public partial class Icu_monitoring_dataEntityType
     {
         /// <summary>
-        /// Builds the runtime metadata for the icu_monitoring_data entity: its 54 columns, primary
+        /// Builds the runtime metadata for the icu_monitoring_data entity: its 62 columns, primary
         /// key and indexes. Foreign keys are created separately by the two CreateForeignKey
         /// methods, and table-level annotations by CreateAnnotations. Every AddProperty name must
         /// match a public instance property declared on the entity class. The backing-field lookups
@@ -39,7 +39,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(icu_monitoring_data),
                 baseEntityType,
                 sharedClrType: false,
-                propertyCount: 54,
+                propertyCount: 62,
                 complexPropertyCount: 0,
                 navigationCount: 2,
                 skipNavigationCount: 0,
@@ -88,6 +88,51 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             airflow_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var bp_max_value = runtimeEntityType.AddProperty(
+                "bp_max_value",
+                typeof(decimal?),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("bp_max_value", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<bp_max_value>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                sentinel: null,
+                precision: 12,
+                scale: 4);
+            bp_max_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var bp_min_value = runtimeEntityType.AddProperty(
+                "bp_min_value",
+                typeof(decimal?),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("bp_min_value", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<bp_min_value>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                sentinel: null,
+                precision: 12,
+                scale: 4);
+            bp_min_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var bp_variability_rate = runtimeEntityType.AddProperty(
+                "bp_variability_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("bp_variability_rate", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<bp_variability_rate>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                sentinel: null,
+                precision: 12,
+                scale: 4);
+            bp_variability_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var brain_compliance_waveform_record = runtimeEntityType.AddProperty(
+                "brain_compliance_waveform_record",
+                typeof(string),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("brain_compliance_waveform_record", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<brain_compliance_waveform_record>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            brain_compliance_waveform_record.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var card_id = runtimeEntityType.AddProperty(
                 "card_id",
@@ -168,6 +213,15 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             cvp.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var daily_icp_numerical_record = runtimeEntityType.AddProperty(
+                "daily_icp_numerical_record",
+                typeof(string),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("daily_icp_numerical_record", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<daily_icp_numerical_record>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            daily_icp_numerical_record.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var department_id = runtimeEntityType.AddProperty(
                 "department_id",
@@ -305,6 +359,42 @@ namespace Dorrinor.Models.Compiled
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             humidification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var icp_max_value = runtimeEntityType.AddProperty(
+                "icp_max_value",
+                typeof(decimal?),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("icp_max_value", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<icp_max_value>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                sentinel: null,
+                precision: 12,
+                scale: 4);
+            icp_max_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var icp_min_value = runtimeEntityType.AddProperty(
+                "icp_min_value",
+                typeof(decimal?),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("icp_min_value", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<icp_min_value>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                sentinel: null,
+                precision: 12,
+                scale: 4);
+            icp_min_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var icp_variability_rate = runtimeEntityType.AddProperty(
+                "icp_variability_rate",
+                typeof(decimal?),
+                propertyInfo: typeof(icu_monitoring_data).GetProperty("icp_variability_rate", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(icu_monitoring_data).GetField("<icp_variability_rate>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                sentinel: null,
+                precision: 12,
+                scale: 4);
+            icp_variability_rate.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var ie_ratio = runtimeEntityType.AddProperty(
                 "ie_ratio",

@@ -21,14 +21,14 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // These counts size the entity type's internal storage. Keep them equal to the calls
-            // below: 35 AddProperty calls, 2 navigations declared on this type (patient_event and
+            // below: 44 AddProperty calls, 2 navigations declared on this type (patient_event and
             // patient), 2 foreign keys, 1 index without a name and 4 named indexes, and 1 key. The
             // inverse collections belong to the principal types, so they are not counted here.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.mechanical_ventilation",
                 typeof(mechanical_ventilation),
                 baseEntityType,
-                propertyCount: 35,
+                propertyCount: 44,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -206,6 +206,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
+            var icu_daily_oxygenation_index_p_f = runtimeEntityType.AddProperty(
+                "icu_daily_oxygenation_index_p_f",
+                typeof(string),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("icu_daily_oxygenation_index_p_f", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<icu_daily_oxygenation_index_p_f>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            icu_daily_oxygenation_index_p_f.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
             // The sentinel here is true, not false. An entity with is_valid == true has the column
             // left out and gets the database default, which is also true. Only false is sent
             // explicitly. Either way the stored value matches what was set.
@@ -221,6 +229,14 @@ namespace Dorrinor.Models.Compiled
             // which happens when the value equals the sentinel above.
             is_valid.AddAnnotation("Relational:DefaultValue", true);
 
+            var mechanical_ventilation_type = runtimeEntityType.AddProperty(
+                "mechanical_ventilation_type",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("mechanical_ventilation_type", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<mechanical_ventilation_type>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            mechanical_ventilation_type.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
             // Npgsql maps List<string> to a PostgreSQL text array column. A null list stores NULL,
             // which is different from an empty array.
             var mechanical_ventilation_used = runtimeEntityType.AddProperty(
@@ -230,6 +246,32 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(mechanical_ventilation).GetField("<mechanical_ventilation_used>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
                 nullable: true);
             mechanical_ventilation_used.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var mode_of_invasive_ventilation = runtimeEntityType.AddProperty(
+                "mode_of_invasive_ventilation",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("mode_of_invasive_ventilation", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<mode_of_invasive_ventilation>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            mode_of_invasive_ventilation.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var mode_of_non_invasive_ventilation = runtimeEntityType.AddProperty(
+                "mode_of_non_invasive_ventilation",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("mode_of_non_invasive_ventilation", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<mode_of_non_invasive_ventilation>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            mode_of_non_invasive_ventilation.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var non_invasive_ventilation_duration = runtimeEntityType.AddProperty(
+                "non_invasive_ventilation_duration",
+                typeof(decimal?),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("non_invasive_ventilation_duration", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<non_invasive_ventilation_duration>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            non_invasive_ventilation_duration.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var parent_table_id = runtimeEntityType.AddProperty(
                 "parent_table_id",
@@ -306,6 +348,42 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(mechanical_ventilation).GetField("<region_name>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
                 nullable: true);
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var start_invasive_ventilation_time = runtimeEntityType.AddProperty(
+                "start_invasive_ventilation_time",
+                typeof(System.DateTime?),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("start_invasive_ventilation_time", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<start_invasive_ventilation_time>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            start_invasive_ventilation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            start_invasive_ventilation_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var start_non_invasive_ventilation_time = runtimeEntityType.AddProperty(
+                "start_non_invasive_ventilation_time",
+                typeof(System.DateTime?),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("start_non_invasive_ventilation_time", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<start_non_invasive_ventilation_time>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            start_non_invasive_ventilation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            start_non_invasive_ventilation_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var stop_invasive_ventilation_time = runtimeEntityType.AddProperty(
+                "stop_invasive_ventilation_time",
+                typeof(System.DateTime?),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("stop_invasive_ventilation_time", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<stop_invasive_ventilation_time>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            stop_invasive_ventilation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            stop_invasive_ventilation_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var stop_non_invasive_ventilation_time = runtimeEntityType.AddProperty(
+                "stop_non_invasive_ventilation_time",
+                typeof(System.DateTime?),
+                propertyInfo: typeof(mechanical_ventilation).GetProperty("stop_non_invasive_ventilation_time", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public),
+                fieldInfo: typeof(mechanical_ventilation).GetField("<stop_non_invasive_ventilation_time>k__BackingField", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
+                nullable: true);
+            stop_non_invasive_ventilation_time.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+            stop_non_invasive_ventilation_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
 
             // Same numeric(12,4) range and rounding as the other duration columns.
             var total_ventilation_duration = runtimeEntityType.AddProperty(

@@ -28,7 +28,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.meningioma_surgery_info",
                 typeof(meningioma_surgery_info),
                 baseEntityType,
-                propertyCount: 49,
+                propertyCount: 59,
                 keyCount: 1,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -78,6 +78,15 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             anterior_tongue_hypogeusia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var arterial_system_injury = runtimeEntityType.AddProperty(
+                "arterial_system_injury",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("arterial_system_injury", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<arterial_system_injury>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            arterial_system_injury.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var balance_nystagmus_disorder = runtimeEntityType.AddProperty(
                 "balance_nystagmus_disorder",
                 typeof(List<string>),
@@ -116,6 +125,15 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var cranial_nerves = runtimeEntityType.AddProperty(
+                "cranial_nerves",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("cranial_nerves", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<cranial_nerves>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            cranial_nerves.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // created_at is generated on add and has DateTime.MinValue as its sentinel. An entity
             // left at default(DateTime) is inserted without the column, so the database stamps it.
             // Any other value the caller sets is written as given.
@@ -153,6 +171,15 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var deep_vein_injury_detail = runtimeEntityType.AddProperty(
+                "deep_vein_injury_detail",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("deep_vein_injury_detail", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<deep_vein_injury_detail>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            deep_vein_injury_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var department_id = runtimeEntityType.AddProperty(
                 "department_id",
@@ -280,6 +307,33 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             hypoglossal_nerve_disorder.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var injury_status = runtimeEntityType.AddProperty(
+                "injury_status",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("injury_status", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<injury_status>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            injury_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_arterial_injury = runtimeEntityType.AddProperty(
+                "intraoperative_arterial_injury",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("intraoperative_arterial_injury", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<intraoperative_arterial_injury>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            intraoperative_arterial_injury.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_venous_injury = runtimeEntityType.AddProperty(
+                "intraoperative_venous_injury",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("intraoperative_venous_injury", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<intraoperative_venous_injury>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            intraoperative_venous_injury.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // Because the sentinel is true rather than false, an entity whose is_valid is true is
             // inserted without the column and receives the database default, which is also true.
             // Setting false is sent explicitly. Example: new entity with is_valid=false gives
@@ -326,6 +380,24 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             meningioma_surgery_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var nervous_system_injury = runtimeEntityType.AddProperty(
+                "nervous_system_injury",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("nervous_system_injury", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<nervous_system_injury>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            nervous_system_injury.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var normal_bone_removal = runtimeEntityType.AddProperty(
+                "normal_bone_removal",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("normal_bone_removal", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<normal_bone_removal>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            normal_bone_removal.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var oculomotor_abnormality_diplopia = runtimeEntityType.AddProperty(
                 "oculomotor_abnormality_diplopia",
@@ -501,6 +573,24 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var venous_sinus_injury_detail = runtimeEntityType.AddProperty(
+                "venous_sinus_injury_detail",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("venous_sinus_injury_detail", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<venous_sinus_injury_detail>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            venous_sinus_injury_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var venous_system_injury = runtimeEntityType.AddProperty(
+                "venous_system_injury",
+                typeof(List<string>),
+                propertyInfo: typeof(meningioma_surgery_info).GetProperty("venous_system_injury", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance),
+                fieldInfo: typeof(meningioma_surgery_info).GetField("<venous_system_injury>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            venous_system_injury.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var vestibulocochlear_nerve = runtimeEntityType.AddProperty(
                 "vestibulocochlear_nerve",

@@ -24,14 +24,14 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 public class Morse_fall_risk_assessment_scaleEntityType
 {
     /// <summary>
-    /// Builds the entity type with its 36 scalar properties, a primary key and five indexes. The
+    /// Builds the entity type with its 37 scalar properties, a primary key and five indexes. The
     /// foreign keys and navigations are added separately, because the patient and patient_event
     /// entity types must exist in the model before they can be linked.
     /// </summary>
     public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType? baseEntityType = null)
     {
         // These counts size the entity's internal collections and must agree with what is added
-        // below: 36 AddProperty calls, four named indexes, one unnamed index, one key, and the two
+        // below: 37 AddProperty calls, four named indexes, one unnamed index, one key, and the two
         // foreign keys and navigations from the CreateForeignKey methods. Keep them in step when a
         // column is added or dropped.
         var runtimeEntityType = model.AddEntityType(
@@ -39,7 +39,7 @@ public class Morse_fall_risk_assessment_scaleEntityType
             typeof(morse_fall_risk_assessment_scale),
             baseEntityType,
             indexerPropertyInfo: null,
-            propertyCount: 36,
+            propertyCount: 37,
             navigationCount: 2,
             complexPropertyCount: 0,
             namedIndexCount: 4,
@@ -249,6 +249,15 @@ public class Morse_fall_risk_assessment_scaleEntityType
         // This database default must stay true to match the sentinel above. If it changed, rows
         // the application set to true would silently take the new default.
         is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+        var morse_fall_risk_iv_medication_treatment = runtimeEntityType.AddProperty(
+            "morse_fall_risk_iv_medication_treatment",
+            typeof(List<string>),
+            propertyInfo: typeof(morse_fall_risk_assessment_scale).GetProperty("morse_fall_risk_iv_medication_treatment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+            fieldInfo: typeof(morse_fall_risk_assessment_scale).GetField("<morse_fall_risk_iv_medication_treatment>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+            propertyAccessMode: PropertyAccessMode.PreferField,
+            nullable: true);
+        morse_fall_risk_iv_medication_treatment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
         var multiple_disease_diagnosis = runtimeEntityType.AddProperty(
             "multiple_disease_diagnosis",

@@ -25,14 +25,14 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts passed here must match what this method and the foreign key methods add:
-            // 68 properties, 2 navigations, 2 foreign keys, 1 unnamed and 4 named indexes, and 1
+            // 69 properties, 2 navigations, 2 foreign keys, 1 unnamed and 4 named indexes, and 1
             // key. Adding or removing a column, index or relationship without updating these
             // counts makes the runtime model inconsistent.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.neurosarcoma_intraoperative_info",
                 typeof(neurosarcoma_intraoperative_info),
                 baseEntityType,
-                propertyCount: 68,
+                propertyCount: 69,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -295,6 +295,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(neurosarcoma_intraoperative_info).GetField("<internal_auditory_canal_opening>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             internal_auditory_canal_opening.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intraoperative_electrophysiological_monitoring_status = runtimeEntityType.AddProperty(
+                "intraoperative_electrophysiological_monitoring_status",
+                typeof(string),
+                propertyInfo: typeof(neurosarcoma_intraoperative_info).GetProperty("intraoperative_electrophysiological_monitoring_status", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(neurosarcoma_intraoperative_info).GetField("<intraoperative_electrophysiological_monitoring_status>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            intraoperative_electrophysiological_monitoring_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var intraoperative_neurophysiology_monitoring = runtimeEntityType.AddProperty(
                 "intraoperative_neurophysiology_monitoring",

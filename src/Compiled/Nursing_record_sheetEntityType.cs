@@ -24,7 +24,7 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts passed here size the entity's internal collections and should agree with
-            // the calls below: 39 AddProperty calls, 2 navigations from the two foreign key
+            // the calls below: 67 AddProperty calls, 2 navigations from the two foreign key
             // methods, 4 named and 1 unnamed index, 1 key and 2 foreign keys. When a column, index
             // or relation is added or removed, change the matching count too.
             var runtimeEntityType = model.AddEntityType(
@@ -34,7 +34,7 @@ namespace Dorrinor.Models.Compiled
                 sharedClrType: false,
                 indexerPropertyInfo: null,
                 propertyBag: false,
-                propertyCount: 39,
+                propertyCount: 67,
                 navigationCount: 2,
                 complexPropertyCount: 0,
                 namedIndexCount: 4,
@@ -142,6 +142,69 @@ namespace Dorrinor.Models.Compiled
                 jsonValueReaderWriter: null,
                 typeMapping: null);
             card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var collection_time = runtimeEntityType.AddProperty(
+                "collection_time",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("collection_time", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<collection_time>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            collection_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var condition_observation = runtimeEntityType.AddProperty(
+                "condition_observation",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("condition_observation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<condition_observation>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            condition_observation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var consciousness = runtimeEntityType.AddProperty(
+                "consciousness",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("consciousness", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<consciousness>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            consciousness.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // created_at is non-nullable and generated on add. When the property still holds the
             // sentinel DateTime.MinValue with Unspecified kind, EF omits it on INSERT and
@@ -287,6 +350,48 @@ namespace Dorrinor.Models.Compiled
                 jsonValueReaderWriter: null,
                 typeMapping: null);
             department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var dose = runtimeEntityType.AddProperty(
+                "dose",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("dose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<dose>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            dose.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var execute_time = runtimeEntityType.AddProperty(
+                "execute_time",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("execute_time", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<execute_time>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            execute_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // Same numeric(12,4) range and rounding as daily_ability. Null means no score was
             // recorded, which is different from a score of 0.
@@ -437,6 +542,69 @@ namespace Dorrinor.Models.Compiled
                 typeMapping: null);
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var icu_nutrition_risk = runtimeEntityType.AddProperty(
+                "icu_nutrition_risk",
+                typeof(List<string>),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("icu_nutrition_risk", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<icu_nutrition_risk>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            icu_nutrition_risk.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var input_output_type = runtimeEntityType.AddProperty(
+                "input_output_type",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("input_output_type", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<input_output_type>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            input_output_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var intake_output_name = runtimeEntityType.AddProperty(
+                "intake_output_name",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("intake_output_name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<intake_output_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            intake_output_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // is_valid uses true as its sentinel, not the bool default of false. When the property
             // holds true, EF leaves the column out of the INSERT and the database default of true
             // applies. When it holds false, EF treats false as a set value and writes it. A new
@@ -466,6 +634,111 @@ namespace Dorrinor.Models.Compiled
             // The database-side default for is_valid. It agrees with the sentinel above, so
             // omitting the value and sending true give the same stored result.
             is_valid.AddAnnotation("Relational:DefaultValue", true);
+
+            var item_content = runtimeEntityType.AddProperty(
+                "item_content",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("item_content", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<item_content>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            item_content.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var item_name = runtimeEntityType.AddProperty(
+                "item_name",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("item_name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<item_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            item_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var left_pupil = runtimeEntityType.AddProperty(
+                "left_pupil",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("left_pupil", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<left_pupil>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            left_pupil.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var location = runtimeEntityType.AddProperty(
+                "location",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("location", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<location>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var measurement_value = runtimeEntityType.AddProperty(
+                "measurement_value",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("measurement_value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<measurement_value>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            measurement_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // numeric(12,4), like the other scores, so fractional results keep four decimal
             // places. Null is distinct from 0.
@@ -534,6 +807,27 @@ namespace Dorrinor.Models.Compiled
                 jsonValueReaderWriter: null,
                 typeMapping: null);
             observation_record.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var order_name = runtimeEntityType.AddProperty(
+                "order_name",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("order_name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<order_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            order_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // parent_table_id and parent_table_name carry no foreign key in this mapping. The
             // database does not check that the referenced row exists.
@@ -692,6 +986,48 @@ namespace Dorrinor.Models.Compiled
                 typeMapping: null);
             project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pump_name = runtimeEntityType.AddProperty(
+                "pump_name",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("pump_name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<pump_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            pump_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pump_speed = runtimeEntityType.AddProperty(
+                "pump_speed",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("pump_speed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<pump_speed>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            pump_speed.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // Nullable timestamp without time zone. A null property writes NULL, and there is no
             // default. The same rule on DateTime kind applies as for created_at.
             var record_date_2 = runtimeEntityType.AddProperty(
@@ -826,6 +1162,237 @@ namespace Dorrinor.Models.Compiled
                 typeMapping: null);
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var right_pupil = runtimeEntityType.AddProperty(
+                "right_pupil",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("right_pupil", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<right_pupil>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            right_pupil.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var score_item = runtimeEntityType.AddProperty(
+                "score_item",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("score_item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<score_item>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            score_item.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var score_time = runtimeEntityType.AddProperty(
+                "score_time",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("score_time", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<score_time>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            score_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var score_value = runtimeEntityType.AddProperty(
+                "score_value",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("score_value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<score_value>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            score_value.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var sign_parameter_name = runtimeEntityType.AddProperty(
+                "sign_parameter_name",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("sign_parameter_name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<sign_parameter_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            sign_parameter_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var start_time = runtimeEntityType.AddProperty(
+                "start_time",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("start_time", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<start_time>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            start_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var stop_time = runtimeEntityType.AddProperty(
+                "stop_time",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("stop_time", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<stop_time>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            stop_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tube_insertion_time = runtimeEntityType.AddProperty(
+                "tube_insertion_time",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("tube_insertion_time", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<tube_insertion_time>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            tube_insertion_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tube_name = runtimeEntityType.AddProperty(
+                "tube_name",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("tube_name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<tube_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            tube_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var tube_removal_time = runtimeEntityType.AddProperty(
+                "tube_removal_time",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("tube_removal_time", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<tube_removal_time>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            tube_removal_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var unit = runtimeEntityType.AddProperty(
+                "unit",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("unit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<unit>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            unit.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // updated_at is generated on add only. The database default fills it at insert time,
             // but nothing in this mapping changes it on update. Code that saves changes must set
             // it itself, or it keeps the insert time.
@@ -897,6 +1464,27 @@ namespace Dorrinor.Models.Compiled
                 jsonValueReaderWriter: null,
                 typeMapping: null);
             updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ventilator_parameter_name = runtimeEntityType.AddProperty(
+                "ventilator_parameter_name",
+                typeof(string),
+                propertyInfo: typeof(nursing_record_sheet).GetProperty("ventilator_parameter_name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(nursing_record_sheet).GetField("<ventilator_parameter_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true,
+                concurrencyToken: false,
+                valueGenerated: ValueGenerated.Never,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                maxLength: null,
+                unicode: null,
+                precision: null,
+                scale: null,
+                providerValueComparer: null,
+                valueComparer: null,
+                keyValueComparer: null,
+                jsonValueReaderWriter: null,
+                typeMapping: null);
+            ventilator_parameter_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var ward_id = runtimeEntityType.AddProperty(
                 "ward_id",

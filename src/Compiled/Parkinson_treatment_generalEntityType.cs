@@ -29,14 +29,14 @@ namespace Dorrinor.Models.Compiled
         {
             // This registers the entity against its CLR type, with no base type unless one is
             // passed in. The counts size the type's metadata collections and must agree with the
-            // calls that follow. Those calls are 74 AddProperty calls, one key, one unnamed index
+            // calls that follow. Those calls are 76 AddProperty calls, one key, one unnamed index
             // on patient_id and four named indexes. Adding or removing a property or index here
             // requires updating the matching count.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.parkinson_treatment_general",
                 typeof(parkinson_treatment_general),
                 baseEntityType,
-                propertyCount: 74,
+                propertyCount: 76,
                 navigationCount: 2,
                 complexPropertyCount: 0,
                 foreignKeyCount: 2,
@@ -494,6 +494,24 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parkinson_surgery_video_record_available = runtimeEntityType.AddProperty(
+                "parkinson_surgery_video_record_available",
+                typeof(List<string>),
+                propertyInfo: typeof(parkinson_treatment_general).GetProperty("parkinson_surgery_video_record_available", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(parkinson_treatment_general).GetField("<parkinson_surgery_video_record_available>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            parkinson_surgery_video_record_available.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var parkinson_treatment_other_symptoms_description = runtimeEntityType.AddProperty(
+                "parkinson_treatment_other_symptoms_description",
+                typeof(string),
+                propertyInfo: typeof(parkinson_treatment_general).GetProperty("parkinson_treatment_other_symptoms_description", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(parkinson_treatment_general).GetField("<parkinson_treatment_other_symptoms_description>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            parkinson_treatment_other_symptoms_description.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var patient_event_id = runtimeEntityType.AddProperty(
                 "patient_event_id",

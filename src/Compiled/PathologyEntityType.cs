@@ -30,7 +30,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.pathology",
                 typeof(pathology),
                 baseEntityType,
-                propertyCount: 75,
+                propertyCount: 78,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -505,6 +505,15 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             pathology_examination.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pathology_examination_status = runtimeEntityType.AddProperty(
+                "pathology_examination_status",
+                typeof(List<string>),
+                propertyInfo: typeof(pathology).GetProperty("pathology_examination_status", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology).GetField("<pathology_examination_status>k__BackingField", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            pathology_examination_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var pathology_number = runtimeEntityType.AddProperty(
                 "pathology_number",
                 typeof(string),
@@ -513,6 +522,15 @@ namespace Dorrinor.Models.Compiled
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             pathology_number.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pathology_other_specimen_type = runtimeEntityType.AddProperty(
+                "pathology_other_specimen_type",
+                typeof(string),
+                propertyInfo: typeof(pathology).GetProperty("pathology_other_specimen_type", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology).GetField("<pathology_other_specimen_type>k__BackingField", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            pathology_other_specimen_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var pathology_report_image_upload = runtimeEntityType.AddProperty(
                 "pathology_report_image_upload",
@@ -531,6 +549,15 @@ namespace Dorrinor.Models.Compiled
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             pathology_specimen_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pathology_stain_observation_remarks = runtimeEntityType.AddProperty(
+                "pathology_stain_observation_remarks",
+                typeof(string),
+                propertyInfo: typeof(pathology).GetProperty("pathology_stain_observation_remarks", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology).GetField("<pathology_stain_observation_remarks>k__BackingField", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            pathology_stain_observation_remarks.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var pathology_stain_remarks = runtimeEntityType.AddProperty(
                 "pathology_stain_remarks",

@@ -24,7 +24,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.pathology_report",
                 typeof(pathology_report),
                 baseEntityType,
-                propertyCount: 75,
+                propertyCount: 81,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -103,6 +103,22 @@ namespace Dorrinor.Models.Compiled
                 propertyInfo: typeof(pathology_report).GetProperty("department_name", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(pathology_report).GetField("<department_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             department_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var diagnosis_method = runtimeEntityType.AddProperty(
+                "diagnosis_method",
+                typeof(List<string>),
+                propertyInfo: typeof(pathology_report).GetProperty("diagnosis_method", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology_report).GetField("<diagnosis_method>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            diagnosis_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_cannula_direction = runtimeEntityType.AddProperty(
+                "ecmo_cannula_direction",
+                typeof(List<string>),
+                propertyInfo: typeof(pathology_report).GetProperty("ecmo_cannula_direction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology_report).GetField("<ecmo_cannula_direction>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            ecmo_cannula_direction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var form_id = runtimeEntityType.AddProperty(
                 "form_id",
@@ -419,6 +435,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(pathology_report).GetField("<pathology_number>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             pathology_number.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pathology_report_other_indicator_name = runtimeEntityType.AddProperty(
+                "pathology_report_other_indicator_name",
+                typeof(string),
+                propertyInfo: typeof(pathology_report).GetProperty("pathology_report_other_indicator_name", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology_report).GetField("<pathology_report_other_indicator_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pathology_report_other_indicator_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var pathology_report_selection = runtimeEntityType.AddProperty(
                 "pathology_report_selection",
                 typeof(List<string>),
@@ -497,6 +521,30 @@ namespace Dorrinor.Models.Compiled
                 propertyInfo: typeof(pathology_report).GetProperty("region_name", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(pathology_report).GetField("<region_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var residual_shunt = runtimeEntityType.AddProperty(
+                "residual_shunt",
+                typeof(List<string>),
+                propertyInfo: typeof(pathology_report).GetProperty("residual_shunt", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology_report).GetField("<residual_shunt>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            residual_shunt.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var residual_shunt_size = runtimeEntityType.AddProperty(
+                "residual_shunt_size",
+                typeof(List<string>),
+                propertyInfo: typeof(pathology_report).GetProperty("residual_shunt_size", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology_report).GetField("<residual_shunt_size>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            residual_shunt_size.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var residual_shunt_type = runtimeEntityType.AddProperty(
+                "residual_shunt_type",
+                typeof(List<string>),
+                propertyInfo: typeof(pathology_report).GetProperty("residual_shunt_type", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pathology_report).GetField("<residual_shunt_type>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            residual_shunt_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var special_stain_examination = runtimeEntityType.AddProperty(
                 "special_stain_examination",

@@ -25,7 +25,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.patient_discharge_readiness_scale",
                 typeof(patient_discharge_readiness_scale),
                 baseEntityType,
-                propertyCount: 42,
+                propertyCount: 44,
                 complexPropertyCount: 0,
                 navigationCount: 2,
                 foreignKeyCount: 2,
@@ -347,6 +347,16 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save);
             post_discharge_emotional_support_degree.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var post_discharge_home_activity_assistance_level = runtimeEntityType.AddProperty(
+                "post_discharge_home_activity_assistance_level",
+                typeof(List<string>),
+                propertyInfo: typeof(patient_discharge_readiness_scale).GetProperty("post_discharge_home_activity_assistance_level", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_discharge_readiness_scale).GetField("<post_discharge_home_activity_assistance_level>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            post_discharge_home_activity_assistance_level.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var post_discharge_medical_care_needs_assistance = runtimeEntityType.AddProperty(
                 "post_discharge_medical_care_needs_assistance",
                 typeof(List<string>),
@@ -366,6 +376,16 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.Never,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             post_discharge_personal_care_assistance.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var post_discharge_personal_care_assistance_level = runtimeEntityType.AddProperty(
+                "post_discharge_personal_care_assistance_level",
+                typeof(List<string>),
+                propertyInfo: typeof(patient_discharge_readiness_scale).GetProperty("post_discharge_personal_care_assistance_level", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_discharge_readiness_scale).GetField("<post_discharge_personal_care_assistance_level>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                afterSaveBehavior: PropertySaveBehavior.Save);
+            post_discharge_personal_care_assistance_level.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var project_id = runtimeEntityType.AddProperty(
                 "project_id",

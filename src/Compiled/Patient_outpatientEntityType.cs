@@ -34,7 +34,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(patient_outpatient),
                 baseEntityType,
                 derivedTypesCount: 0,
-                propertyCount: 9,
+                propertyCount: 15,
                 navigationCount: 2,
                 complexPropertyCount: 0,
                 foreignKeyCount: 2,
@@ -54,6 +54,22 @@ namespace Dorrinor.Models.Compiled
                 beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Throw);
             id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var diagnosis = runtimeEntityType.AddProperty(
+                "diagnosis",
+                typeof(string),
+                propertyInfo: typeof(patient_outpatient).GetProperty("diagnosis", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_outpatient).GetField("<diagnosis>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            diagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var diagnosis_file = runtimeEntityType.AddProperty(
+                "diagnosis_file",
+                typeof(List<Guid>),
+                propertyInfo: typeof(patient_outpatient).GetProperty("diagnosis_file", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_outpatient).GetField("<diagnosis_file>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            diagnosis_file.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // DateOnly maps to a PostgreSQL date column; DateOnly(1,1,1) is the sentinel, so an
             // unassigned date is stored as that value rather than rejected, since the property is
@@ -133,6 +149,38 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(patient_outpatient).GetField("<patient_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var physical_exam = runtimeEntityType.AddProperty(
+                "physical_exam",
+                typeof(string),
+                propertyInfo: typeof(patient_outpatient).GetProperty("physical_exam", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_outpatient).GetField("<physical_exam>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            physical_exam.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var physical_exam_file = runtimeEntityType.AddProperty(
+                "physical_exam_file",
+                typeof(List<Guid>),
+                propertyInfo: typeof(patient_outpatient).GetProperty("physical_exam_file", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_outpatient).GetField("<physical_exam_file>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            physical_exam_file.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var remark = runtimeEntityType.AddProperty(
+                "remark",
+                typeof(string),
+                propertyInfo: typeof(patient_outpatient).GetProperty("remark", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_outpatient).GetField("<remark>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            remark.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var remark_file = runtimeEntityType.AddProperty(
+                "remark_file",
+                typeof(List<Guid>),
+                propertyInfo: typeof(patient_outpatient).GetProperty("remark_file", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(patient_outpatient).GetField("<remark_file>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            remark_file.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var key = runtimeEntityType.AddKey(
                 new[] { id });

@@ -20,7 +20,7 @@ namespace Dorrinor.Models.Compiled
         /// <summary>
         /// Builds the runtime metadata for pediatric_past_history at model load, so no model
         /// building happens at startup. The counts passed to AddEntityType describe what this
-        /// method declares: 65 properties, one key, one unnamed and four named indexes. Keep them
+        /// method declares: 73 properties, one key, one unnamed and four named indexes. Keep them
         /// in step with the AddProperty, AddKey and AddIndex calls when adding or removing members.
         /// </summary>
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
@@ -31,7 +31,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.pediatric_past_history",
                 typeof(pediatric_past_history),
                 baseEntityType,
-                propertyCount: 65,
+                propertyCount: 73,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -67,6 +67,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 valueGenerated: ValueGenerated.Never);
             adaptive_ability.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var after_no_inhalation = runtimeEntityType.AddProperty(
+                "after_no_inhalation",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("after_no_inhalation", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<after_no_inhalation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            after_no_inhalation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             var biparietal_diameter_abnormal_record = runtimeEntityType.AddProperty(
                 "biparietal_diameter_abnormal_record",
                 typeof(string),
@@ -83,6 +91,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 valueGenerated: ValueGenerated.Never);
             bone_developmental_abnormality_detail.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var bpd_bronchopulmonary_dysplasia = runtimeEntityType.AddProperty(
+                "bpd_bronchopulmonary_dysplasia",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("bpd_bronchopulmonary_dysplasia", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<bpd_bronchopulmonary_dysplasia>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            bpd_bronchopulmonary_dysplasia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             var card_id = runtimeEntityType.AddProperty(
                 "card_id",
                 typeof(Guid?),
@@ -151,6 +167,14 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             child_weight.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var congenital_diaphragmatic_hernia = runtimeEntityType.AddProperty(
+                "congenital_diaphragmatic_hernia",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("congenital_diaphragmatic_hernia", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<congenital_diaphragmatic_hernia>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            congenital_diaphragmatic_hernia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             var congenital_digestive_malformation_record = runtimeEntityType.AddProperty(
                 "congenital_digestive_malformation_record",
                 typeof(string),
@@ -352,6 +376,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 valueGenerated: ValueGenerated.Never);
             limb_malformation_record.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var maternal_prenatal_regular_ultrasound_check = runtimeEntityType.AddProperty(
+                "maternal_prenatal_regular_ultrasound_check",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("maternal_prenatal_regular_ultrasound_check", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<maternal_prenatal_regular_ultrasound_check>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            maternal_prenatal_regular_ultrasound_check.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             var motor_ability = runtimeEntityType.AddProperty(
                 "motor_ability",
                 typeof(List<string>),
@@ -488,6 +520,30 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 valueGenerated: ValueGenerated.Never);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var pediatric_support_indication = runtimeEntityType.AddProperty(
+                "pediatric_support_indication",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("pediatric_support_indication", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<pediatric_support_indication>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            pediatric_support_indication.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var pphn_neonatal_persistent_pulmonary_hypertension = runtimeEntityType.AddProperty(
+                "pphn_neonatal_persistent_pulmonary_hypertension",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("pphn_neonatal_persistent_pulmonary_hypertension", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<pphn_neonatal_persistent_pulmonary_hypertension>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            pphn_neonatal_persistent_pulmonary_hypertension.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var prenatal_congenital_diaphragmatic_hernia_diagnosis_status = runtimeEntityType.AddProperty(
+                "prenatal_congenital_diaphragmatic_hernia_diagnosis_status",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("prenatal_congenital_diaphragmatic_hernia_diagnosis_status", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<prenatal_congenital_diaphragmatic_hernia_diagnosis_status>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            prenatal_congenital_diaphragmatic_hernia_diagnosis_status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             var project_id = runtimeEntityType.AddProperty(
                 "project_id",
                 typeof(Guid?),
@@ -544,6 +600,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 valueGenerated: ValueGenerated.Never);
             rickets_hypophos_cap_metab_abnorm.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            var site_of_congenital_diaphragmatic_hernia = runtimeEntityType.AddProperty(
+                "site_of_congenital_diaphragmatic_hernia",
+                typeof(List<string>),
+                propertyInfo: typeof(pediatric_past_history).GetProperty("site_of_congenital_diaphragmatic_hernia", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pediatric_past_history).GetField("<site_of_congenital_diaphragmatic_hernia>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never);
+            site_of_congenital_diaphragmatic_hernia.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             var social_interaction_ability = runtimeEntityType.AddProperty(
                 "social_interaction_ability",
                 typeof(List<string>),

@@ -19,14 +19,14 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts given here are sizing hints for the collections this entity type keeps.
-            // The 62 properties added below match propertyCount, and the five indexes match one
+            // The 63 properties added below match propertyCount, and the five indexes match one
             // unnamed plus four named. Keep these numbers in step whenever a property or index is
             // added or removed.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.post_discharge_follow_up",
                 typeof(post_discharge_follow_up),
                 baseEntityType,
-                propertyCount: 62,
+                propertyCount: 63,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -309,6 +309,17 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 beforeSaveBehavior: PropertySaveBehavior.Save);
             follow_up_outcome_correction.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var follow_up_outcome_correction_details = runtimeEntityType.AddProperty(
+                "follow_up_outcome_correction_details",
+                typeof(string),
+                propertyInfo: typeof(post_discharge_follow_up).GetProperty("follow_up_outcome_correction_details", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(post_discharge_follow_up).GetField("<follow_up_outcome_correction_details>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true,
+                valueGenerated: ValueGenerated.Never,
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save);
+            follow_up_outcome_correction_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var follow_up_subject = runtimeEntityType.AddProperty(
                 "follow_up_subject",

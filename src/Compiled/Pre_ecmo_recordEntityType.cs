@@ -30,14 +30,14 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // These counts size the entity's internal storage and must equal what the method adds
-            // below: 37 properties, 2 navigations, 2 foreign keys, 1 unnamed index, 4 named
+            // below: 92 properties, 2 navigations, 2 foreign keys, 1 unnamed index, 4 named
             // indexes and 1 key. Adding or removing a column or index without updating them breaks
             // the model build.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.pre_ecmo_record",
                 typeof(pre_ecmo_record),
                 baseEntityType,
-                propertyCount: 37,
+                propertyCount: 92,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -63,6 +63,26 @@ namespace Dorrinor.Models.Compiled
             // uuid_generate_v4() comes from PostgreSQL's uuid-ossp extension. The extension must
             // exist in the database, or inserts that rely on this default fail.
             id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
+
+            var auto_compression_device_time = runtimeEntityType.AddProperty(
+                "auto_compression_device_time",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("auto_compression_device_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<auto_compression_device_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            auto_compression_device_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var best_bp_during_cpr_choice = runtimeEntityType.AddProperty(
+                "best_bp_during_cpr_choice",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("best_bp_during_cpr_choice", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<best_bp_during_cpr_choice>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            best_bp_during_cpr_choice.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var card_id = runtimeEntityType.AddProperty(
                 "card_id",
@@ -91,6 +111,61 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             card_sub_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var cardiac_arrest_location = runtimeEntityType.AddProperty(
+                "cardiac_arrest_location",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cardiac_arrest_location", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cardiac_arrest_location>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cardiac_arrest_location.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiac_arrest_witnessed = runtimeEntityType.AddProperty(
+                "cardiac_arrest_witnessed",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cardiac_arrest_witnessed", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cardiac_arrest_witnessed>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cardiac_arrest_witnessed.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiac_comorbidity = runtimeEntityType.AddProperty(
+                "cardiac_comorbidity",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cardiac_comorbidity", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cardiac_comorbidity>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cardiac_comorbidity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiac_pre_arrest_event = runtimeEntityType.AddProperty(
+                "cardiac_pre_arrest_event",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cardiac_pre_arrest_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cardiac_pre_arrest_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cardiac_pre_arrest_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cardiopulmonary_arrest_time = runtimeEntityType.AddProperty(
+                "cardiopulmonary_arrest_time",
+                typeof(DateTime?),
+                typeof(pre_ecmo_record).GetProperty("cardiopulmonary_arrest_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cardiopulmonary_arrest_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cardiopulmonary_arrest_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            cardiopulmonary_arrest_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var cardiopulmonary_arrest_witnessed = runtimeEntityType.AddProperty(
+                "cardiopulmonary_arrest_witnessed",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cardiopulmonary_arrest_witnessed", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cardiopulmonary_arrest_witnessed>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cardiopulmonary_arrest_witnessed.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // numeric(12,4) allows at most 8 digits before the point and 4 after, up to
             // 99999999.9999. PostgreSQL rounds extra fractional digits, so 72.12345 is stored as
             // 72.1235. A value with 9 integer digits fails with a numeric overflow error. The same
@@ -105,6 +180,81 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             central_venous_pressure_cvp.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cerebral_nirs_monitoring = runtimeEntityType.AddProperty(
+                "cerebral_nirs_monitoring",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cerebral_nirs_monitoring", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cerebral_nirs_monitoring>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cerebral_nirs_monitoring.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cold_agglutination = runtimeEntityType.AddProperty(
+                "cold_agglutination",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cold_agglutination", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cold_agglutination>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cold_agglutination.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var compression_frequency = runtimeEntityType.AddProperty(
+                "compression_frequency",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("compression_frequency", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<compression_frequency>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            compression_frequency.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var compression_method_time = runtimeEntityType.AddProperty(
+                "compression_method_time",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("compression_method_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<compression_method_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            compression_method_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cpr_compression_method = runtimeEntityType.AddProperty(
+                "cpr_compression_method",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cpr_compression_method", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cpr_compression_method>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cpr_compression_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cpr_compression_type = runtimeEntityType.AddProperty(
+                "cpr_compression_type",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cpr_compression_type", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cpr_compression_type>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cpr_compression_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cpr_feedback_device = runtimeEntityType.AddProperty(
+                "cpr_feedback_device",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("cpr_feedback_device", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cpr_feedback_device>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cpr_feedback_device.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var cpr_start_time = runtimeEntityType.AddProperty(
+                "cpr_start_time",
+                typeof(DateTime?),
+                typeof(pre_ecmo_record).GetProperty("cpr_start_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<cpr_start_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            cpr_start_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            cpr_start_time.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
 
             // CURRENT_TIMESTAMP fills this column only on insert and only when the value equals
             // the default DateTime sentinel. An explicitly set value is written as is.
@@ -141,6 +291,24 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             created_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var dc_cardioversion_defibrillation = runtimeEntityType.AddProperty(
+                "dc_cardioversion_defibrillation",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("dc_cardioversion_defibrillation", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<dc_cardioversion_defibrillation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            dc_cardioversion_defibrillation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var defibrillation_cardioversion = runtimeEntityType.AddProperty(
+                "defibrillation_cardioversion",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("defibrillation_cardioversion", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<defibrillation_cardioversion>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            defibrillation_cardioversion.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var department_id = runtimeEntityType.AddProperty(
                 "department_id",
                 typeof(Guid?),
@@ -169,6 +337,24 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             diastolic_blood_pressure_dbp.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ecmo_prediagnosis = runtimeEntityType.AddProperty(
+                "ecmo_prediagnosis",
+                typeof(string),
+                typeof(pre_ecmo_record).GetProperty("ecmo_prediagnosis", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<ecmo_prediagnosis>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            ecmo_prediagnosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var end_tidal_co2_monitoring = runtimeEntityType.AddProperty(
+                "end_tidal_co2_monitoring",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("end_tidal_co2_monitoring", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<end_tidal_co2_monitoring>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            end_tidal_co2_monitoring.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var form_id = runtimeEntityType.AddProperty(
                 "form_id",
@@ -235,6 +421,42 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var in_hospital_arrest = runtimeEntityType.AddProperty(
+                "in_hospital_arrest",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("in_hospital_arrest", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<in_hospital_arrest>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            in_hospital_arrest.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var infection_comorbidity = runtimeEntityType.AddProperty(
+                "infection_comorbidity",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("infection_comorbidity", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<infection_comorbidity>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            infection_comorbidity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var initial_pulseless_rhythm = runtimeEntityType.AddProperty(
+                "initial_pulseless_rhythm",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("initial_pulseless_rhythm", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<initial_pulseless_rhythm>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            initial_pulseless_rhythm.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var invasive_arterial_monitoring = runtimeEntityType.AddProperty(
+                "invasive_arterial_monitoring",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("invasive_arterial_monitoring", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<invasive_arterial_monitoring>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            invasive_arterial_monitoring.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // A List<string> is stored as a PostgreSQL text array by the Npgsql provider. A null
             // list and an empty list are different stored values, so readers must handle both. The
             // same applies to is_pre_ecmo_cardiac_arrest and pre_ecmo_transfer.
@@ -271,6 +493,39 @@ namespace Dorrinor.Models.Compiled
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             is_valid.AddAnnotation("Relational:DefaultValue", true);
 
+            var latest_dpb_pre_ecls = runtimeEntityType.AddProperty(
+                "latest_dpb_pre_ecls",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("latest_dpb_pre_ecls", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<latest_dpb_pre_ecls>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            latest_dpb_pre_ecls.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var latest_etco2_pre_ecls = runtimeEntityType.AddProperty(
+                "latest_etco2_pre_ecls",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("latest_etco2_pre_ecls", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<latest_etco2_pre_ecls>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            latest_etco2_pre_ecls.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var latest_nirs_pre_ecls = runtimeEntityType.AddProperty(
+                "latest_nirs_pre_ecls",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("latest_nirs_pre_ecls", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<latest_nirs_pre_ecls>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            latest_nirs_pre_ecls.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var mean_arterial_pressure_map = runtimeEntityType.AddProperty(
                 "mean_arterial_pressure_map",
                 typeof(decimal?),
@@ -281,6 +536,98 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             mean_arterial_pressure_map.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var metabolic_acidosis = runtimeEntityType.AddProperty(
+                "metabolic_acidosis",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("metabolic_acidosis", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<metabolic_acidosis>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            metabolic_acidosis.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var multiple_arrests_24h = runtimeEntityType.AddProperty(
+                "multiple_arrests_24h",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("multiple_arrests_24h", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<multiple_arrests_24h>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            multiple_arrests_24h.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var neurological_comorbidity = runtimeEntityType.AddProperty(
+                "neurological_comorbidity",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("neurological_comorbidity", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<neurological_comorbidity>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            neurological_comorbidity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var non_cardiac_pre_arrest_event = runtimeEntityType.AddProperty(
+                "non_cardiac_pre_arrest_event",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("non_cardiac_pre_arrest_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<non_cardiac_pre_arrest_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            non_cardiac_pre_arrest_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var open_chest_compression_time = runtimeEntityType.AddProperty(
+                "open_chest_compression_time",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("open_chest_compression_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<open_chest_compression_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            open_chest_compression_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var original_disease = runtimeEntityType.AddProperty(
+                "original_disease",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("original_disease", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<original_disease>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            original_disease.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var original_rhythm = runtimeEntityType.AddProperty(
+                "original_rhythm",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("original_rhythm", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<original_rhythm>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            original_rhythm.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_comorbidity = runtimeEntityType.AddProperty(
+                "other_comorbidity",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("other_comorbidity", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<other_comorbidity>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            other_comorbidity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var other_cpr_interventions = runtimeEntityType.AddProperty(
+                "other_cpr_interventions",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("other_cpr_interventions", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<other_cpr_interventions>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            other_cpr_interventions.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var out_of_hospital_arrest = runtimeEntityType.AddProperty(
+                "out_of_hospital_arrest",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("out_of_hospital_arrest", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<out_of_hospital_arrest>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            out_of_hospital_arrest.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var parent_table_id = runtimeEntityType.AddProperty(
                 "parent_table_id",
@@ -318,6 +665,42 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             patient_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pre_arrest_comorbidity = runtimeEntityType.AddProperty(
+                "pre_arrest_comorbidity",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("pre_arrest_comorbidity", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<pre_arrest_comorbidity>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            pre_arrest_comorbidity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_arrest_event = runtimeEntityType.AddProperty(
+                "pre_arrest_event",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("pre_arrest_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<pre_arrest_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            pre_arrest_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_cardiac_arrest_event = runtimeEntityType.AddProperty(
+                "pre_cardiac_arrest_event",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("pre_cardiac_arrest_event", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<pre_cardiac_arrest_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            pre_cardiac_arrest_event.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pre_ecls_vital_signs = runtimeEntityType.AddProperty(
+                "pre_ecls_vital_signs",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("pre_ecls_vital_signs", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<pre_ecls_vital_signs>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            pre_ecls_vital_signs.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var pre_ecmo_transfer = runtimeEntityType.AddProperty(
                 "pre_ecmo_transfer",
                 typeof(List<string>),
@@ -326,6 +709,15 @@ namespace Dorrinor.Models.Compiled
                 PropertyAccessMode.PreferField,
                 nullable: true);
             pre_ecmo_transfer.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var progressive_brain_herniation_syndrome = runtimeEntityType.AddProperty(
+                "progressive_brain_herniation_syndrome",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("progressive_brain_herniation_syndrome", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<progressive_brain_herniation_syndrome>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            progressive_brain_herniation_syndrome.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var project_id = runtimeEntityType.AddProperty(
                 "project_id",
@@ -345,6 +737,35 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             project_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pulmonary_artery_pressure = runtimeEntityType.AddProperty(
+                "pulmonary_artery_pressure",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("pulmonary_artery_pressure", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<pulmonary_artery_pressure>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            pulmonary_artery_pressure.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pulmonary_comorbidity = runtimeEntityType.AddProperty(
+                "pulmonary_comorbidity",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("pulmonary_comorbidity", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<pulmonary_comorbidity>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            pulmonary_comorbidity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pulse_on_intubation = runtimeEntityType.AddProperty(
+                "pulse_on_intubation",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("pulse_on_intubation", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<pulse_on_intubation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            pulse_on_intubation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var region_id = runtimeEntityType.AddProperty(
                 "region_id",
                 typeof(Guid?),
@@ -363,6 +784,57 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             region_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var rhythm_on_intubation = runtimeEntityType.AddProperty(
+                "rhythm_on_intubation",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("rhythm_on_intubation", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<rhythm_on_intubation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            rhythm_on_intubation.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rosc_between_cpr_ecls = runtimeEntityType.AddProperty(
+                "rosc_between_cpr_ecls",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("rosc_between_cpr_ecls", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<rosc_between_cpr_ecls>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            rosc_between_cpr_ecls.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var rosc_time = runtimeEntityType.AddProperty(
+                "rosc_time",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("rosc_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<rosc_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            rosc_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var shock_times = runtimeEntityType.AddProperty(
+                "shock_times",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("shock_times", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<shock_times>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            shock_times.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var standard_compression_time = runtimeEntityType.AddProperty(
+                "standard_compression_time",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("standard_compression_time", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<standard_compression_time>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            standard_compression_time.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var systolic_blood_pressure_sbp = runtimeEntityType.AddProperty(
                 "systolic_blood_pressure_sbp",
                 typeof(decimal?),
@@ -373,6 +845,46 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             systolic_blood_pressure_sbp.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var temporary_cardiac_pacing = runtimeEntityType.AddProperty(
+                "temporary_cardiac_pacing",
+                typeof(string),
+                typeof(pre_ecmo_record).GetProperty("temporary_cardiac_pacing", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<temporary_cardiac_pacing>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            temporary_cardiac_pacing.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var time_to_cpr = runtimeEntityType.AddProperty(
+                "time_to_cpr",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("time_to_cpr", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<time_to_cpr>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            time_to_cpr.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var total_cpr_time_pre_ecls = runtimeEntityType.AddProperty(
+                "total_cpr_time_pre_ecls",
+                typeof(decimal?),
+                typeof(pre_ecmo_record).GetProperty("total_cpr_time_pre_ecls", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<total_cpr_time_pre_ecls>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true,
+                precision: 12,
+                scale: 4);
+            total_cpr_time_pre_ecls.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var toxic_metabolic_comorbidity = runtimeEntityType.AddProperty(
+                "toxic_metabolic_comorbidity",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("toxic_metabolic_comorbidity", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<toxic_metabolic_comorbidity>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            toxic_metabolic_comorbidity.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // ValueGenerated.OnAdd means the CURRENT_TIMESTAMP default only applies on insert.
             // Nothing in this mapping refreshes updated_at on UPDATE, so callers must set it when
@@ -424,6 +936,15 @@ namespace Dorrinor.Models.Compiled
                 PropertyAccessMode.PreferField,
                 nullable: true);
             ward_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var worst_bp_during_cpr_choice = runtimeEntityType.AddProperty(
+                "worst_bp_during_cpr_choice",
+                typeof(List<string>),
+                typeof(pre_ecmo_record).GetProperty("worst_bp_during_cpr_choice", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                typeof(pre_ecmo_record).GetField("<worst_bp_during_cpr_choice>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                PropertyAccessMode.PreferField,
+                nullable: true);
+            worst_bp_during_cpr_choice.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var key = runtimeEntityType.AddKey(
                 new[] { id });

@@ -29,7 +29,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.pulmonary_embolism_assessment",
                 typeof(pulmonary_embolism_assessment),
                 baseEntityType,
-                propertyCount: 45,
+                propertyCount: 48,
                 navigationCount: 2,
                 complexPropertyCount: 0,
                 foreignKeyCount: 2,
@@ -358,6 +358,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             pulmonary_embolism_evaluation_criteria.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var pulmonary_embolism_lung_lobe_perfusion_evaluation_performed = runtimeEntityType.AddProperty(
+                "pulmonary_embolism_lung_lobe_perfusion_evaluation_performed",
+                typeof(List<string>),
+                propertyInfo: typeof(pulmonary_embolism_assessment).GetProperty("pulmonary_embolism_lung_lobe_perfusion_evaluation_performed", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pulmonary_embolism_assessment).GetField("<pulmonary_embolism_lung_lobe_perfusion_evaluation_performed>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pulmonary_embolism_lung_lobe_perfusion_evaluation_performed.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var pulmonary_embolism_presence = runtimeEntityType.AddProperty(
                 "pulmonary_embolism_presence",
                 typeof(List<string>),
@@ -373,6 +381,23 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(pulmonary_embolism_assessment).GetField("<pulmonary_embolism_thrombectomy>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
                 nullable: true);
             pulmonary_embolism_thrombectomy.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var pulmonary_embolism_treatment_date = runtimeEntityType.AddProperty(
+                "pulmonary_embolism_treatment_date",
+                typeof(DateTime?),
+                propertyInfo: typeof(pulmonary_embolism_assessment).GetProperty("pulmonary_embolism_treatment_date", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pulmonary_embolism_assessment).GetField("<pulmonary_embolism_treatment_date>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pulmonary_embolism_treatment_date.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+            pulmonary_embolism_treatment_date.AddAnnotation("Relational:ColumnType", "timestamp without time zone");
+
+            var pulmonary_embolism_treatment_method = runtimeEntityType.AddProperty(
+                "pulmonary_embolism_treatment_method",
+                typeof(List<string>),
+                propertyInfo: typeof(pulmonary_embolism_assessment).GetProperty("pulmonary_embolism_treatment_method", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(pulmonary_embolism_assessment).GetField("<pulmonary_embolism_treatment_method>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                nullable: true);
+            pulmonary_embolism_treatment_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var region_id = runtimeEntityType.AddProperty(
                 "region_id",

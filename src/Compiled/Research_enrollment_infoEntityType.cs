@@ -25,7 +25,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.research_enrollment_info",
                 typeof(research_enrollment_info),
                 baseEntityType,
-                propertyCount: 67,
+                propertyCount: 69,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -403,6 +403,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var patient_age_group_at_enrollment = runtimeEntityType.AddProperty(
+                "patient_age_group_at_enrollment",
+                typeof(List<string>),
+                propertyInfo: typeof(research_enrollment_info).GetProperty("patient_age_group_at_enrollment", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(research_enrollment_info).GetField("<patient_age_group_at_enrollment>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            patient_age_group_at_enrollment.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var patient_event_id = runtimeEntityType.AddProperty(
                 "patient_event_id",
                 typeof(Guid?),
@@ -515,6 +523,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(research_enrollment_info).GetField("<research_enrollment_item>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             research_enrollment_item.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var researcher_judged_unsuitable_for_fertility_study = runtimeEntityType.AddProperty(
+                "researcher_judged_unsuitable_for_fertility_study",
+                typeof(List<string>),
+                propertyInfo: typeof(research_enrollment_info).GetProperty("researcher_judged_unsuitable_for_fertility_study", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(research_enrollment_info).GetField("<researcher_judged_unsuitable_for_fertility_study>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            researcher_judged_unsuitable_for_fertility_study.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var screening_id = runtimeEntityType.AddProperty(
                 "screening_id",

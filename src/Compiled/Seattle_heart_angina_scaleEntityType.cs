@@ -23,13 +23,13 @@ namespace Dorrinor.Models.Compiled
         {
             // The counts given here size the entity's storage for the members added below, so they
             // have to be updated together with any property, navigation, foreign key, index or key
-            // that is added or removed in this file. Here that means 58 properties, 2 navigations,
+            // that is added or removed in this file. Here that means 59 properties, 2 navigations,
             // 2 foreign keys, 1 unnamed index, 4 named indexes and 1 key.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.seattle_heart_angina_scale",
                 typeof(seattle_heart_angina_scale),
                 baseEntityType,
-                propertyCount: 58,
+                propertyCount: 59,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -560,6 +560,19 @@ namespace Dorrinor.Models.Compiled
                 precision: 12,
                 scale: 4);
             physical_activity_restriction_score_q1___DecimalProperty.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var physical_activity_restriction_standard_score_q1DecimalProperty = runtimeEntityType.AddProperty(
+                "physical_activity_restriction_standard_score_q1",
+                typeof(decimal?),
+                propertyInfo: typeof(seattle_heart_angina_scale).GetProperty("physical_activity_restriction_standard_score_q1", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(seattle_heart_angina_scale).GetField("<physical_activity_restriction_standard_score_q1>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                afterSaveBehavior: PropertySaveBehavior.Save,
+                nullable: true,
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                valueGenerated: ValueGenerated.Never,
+                precision: 12,
+                scale: 4);
+            physical_activity_restriction_standard_score_q1DecimalProperty.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // This property name contains non-ASCII characters and maps to a column with the same
             // name. SQL written by hand must quote that identifier exactly.

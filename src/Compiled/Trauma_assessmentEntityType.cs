@@ -17,7 +17,7 @@ namespace Dorrinor.Models.Compiled
     public partial class Trauma_assessmentEntityType
     {
         /// <summary>
-        /// Builds the runtime metadata for trauma_assessment: 70 properties, a single-column key,
+        /// Builds the runtime metadata for trauma_assessment: 71 properties, a single-column key,
         /// five indexes and two navigations, which the two foreign-key methods below wire up. The
         /// counts passed to AddEntityType describe what this method and the foreign-key methods
         /// add. Keep them in step when a property, index, key or navigation is added or removed.
@@ -33,7 +33,7 @@ namespace Dorrinor.Models.Compiled
                 baseEntityType,
                 sharedClrType: false,
                 indexerPropertyInfo: null,
-                propertyCount: 70,
+                propertyCount: 71,
                 complexPropertyCount: 0,
                 navigationCount: 2,
                 foreignKeyCount: 2,
@@ -625,6 +625,16 @@ namespace Dorrinor.Models.Compiled
                 nullable: true,
                 sentinel: null);
             thoracolumbar_injury_classification.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var trauma_assessment_notes = runtimeEntityType.AddProperty(
+                "trauma_assessment_notes",
+                typeof(string),
+                propertyInfo: typeof(trauma_assessment).GetProperty("trauma_assessment_notes", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
+                fieldInfo: typeof(trauma_assessment).GetField("<trauma_assessment_notes>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true,
+                sentinel: null);
+            trauma_assessment_notes.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var trauma_segment = runtimeEntityType.AddProperty(
                 "trauma_segment",

@@ -29,7 +29,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.trigeminal_neurinoma_surgery_info",
                 typeof(trigeminal_neurinoma_surgery_info),
                 baseEntityType,
-                propertyCount: 67,
+                propertyCount: 69,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -607,6 +607,22 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(trigeminal_neurinoma_surgery_info).GetField("<trigeminal_nerve_surrounding_status>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             trigeminal_nerve_surrounding_status.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var trigeminal_neurinoma_surgery_pbc_reason = runtimeEntityType.AddProperty(
+                "trigeminal_neurinoma_surgery_pbc_reason",
+                typeof(List<string>),
+                propertyInfo: typeof(trigeminal_neurinoma_surgery_info).GetProperty("trigeminal_neurinoma_surgery_pbc_reason", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(trigeminal_neurinoma_surgery_info).GetField("<trigeminal_neurinoma_surgery_pbc_reason>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            trigeminal_neurinoma_surgery_pbc_reason.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var trigeminal_neuroma_surgery_other_monitor_obs = runtimeEntityType.AddProperty(
+                "trigeminal_neuroma_surgery_other_monitor_obs",
+                typeof(string),
+                propertyInfo: typeof(trigeminal_neurinoma_surgery_info).GetProperty("trigeminal_neuroma_surgery_other_monitor_obs", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(trigeminal_neurinoma_surgery_info).GetField("<trigeminal_neuroma_surgery_other_monitor_obs>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            trigeminal_neuroma_surgery_other_monitor_obs.AddAnnotation("Npgsql:ValueGenerationStrategy", Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             // This is generated on add only, just like created_at. The default fills it once on
             // insert. EF Core does not refresh it on update, so it changes only when the caller

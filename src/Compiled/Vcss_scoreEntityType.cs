@@ -24,7 +24,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.vcss_score",
                 typeof(vcss_score),
                 baseEntityType,
-                propertyCount: 49,
+                propertyCount: 50,
                 foreignKeyCount: 2,
                 navigationCount: 2,
                 skipNavigationCount: 0,
@@ -385,6 +385,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(vcss_score).GetField("<varicose_veins_standing_position_check>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             varicose_veins_standing_position_check.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var vcss_assessment_timepoint = runtimeEntityType.AddProperty(
+                "vcss_assessment_timepoint",
+                typeof(List<string>),
+                propertyInfo: typeof(vcss_score).GetProperty("vcss_assessment_timepoint", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(vcss_score).GetField("<vcss_assessment_timepoint>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            vcss_assessment_timepoint.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var vcss_score_total = runtimeEntityType.AddProperty(
                 "vcss_score_total",

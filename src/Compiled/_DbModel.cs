@@ -22,7 +22,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.hamilton_depression_scale",
                 typeof(hamilton_depression_scale),
                 baseEntityType,
-                propertyCount: 54,
+                propertyCount: 59,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -138,6 +138,14 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(hamilton_depression_scale).GetField("<form_set_name>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             form_set_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hamd_presence = runtimeEntityType.AddProperty(
+                "hamd_presence",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(hamilton_depression_scale).GetProperty("hamd_presence", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(hamilton_depression_scale).GetField("<hamd_presence>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hamd_presence.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var hospital_id = runtimeEntityType.AddProperty(
                 "hospital_id",
@@ -299,6 +307,22 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             hrsd_insomnia_middle.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var hrsd_light_touch_left = runtimeEntityType.AddProperty(
+                "hrsd_light_touch_left",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(hamilton_depression_scale).GetProperty("hrsd_light_touch_left", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(hamilton_depression_scale).GetField("<hrsd_light_touch_left>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hrsd_light_touch_left.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hrsd_light_touch_right = runtimeEntityType.AddProperty(
+                "hrsd_light_touch_right",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(hamilton_depression_scale).GetProperty("hrsd_light_touch_right", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(hamilton_depression_scale).GetField("<hrsd_light_touch_right>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hrsd_light_touch_right.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var hrsd_obsessional_compulsive_symptoms = runtimeEntityType.AddProperty(
                 "hrsd_obsessional_compulsive_symptoms",
                 typeof(System.Collections.Generic.List<string>),
@@ -314,6 +338,22 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(hamilton_depression_scale).GetField("<hrsd_paranoid_symptoms>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true);
             hrsd_paranoid_symptoms.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hrsd_pinprick_left = runtimeEntityType.AddProperty(
+                "hrsd_pinprick_left",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(hamilton_depression_scale).GetProperty("hrsd_pinprick_left", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(hamilton_depression_scale).GetField("<hrsd_pinprick_left>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hrsd_pinprick_left.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var hrsd_pinprick_right = runtimeEntityType.AddProperty(
+                "hrsd_pinprick_right",
+                typeof(System.Collections.Generic.List<string>),
+                propertyInfo: typeof(hamilton_depression_scale).GetProperty("hrsd_pinprick_right", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(hamilton_depression_scale).GetField("<hrsd_pinprick_right>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                nullable: true);
+            hrsd_pinprick_right.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var hrsd_retardation = runtimeEntityType.AddProperty(
                 "hrsd_retardation",

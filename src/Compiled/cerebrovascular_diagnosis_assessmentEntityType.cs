@@ -27,7 +27,7 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType baseEntityType = null)
         {
             // The counts passed here pre-size the entity's internal collections and must equal
-            // what this file actually adds. There are 56 AddProperty calls, two navigations
+            // what this file actually adds. There are 57 AddProperty calls, two navigations
             // (patient_event and patient, added in the foreign key methods), two foreign keys, one
             // unnamed index, four named indexes and one key. Adding or removing a property, index
             // or relationship without changing the matching count leaves the runtime model out of
@@ -43,7 +43,7 @@ namespace Dorrinor.Models.Compiled
                 propertyBag: false,
                 discriminatorValue: null,
                 derivedTypesCount: 0,
-                propertyCount: 56,
+                propertyCount: 57,
                 complexPropertyCount: 0,
                 navigationCount: 2,
                 foreignKeyCount: 2,
@@ -597,6 +597,16 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
 
             post_hemorrhagic_hydrocephalus_details.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var post_hemorrhagic_hydrocephalus_type = runtimeEntityType.AddProperty(
+                "post_hemorrhagic_hydrocephalus_type",
+                typeof(List<string>),
+                propertyInfo: typeof(cerebrovascular_diagnosis_assessment).GetProperty("post_hemorrhagic_hydrocephalus_type", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(cerebrovascular_diagnosis_assessment).GetField("<post_hemorrhagic_hydrocephalus_type>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                valueGenerated: ValueGenerated.Never,
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            post_hemorrhagic_hydrocephalus_type.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var primary_diagnosis_pediatric_brain_avm = runtimeEntityType.AddProperty(
                 "primary_diagnosis_pediatric_brain_avm",

@@ -33,7 +33,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.form_form_set",
                 typeof(form_form_set),
                 baseEntityType,
-                propertyCount: 14,
+                propertyCount: 16,
                 navigationCount: 11,
                 foreignKeyCount: 4,
                 unnamedIndexCount: 3,
@@ -53,6 +53,22 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Throw,
                 sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
             id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ai_summary_en = runtimeEntityType.AddProperty(
+                "ai_summary_en",
+                typeof(string),
+                propertyInfo: typeof(form_form_set).GetProperty("ai_summary_en", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(form_form_set).GetField("<ai_summary_en>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                nullable: true);
+            ai_summary_en.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var ai_summary_zh = runtimeEntityType.AddProperty(
+                "ai_summary_zh",
+                typeof(string),
+                propertyInfo: typeof(form_form_set).GetProperty("ai_summary_zh", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
+                fieldInfo: typeof(form_form_set).GetField("<ai_summary_zh>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic),
+                nullable: true);
+            ai_summary_zh.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             // OnAdd with a default of now() means that on insert EF Core leaves the column out
             // while the property still holds the DateTime sentinel (year 1, Unspecified), so the

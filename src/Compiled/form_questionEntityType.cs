@@ -23,7 +23,7 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeEntityType Create(RuntimeModel model, RuntimeEntityType? baseEntityType = null)
         {
-            // The counts pre-size the entity's collections and must match what is added: 84
+            // The counts pre-size the entity's collections and must match what is added: 94
             // properties, 1 key, 5 unnamed plus 4 named indexes, and 9 foreign keys and 9
             // navigations added elsewhere; adding or removing a property or index here means
             // updating the matching count.
@@ -31,7 +31,7 @@ namespace Dorrinor.Models.Compiled
                 "Dorrinor.Models.form_question",
                 typeof(form_question),
                 baseEntityType,
-                propertyCount: 84,
+                propertyCount: 94,
                 navigationCount: 9,
                 foreignKeyCount: 9,
                 unnamedIndexCount: 5,
@@ -352,6 +352,24 @@ namespace Dorrinor.Models.Compiled
                 nullable: false);
             hospital_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var image_hotspot_url = runtimeEntityType.AddProperty(
+                "image_hotspot_url",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("image_hotspot_url", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<image_hotspot_url>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            image_hotspot_url.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var image_hotspots = runtimeEntityType.AddProperty(
+                "image_hotspots",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("image_hotspots", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<image_hotspots>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            image_hotspots.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             var is_disabled = runtimeEntityType.AddProperty(
                 "is_disabled",
                 typeof(bool),
@@ -523,6 +541,15 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             number_reserved9.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
+            var offset = runtimeEntityType.AddProperty(
+                "offset",
+                typeof(int?),
+                propertyInfo: typeof(form_question).GetProperty("offset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<offset>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            offset.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
             // Here the sentinel (0) and the database default (1) differ: a value left at 0 is
             // omitted from the INSERT and stored as 1, so a width ratio of 0 can never be
             // persisted on insert, only through a later update.
@@ -585,6 +612,69 @@ namespace Dorrinor.Models.Compiled
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             prompt_text.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r4l_concept_slug = runtimeEntityType.AddProperty(
+                "r4l_concept_slug",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("r4l_concept_slug", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<r4l_concept_slug>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            r4l_concept_slug.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r4l_context = runtimeEntityType.AddProperty(
+                "r4l_context",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("r4l_context", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<r4l_context>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            r4l_context.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r4l_method = runtimeEntityType.AddProperty(
+                "r4l_method",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("r4l_method", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<r4l_method>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            r4l_method.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r4l_resource = runtimeEntityType.AddProperty(
+                "r4l_resource",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("r4l_resource", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<r4l_resource>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            r4l_resource.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r4l_system = runtimeEntityType.AddProperty(
+                "r4l_system",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("r4l_system", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<r4l_system>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            r4l_system.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var r4l_value_shape = runtimeEntityType.AddProperty(
+                "r4l_value_shape",
+                typeof(string),
+                propertyInfo: typeof(form_question).GetProperty("r4l_value_shape", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<r4l_value_shape>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            r4l_value_shape.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
+
+            var related_card_id = runtimeEntityType.AddProperty(
+                "related_card_id",
+                typeof(Guid?),
+                propertyInfo: typeof(form_question).GetProperty("related_card_id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(form_question).GetField("<related_card_id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyAccessMode: PropertyAccessMode.PreferField,
+                nullable: true);
+            related_card_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var reserved5 = runtimeEntityType.AddProperty(
                 "reserved5",

@@ -11,14 +11,14 @@ namespace Dorrinor.Models.Compiled
         public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType Create(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeModel model, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType? baseEntityType = null)
         {
             // The counts passed here size the model's internal storage. They must equal the
-            // properties, navigations, foreign keys, keys and indexes actually added below: 54
+            // properties, navigations, foreign keys, keys and indexes actually added below: 57
             // properties, 2 navigations, 2 foreign keys, 1 key, 1 unnamed and 4 named indexes.
             // When fields are added or removed these counts must change too.
             var runtimeEntityType = model.AddEntityType(
                 "Dorrinor.Models.vascular_surgery_complications",
                 typeof(vascular_surgery_complications),
                 baseEntityType,
-                propertyCount: 54,
+                propertyCount: 57,
                 navigationCount: 2,
                 foreignKeyCount: 2,
                 unnamedIndexCount: 1,
@@ -399,6 +399,14 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             perioperative_severe_complications.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
+            var post_vasc_surg_renal_fail_other_mgmt_desc = runtimeEntityType.AddProperty(
+                "post_vasc_surg_renal_fail_other_mgmt_desc",
+                typeof(string),
+                propertyInfo: typeof(vascular_surgery_complications).GetProperty("post_vasc_surg_renal_fail_other_mgmt_desc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(vascular_surgery_complications).GetField("<post_vasc_surg_renal_fail_other_mgmt_desc>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                nullable: true);
+            post_vasc_surg_renal_fail_other_mgmt_desc.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
             var postoperative_complications = runtimeEntityType.AddProperty(
                 "postoperative_complications",
                 typeof(global::System.Collections.Generic.List<string>),
@@ -476,6 +484,22 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(vascular_surgery_complications).GetField("<updated_by_name>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 nullable: true);
             updated_by_name.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var vascular_surgery_other_complication_management_description = runtimeEntityType.AddProperty(
+                "vascular_surgery_other_complication_management_description",
+                typeof(string),
+                propertyInfo: typeof(vascular_surgery_complications).GetProperty("vascular_surgery_other_complication_management_description", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(vascular_surgery_complications).GetField("<vascular_surgery_other_complication_management_description>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                nullable: true);
+            vascular_surgery_other_complication_management_description.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
+
+            var vascular_surgery_other_treatment_outcome_description = runtimeEntityType.AddProperty(
+                "vascular_surgery_other_treatment_outcome_description",
+                typeof(string),
+                propertyInfo: typeof(vascular_surgery_complications).GetProperty("vascular_surgery_other_treatment_outcome_description", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly)!,
+                fieldInfo: typeof(vascular_surgery_complications).GetField("<vascular_surgery_other_treatment_outcome_description>k__BackingField", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
+                nullable: true);
+            vascular_surgery_other_treatment_outcome_description.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
 
             var vte_complication_details = runtimeEntityType.AddProperty(
                 "vte_complication_details",
