@@ -101,25 +101,26 @@ public class FollowUpTests
     }
 
     [Fact]
-    public async Task A_referral_links_the_doctor_both_patients_and_the_event()
+    public async Task A_referral_links_the_doctor_both_patients_and_both_events()
     {
         var org = await Db.SeedOrgAsync();
         var doctor = Db.NewUser();
         var from = Db.NewPatient(org);
         var to = Db.NewPatient(org);
         var ev = Db.NewEvent(org, to);
+        var fromEvent = Db.NewEvent(org, from);
         await using (var ctx = Db.Open())
         {
-            ctx.Add(new followup_referral { doctor = doctor, from_patient = from, patient = to, patient_event = ev });
+            ctx.Add(new followup_referral { doctor = doctor, from_patient = from, from_patient_event = fromEvent, patient = to, patient_event = ev });
             await ctx.SaveChangesAsync();
         }
 
         await using (var ctx = Db.Open())
         {
             var referral = Assert.Single(await ctx.Set<followup_referral>()
-                .Include(r => r.doctor).Include(r => r.from_patient).Include(r => r.patient).Include(r => r.patient_event)
+                .Include(r => r.doctor).Include(r => r.from_patient).Include(r => r.patient).Include(r => r.patient_event).Include(r => r.from_patient_event)
                 .Where(r => r.doctor_id == doctor.id).ToListAsync());
-            Assert.Equal((from.id, to.id, ev.id), (referral.from_patient.id, referral.patient.id, referral.patient_event.id));
+            Assert.Equal((from.id, to.id, ev.id, fromEvent.id), (referral.from_patient.id, referral.patient.id, referral.patient_event.id, referral.from_patient_event.id));
             Assert.Null(referral.checkin_at);
             Assert.Equal(referral.created_at, referral.updated_at);
             Assert.NotEqual(default, referral.created_at);
@@ -128,37 +129,9 @@ public class FollowUpTests
             Assert.Same(referral, Assert.Single(fromSide.followup_referralfrom_patient));
             Assert.Same(referral, Assert.Single(referral.patient.followup_referralpatient));
             Assert.Same(referral, Assert.Single(referral.doctor.followup_referral));
-        }
-    }
-
-    [Fact]
-    public async Task A_referral_from_an_event_reads_back_from_both_events()
-    {
-        var org = await Db.SeedOrgAsync();
-        var (from, to) = (Db.NewPatient(org), Db.NewPatient(org));
-        var (fromEvent, toEvent) = (Db.NewEvent(org, from), Db.NewEvent(org, to));
-        var referral = new followup_referral
-        {
-            id = Guid.NewGuid(), doctor = Db.NewUser(), from_patient = from, from_patient_event = fromEvent, patient = to, patient_event = toEvent
-        };
-        await using (var ctx = Db.Open())
-        {
-            ctx.Add(referral);
-            await ctx.SaveChangesAsync();
-        }
-
-        await using (var ctx = Db.Open())
-        {
-            var read = await ctx.Set<followup_referral>().Include(r => r.from_patient_event).SingleAsync(r => r.id == referral.id);
-            Assert.Equal((fromEvent.id, (Guid?)fromEvent.id), (read.from_patient_event.id, read.from_patient_event_id));
-
-            // Read untracked, so each collection holds only what its Include loaded.
-            var fromSide = await ctx.Set<patient_event>().AsNoTracking().Include(e => e.followup_referralfrom_patient_event)
-                .SingleAsync(e => e.id == fromEvent.id);
-            Assert.Equal(referral.id, Assert.Single(fromSide.followup_referralfrom_patient_event).id);
-            var toSide = await ctx.Set<patient_event>().AsNoTracking().Include(e => e.followup_referralpatient_event)
-                .SingleAsync(e => e.id == toEvent.id);
-            Assert.Equal(referral.id, Assert.Single(toSide.followup_referralpatient_event).id);
+            var fromEventSide = await ctx.Set<patient_event>().Include(e => e.followup_referralfrom_patient_event).SingleAsync(e => e.id == fromEvent.id);
+            Assert.Same(referral, Assert.Single(fromEventSide.followup_referralfrom_patient_event));
+            Assert.Same(referral, Assert.Single(referral.patient_event.followup_referralpatient_event));
         }
     }
 
