@@ -555,7 +555,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.SetNull,
-                required: true);
+                required: false);
 
             // onDependent: true puts this reference navigation on demographics, the side that
             // holds patient_event_id.
@@ -592,7 +592,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.SetNull,
-                required: true);
+                required: false);
 
             // This reference navigation sits on the dependent side, next to patient_id.
             var patient = declaringEntityType.AddNavigation("patient",
