@@ -433,7 +433,7 @@ public class Vas_scoreEntityType
             principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
             principalEntityType,
             deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.Restrict,
-            required: true);
+            required: false);
 
         // FieldDuringConstruction makes EF set the backing field while materializing a row from a
         // query. At other times it goes through the property, so logic in the property setter runs
@@ -475,7 +475,7 @@ public class Vas_scoreEntityType
             principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
             principalEntityType,
             deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.Restrict,
-            required: true);
+            required: false);
 
         var patient = declaringEntityType.AddNavigation("patient",
             runtimeForeignKey,
