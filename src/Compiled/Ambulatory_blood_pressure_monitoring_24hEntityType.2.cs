@@ -18,14 +18,14 @@ namespace Dorrinor.Models.Compiled
     {
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Required dependent with cascade: deleting a patient_event row deletes its blood
-            // pressure records, and a record cannot be saved without a patient_event_id. The key
-            // must be added before the navigations, which are both attached to it.
+            // Optional dependent with cascade: deleting a patient_event row deletes its blood
+            // pressure records. The key must be added before the navigations, which are both
+            // attached to it.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // The backing field name must match the compiler-generated auto-property field; if the
             // property becomes a hand-written one, GetField returns null and the navigation loses
@@ -55,14 +55,13 @@ namespace Dorrinor.Models.Compiled
 
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Second required cascade key, so a record is removed when either its patient or its
-            // patient_event is deleted. Both keys are required, so a record always has both a
-            // patient and an event.
+            // Second optional cascade key, so a record is removed when either its patient or its
+            // patient_event is deleted.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

@@ -588,13 +588,12 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Cascade means that deleting a patient event also deletes its blood_type_glucose
-            // rows. With required set, EF treats a row without a patient event as an orphan.
+            // Cascade means that deleting a patient event also deletes its blood_type_glucose rows.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // This is the reference on the dependent side. It is paired with the patient event's
             // collection below, and both share the same foreign key, so EF keeps them in step when
@@ -635,7 +634,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // This is the reference on the dependent side. Its inverse is the patient's
             // blood_type_glucose collection, and both share this foreign key.

@@ -350,8 +350,8 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
-            // patient_event_id is nullable at the CLR level, yet it is the dependent column of a
-            // foreign key declared required in CreateForeignKey1.
+            // patient_event_id is nullable at the CLR level, and it is the dependent column of a
+            // foreign key declared optional in CreateForeignKey1.
             var patient_event_id = runtimeEntityType.AddProperty(
                 "patient_event_id",
                 typeof(Guid?),
@@ -563,7 +563,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // This is the reference navigation on the dependent side, brain_tape.patient_event. It
             // shares the foreign key with the collection added next, so setting either side fixes
@@ -592,7 +592,7 @@ namespace Dorrinor.Models.Compiled
         }
 
         /// <summary>
-        /// Links brain_tape.patient_id to the patient key on id, with the same cascade and required
+        /// Links brain_tape.patient_id to the patient key on id, with the same cascade and optional
         /// settings as the patient_event link.
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
@@ -603,7 +603,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // This is the reference navigation brain_tape.patient, which pairs with the
             // patient.brain_tape collection added below.

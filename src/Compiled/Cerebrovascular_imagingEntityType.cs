@@ -1571,11 +1571,10 @@ namespace Dorrinor.Models.Compiled
 
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Required link from each imaging row to its patient_event via patient_event_id onto
+            // Optional link from each imaging row to its patient_event via patient_event_id onto
             // the event's "id" key. ClientSetNull means deleting an event does not cascade in the
-            // database; EF only nulls the key on tracked rows, and since the key is required,
-            // saving that change fails rather than orphaning the row.
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new [] {declaringEntityType.FindProperty("patient_event_id")}, principalEntityType.FindKey(new [] {principalEntityType.FindProperty("id")}), principalEntityType, deleteBehavior: DeleteBehavior.ClientSetNull, required: true);
+            // database; EF only nulls the key on tracked rows.
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new [] {declaringEntityType.FindProperty("patient_event_id")}, principalEntityType.FindKey(new [] {principalEntityType.FindProperty("id")}), principalEntityType, deleteBehavior: DeleteBehavior.ClientSetNull, required: false);
 
             var patient_eventNavigation = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
@@ -1600,12 +1599,12 @@ namespace Dorrinor.Models.Compiled
         }
 
         /// <summary>
-        /// Same shape as CreateForeignKey1 but for the patient link, so every imaging row must name
-        /// both a patient and an event; nothing here checks that the event belongs to that patient.
+        /// Same shape as CreateForeignKey1 but for the patient link; nothing here checks that the
+        /// event belongs to that patient.
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new [] {declaringEntityType.FindProperty("patient_id")}, principalEntityType.FindKey(new [] {principalEntityType.FindProperty("id")}), principalEntityType, deleteBehavior: DeleteBehavior.ClientSetNull, required: true);
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new [] {declaringEntityType.FindProperty("patient_id")}, principalEntityType.FindKey(new [] {principalEntityType.FindProperty("id")}), principalEntityType, deleteBehavior: DeleteBehavior.ClientSetNull, required: false);
 
             var patientNavigation = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

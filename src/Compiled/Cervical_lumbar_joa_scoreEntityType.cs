@@ -712,7 +712,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull,
-                required: true);
+                required: false);
 
             var patient_eventNavigation = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
@@ -739,7 +739,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull,
-                required: true);
+                required: false);
 
             var patientNavigation = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

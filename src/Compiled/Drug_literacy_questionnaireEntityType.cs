@@ -434,14 +434,12 @@ namespace Dorrinor.Models.Compiled
 
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // The key is marked required although patient_event_id is a nullable Guid, so EF Core
-            // treats a questionnaire without a patient event as invalid when it tracks the
-            // relationship. Restrict means deleting a patient event that still has questionnaires
-            // fails instead of cascading, so the questionnaires must be removed or moved first.
+            // Restrict means deleting a patient event that still has questionnaires fails instead
+            // of cascading, so the questionnaires must be removed or moved first.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict,
-                required: true);
+                required: false);
 
             // The dependent-side navigation from a questionnaire to its patient event; its backing
             // field name follows the auto-property pattern, so turning the property into one with
@@ -470,14 +468,13 @@ namespace Dorrinor.Models.Compiled
 
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Same rule as the patient event link: required despite the nullable patient_id
-            // column, and Restrict blocks deleting a patient who still has questionnaires. Any
-            // change here must match the database constraint named below, or saving and migrations
-            // will disagree with the schema.
+            // Same rule as the patient event link: Restrict blocks deleting a patient who still has
+            // questionnaires. Any change here must match the database constraint named below, or
+            // saving and migrations will disagree with the schema.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict,
-                required: true);
+                required: false);
 
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

@@ -1577,10 +1577,9 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             // Both the key column and the principal "id" key must already exist on the types,
-            // since the null-forgiving lookups throw if either is absent. Cascade plus required
-            // means deleting a patient event deletes its results, and a result cannot be saved
-            // without one.
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.Cascade, required: true);
+            // since the null-forgiving lookups throw if either is absent. Cascade means deleting
+            // a patient event deletes its results.
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.Cascade, required: false);
 
             // Navigations are bound by reflection to the exact property and auto-property backing
             // field names, so renaming either member breaks model building at startup.
@@ -1607,9 +1606,9 @@ namespace Dorrinor.Models.Compiled
 
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Same rules as the patient event key, applied to patient_id: required, and deleted
+            // Same rules as the patient event key, applied to patient_id: optional, and deleted
             // along with its patient.
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.Cascade, required: true);
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.Cascade, required: false);
 
             var patientNavigation = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

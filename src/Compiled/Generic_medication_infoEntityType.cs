@@ -1052,7 +1052,7 @@ namespace Dorrinor.Models.Compiled
 
         /// <summary>
         /// Links each medication row to its patient event through patient_event_id. The link is
-        /// required and not unique, so one event can own many rows, and deleting the event cascades
+        /// optional and not unique, so one event can own many rows, and deleting the event cascades
         /// to them.
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
@@ -1064,7 +1064,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true,
+                required: false,
                 unique: false);
             // PreferField reads and writes the compiler-generated backing field rather than the
             // property. Renaming the property or turning it into one with an explicit field breaks
@@ -1096,7 +1096,7 @@ namespace Dorrinor.Models.Compiled
         }
 
         /// <summary>
-        /// Links each medication row to its patient through patient_id. The link is required and
+        /// Links each medication row to its patient through patient_id. The link is optional and
         /// not unique, so one patient can own many rows, and deleting the patient deletes them.
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
@@ -1105,7 +1105,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true,
+                required: false,
                 unique: false);
             var patient0 = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

@@ -724,7 +724,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict,
-                required: true);
+                required: false);
 
             var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
@@ -758,7 +758,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict,
-                required: true);
+                required: false);
 
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

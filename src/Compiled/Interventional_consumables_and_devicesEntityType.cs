@@ -1759,11 +1759,10 @@ namespace Dorrinor.Models.Compiled
 
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Required foreign key from patient_event_id to the event's id. ClientSetNull means
+            // Optional foreign key from patient_event_id to the event's id. ClientSetNull means
             // deleting an event only clears the key on dependents already loaded in the context;
-            // the database is not told to cascade, and since the key is required, saving such a
-            // record fails.
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }), principalEntityType, deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.ClientSetNull, required: true, ownership: false);
+            // the database is not told to cascade.
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }), principalEntityType, deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.ClientSetNull, required: false, ownership: false);
 
             // Navigation on the dependent side; the backing field name must match the compiler's
             // auto-property field or the lookup returns null.
@@ -1796,8 +1795,8 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             // Same delete rule as the event key: removing a patient nulls patient_id only on
-            // tracked records, which then fail to save.
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }), principalEntityType, deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.ClientSetNull, required: true, ownership: false);
+            // tracked records.
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }), principalEntityType, deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.ClientSetNull, required: false, ownership: false);
 
             var patientNavigation = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

@@ -406,7 +406,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
     
             // The navigation is not loaded by default because eagerLoaded is false. With lazy
             // loading configured, the first access to patient_event issues a query.
@@ -448,7 +448,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
     
             // With lazy loading configured, the first access to patient runs a query. It is not
             // included otherwise.

@@ -1042,12 +1042,12 @@ namespace Dorrinor.Models.Compiled
         }
 
         /// <summary>
-        /// Links each record to its patient. The key is required, so every record needs a
-        /// patient_id, and deleting a patient that still has records is rejected (NoAction).
+        /// Links each record to its patient. Deleting a patient that still has records is rejected
+        /// (NoAction).
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { (RuntimeProperty)declaringEntityType.FindProperty("patient_id")! }, principalEntityType.FindKey(new[] { (RuntimeProperty)principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, required: true);
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { (RuntimeProperty)declaringEntityType.FindProperty("patient_id")! }, principalEntityType.FindKey(new[] { (RuntimeProperty)principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, required: false);
 
             var patient0 = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

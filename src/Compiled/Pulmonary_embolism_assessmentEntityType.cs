@@ -266,7 +266,7 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
-            // Nullable in the CLR type, yet it is the dependent side of a required relationship
+            // Nullable in the CLR type, and it is the dependent side of an optional relationship
             // and part of the unique index below.
             var patient_event_id = runtimeEntityType.AddProperty(
                 "patient_event_id",
@@ -533,13 +533,12 @@ namespace Dorrinor.Models.Compiled
         {
             // Links patient_event_id to patient_event.id. Restrict means deleting a patient_event
             // that still has assessments is refused instead of cascading, so the assessments must
-            // be removed or moved first. Required marks the relationship as mandatory for the
-            // change tracker even though the column type is nullable.
+            // be removed or moved first.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict,
-                required: true);
+                required: false);
 
             // eagerLoaded means every query for assessments also loads the owning patient_event
             // without an explicit Include. EF sets the compiler backing field directly, so logic
@@ -574,7 +573,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict,
-                required: true);
+                required: false);
 
             // The patient navigation loads eagerly with each assessment, in the same way as
             // patient_event.

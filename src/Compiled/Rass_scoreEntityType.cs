@@ -424,14 +424,11 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // The foreign key column patient_event_id is a nullable Guid, yet the relationship is
-            // marked required. A row saved with a null patient_event_id is not rejected by this
-            // flag alone. It depends on how the database column itself is declared.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
@@ -460,14 +457,14 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             // Same pattern as the patient event link: a nullable patient_id column, with the
-            // relationship marked required and delete cascading from the patient. Deleting a
+            // relationship marked optional and delete cascading from the patient. Deleting a
             // patient removes its scores through this key as well as through any of the patient's
             // events.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

@@ -335,7 +335,7 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             parent_table_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
-            // This is the foreign key column for the required patient_event relationship in
+            // This is the foreign key column for the optional patient_event relationship in
             // CreateForeignKey1. It is also the leading column of the unique index.
             var patient_event_id = runtimeEntityType.AddProperty(
                 "patient_event_id",
@@ -346,7 +346,7 @@ namespace Dorrinor.Models.Compiled
                 nullable: true);
             patient_event_id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
-            // This is the foreign key column for the required patient relationship in
+            // This is the foreign key column for the optional patient relationship in
             // CreateForeignKey2. It is covered by the unnamed index below.
             var patient_id = runtimeEntityType.AddProperty(
                 "patient_id",
@@ -501,14 +501,13 @@ namespace Dorrinor.Models.Compiled
 
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // Although patient_event_id is a nullable Guid, the key is marked required. With
-            // Cascade, deleting the patient_event row also deletes every surgery_record that
-            // points at it, so these rows have no life of their own apart from the event.
+            // With Cascade, deleting the patient_event row also deletes every surgery_record that
+            // points at it.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // This navigation lives on surgery_record, the dependent side. The inverse collection
             // lives on patient_event.
@@ -537,13 +536,12 @@ namespace Dorrinor.Models.Compiled
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
             // Same shape as the patient_event key. patient_id is nullable in the property list,
-            // yet the relationship is required, and deleting a patient cascades to all of that
-            // patient's surgery records.
+            // and deleting a patient cascades to all of that patient's surgery records.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

@@ -777,13 +777,11 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // required is set to true although patient_event_id is a nullable Guid, so EF expects
-            // every saved score to reference an existing event.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // This is the dependent-side reference from a score to its single event.
             var patient_event = declaringEntityType.AddNavigation("patient_event",
@@ -814,13 +812,11 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // required is set to true, so EF expects every saved score to reference an existing
-            // patient.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,

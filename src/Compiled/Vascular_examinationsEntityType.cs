@@ -821,12 +821,11 @@ namespace Dorrinor.Models.Compiled
 
         public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeForeignKey CreateForeignKey1(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType declaringEntityType, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType principalEntityType)
         {
-            // Links patient_event_id to the principal's "id" key. Required with Cascade delete: an
-            // examination cannot exist without its event, and deleting the event deletes its
-            // examinations.
+            // Links patient_event_id to the principal's "id" key. Optional with Cascade delete:
+            // deleting the event deletes its examinations.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType,
                 deleteBehavior: global::Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // Dependent-side navigation from an examination to its event; PreferField makes EF
             // read and write the auto-property backing field directly, so the field name must
@@ -864,11 +863,11 @@ namespace Dorrinor.Models.Compiled
 
         public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeForeignKey CreateForeignKey2(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType declaringEntityType, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType principalEntityType)
         {
-            // Same shape as the event key, but on patient_id: every examination must have a
-            // patient, and deleting the patient cascades to its examinations.
+            // Same shape as the event key, but on patient_id: deleting the patient cascades to its
+            // examinations.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType,
                 deleteBehavior: global::Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             // Navigation to the owning patient; the property and backing field are found by
             // reflection with DeclaredOnly, so they must be declared on the examination class

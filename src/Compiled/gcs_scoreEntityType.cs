@@ -361,13 +361,12 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // The relationship is marked required, yet patient_event_id is a nullable Guid.
             // Deleting the patient event cascades and removes its scores.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
@@ -395,14 +394,13 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // The relationship is required over the nullable patient_id column. Deleting a patient
-            // cascades to its scores, and so does deleting one of the patient's events through the
-            // other key, so a score can be removed by either path.
+            // Deleting a patient cascades to its scores, and so does deleting one of the patient's
+            // events through the other key, so a score can be removed by either path.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true);
+                required: false);
 
             var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
