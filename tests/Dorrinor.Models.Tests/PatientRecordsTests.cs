@@ -102,4 +102,28 @@ public class PatientRecordsTests
         await using (var ctx = Db.Open())
             Assert.Equal(2, await ctx.Set<abc_score>().CountAsync(x => x.patient_event_id == ev.id));
     }
+
+    // A row may name its patient and no event: including the event navigation must not drop it.
+    [Fact]
+    public async Task Rows_without_an_event_read_back_with_the_event_included()
+    {
+        var org = await Db.SeedOrgAsync();
+        var patient = Db.NewPatient(org);
+        var score = new vas_score { patient = patient, is_valid = true };
+        var demographic = new demographics { patient = patient, is_valid = true };
+        await using (var ctx = Db.Open())
+        {
+            ctx.AddRange(score, demographic);
+            await ctx.SaveChangesAsync();
+        }
+
+        await using (var ctx = Db.Open())
+        {
+            var readScore = await ctx.Set<vas_score>().Include(x => x.patient_event).Include(x => x.patient).SingleAsync(x => x.id == score.id);
+            Assert.Null(readScore.patient_event);
+            Assert.Equal(patient.id, readScore.patient!.id);
+            var readDemographic = await ctx.Set<demographics>().Include(x => x.patient_event).SingleAsync(x => x.id == demographic.id);
+            Assert.Null(readDemographic.patient_event);
+        }
+    }
 }
