@@ -494,7 +494,7 @@ namespace Dorrinor.Models.Compiled
             // side is patient_event.barthel_index, a collection. Both navigations share one
             // foreign key, so setting either side keeps the other in step when the change tracker
             // fixes up relationships.
-            var barthel_index_patient_event_id_fkey = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient_event),
@@ -526,7 +526,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }),
                  principalEntityType);
 
-            var barthel_index_patient_id_fkey = declaringEntityType.AddNavigation("patient",
+            var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient),

@@ -510,7 +510,7 @@ namespace Dorrinor.Models.Compiled
                 propertyInfo: typeof(blood_routine).GetProperty("patient_event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(blood_routine).GetField("<patient_event>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
 
-            var blood_tests = principalEntityType.AddNavigation("blood_routine",
+            var blood_routine = principalEntityType.AddNavigation("blood_routine",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(System.Collections.Generic.ICollection<blood_routine>),

@@ -1495,7 +1495,7 @@ namespace Dorrinor.Models.Compiled
             // eagerLoaded true makes this an auto-include. Every query on this entity joins and
             // materialises its patient_event without an Include call. A query that does not need
             // it can opt out with IgnoreAutoIncludes().
-            var target = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient_event),
@@ -1535,7 +1535,7 @@ namespace Dorrinor.Models.Compiled
 
             // Also auto-included, so every query on this entity loads the patient along with
             // patient_event unless the query calls IgnoreAutoIncludes().
-            var target = declaringEntityType.AddNavigation("patient",
+            var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient),

@@ -906,7 +906,7 @@ namespace Dorrinor.Models.Compiled
             // The backing field name must match the one the compiler generates for the
             // auto-property, or GetField returns null. Renaming the property or giving it an
             // explicit field means this string has to change too.
-            var ecg_ExaminationNavigationBase = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient_event),
@@ -915,7 +915,7 @@ namespace Dorrinor.Models.Compiled
 
             // Inverse side of the same key. The collection navigation lets a patient_event reach
             // its examinations, and the fixup keeps both ends in step.
-            var patient_EventNavigationBase = principalEntityType.AddNavigation("ecg_examination",
+            var ecg_examination = principalEntityType.AddNavigation("ecg_examination",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<ecg_examination>),
@@ -940,7 +940,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull);
 
-            var ecg_ExaminationNavigationBase = declaringEntityType.AddNavigation("patient",
+            var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient),

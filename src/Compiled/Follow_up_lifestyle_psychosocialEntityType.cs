@@ -776,7 +776,7 @@ namespace Dorrinor.Models.Compiled
 
             // Both navigations are bound to the compiler-generated auto-property backing fields,
             // so renaming a property or giving it an explicit field breaks these lookups.
-            var follow_up_lifestyle_psychosocialNavigation = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient_event),
@@ -784,7 +784,7 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(follow_up_lifestyle_psychosocial).GetField("<patient_event>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic));
             // The inverse side is a collection, because one patient event can own many follow-up
             // records.
-            var patient_eventNavigation = principalEntityType.AddNavigation("follow_up_lifestyle_psychosocial",
+            var follow_up_lifestyle_psychosocial = principalEntityType.AddNavigation("follow_up_lifestyle_psychosocial",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<follow_up_lifestyle_psychosocial>),
@@ -805,13 +805,13 @@ namespace Dorrinor.Models.Compiled
         {
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }), principalEntityType, deleteBehavior: DeleteBehavior.Cascade);
 
-            var follow_up_lifestyle_psychosocialNavigation = declaringEntityType.AddNavigation("patient",
+            var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient),
                 propertyInfo: typeof(follow_up_lifestyle_psychosocial).GetProperty("patient", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public),
                 fieldInfo: typeof(follow_up_lifestyle_psychosocial).GetField("<patient>k__BackingField", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic));
-            var patientNavigation = principalEntityType.AddNavigation("follow_up_lifestyle_psychosocial",
+            var follow_up_lifestyle_psychosocial = principalEntityType.AddNavigation("follow_up_lifestyle_psychosocial",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<follow_up_lifestyle_psychosocial>),

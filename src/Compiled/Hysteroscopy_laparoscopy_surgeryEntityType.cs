@@ -586,7 +586,7 @@ namespace Dorrinor.Models.Compiled
 
             // The collection on patient_event is not eager-loaded; it loads only when included or
             // loaded explicitly.
-            var patient_event0 = principalEntityType.AddNavigation("hysteroscopy_laparoscopy_surgery",
+            var hysteroscopy_laparoscopy_surgery = principalEntityType.AddNavigation("hysteroscopy_laparoscopy_surgery",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<hysteroscopy_laparoscopy_surgery>),
@@ -627,7 +627,7 @@ namespace Dorrinor.Models.Compiled
             // The collection on patient has the same name as the one on patient_event, but it
             // belongs to a different relationship. Each collection holds only the rows whose
             // matching foreign key points at that principal.
-            var patient0 = principalEntityType.AddNavigation("hysteroscopy_laparoscopy_surgery",
+            var hysteroscopy_laparoscopy_surgery = principalEntityType.AddNavigation("hysteroscopy_laparoscopy_surgery",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<hysteroscopy_laparoscopy_surgery>),

@@ -766,7 +766,7 @@ namespace Dorrinor.Models.Compiled
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }), principalEntityType, deleteBehavior: DeleteBehavior.ClientSetNull, unique: false);
             // Navigations bind to compiler-generated auto-property backing fields by name, so
             // turning patient_event into a property with a hand-written body breaks this lookup.
-            var mri_exam_infoNavigation = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient_event),
@@ -774,7 +774,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(mri_exam_info).GetField("<patient_event>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             // The inverse collection on patient_event shares this foreign key; its name must match
             // the property on patient_event or FindProperty/GetField return null.
-            var patient_eventNavigation = principalEntityType.AddNavigation("mri_exam_info",
+            var mri_exam_info = principalEntityType.AddNavigation("mri_exam_info",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<mri_exam_info>),
@@ -791,13 +791,13 @@ namespace Dorrinor.Models.Compiled
             // Same ClientSetNull rule for patients: only loaded exams get patient_id cleared, and
             // unique: false lets one patient own many exams.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") }), principalEntityType, deleteBehavior: DeleteBehavior.ClientSetNull, unique: false);
-            var mri_exam_infoNavigation = declaringEntityType.AddNavigation("patient",
+            var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient),
                 typeof(mri_exam_info).GetProperty("patient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 typeof(mri_exam_info).GetField("<patient>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly));
-            var patientNavigation = principalEntityType.AddNavigation("mri_exam_info",
+            var mri_exam_info = principalEntityType.AddNavigation("mri_exam_info",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<mri_exam_info>),

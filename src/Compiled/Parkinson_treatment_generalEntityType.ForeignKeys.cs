@@ -29,7 +29,7 @@ namespace Dorrinor.Models.Compiled
             // PreferField reads and writes the compiler-generated backing field directly. If the
             // auto-property is renamed or given a hand-written field, this lookup returns null and
             // the navigation breaks.
-            var parkinson_treatment_generalNavigationBase = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient_event),
@@ -40,7 +40,7 @@ namespace Dorrinor.Models.Compiled
                 lazyLoadingEnabled: true);
             // This is the inverse collection on patient_event. It shares runtimeForeignKey, so
             // both sides stay in sync when one is fixed up.
-            var patient_eventNavigationBase = principalEntityType.AddNavigation("parkinson_treatment_general",
+            var parkinson_treatment_general = principalEntityType.AddNavigation("parkinson_treatment_general",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(System.Collections.Generic.ICollection<parkinson_treatment_general>),
@@ -67,7 +67,7 @@ namespace Dorrinor.Models.Compiled
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull);
 
-            var parkinson_treatment_generalNavigationBase = declaringEntityType.AddNavigation("patient",
+            var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient),
@@ -78,7 +78,7 @@ namespace Dorrinor.Models.Compiled
                 lazyLoadingEnabled: true);
             // Lazy loading is enabled on both sides. Touching this collection outside a live
             // context, or in a loop, can issue extra queries per patient.
-            var patientNavigationBase = principalEntityType.AddNavigation("parkinson_treatment_general",
+            var parkinson_treatment_general = principalEntityType.AddNavigation("parkinson_treatment_general",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(System.Collections.Generic.ICollection<parkinson_treatment_general>),

@@ -42,7 +42,7 @@ namespace Dorrinor.Models.Compiled
             // The navigation is bound through the compiler-generated auto-property backing field.
             // Turning patient_event into a property with an explicitly named field would make
             // GetField return null here.
-            var pediatricPastNavigationPastPeADe = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(patient_event),

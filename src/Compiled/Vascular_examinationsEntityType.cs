@@ -831,7 +831,7 @@ namespace Dorrinor.Models.Compiled
             // read and write the auto-property backing field directly, so the field name must
             // match the compiler-generated "<patient_event>k__BackingField" or the lookup returns
             // null.
-            var vascular_examinations = declaringEntityType.AddNavigation("patient_event",
+            var patient_event = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(global::Dorrinor.Models.patient_event),
@@ -844,7 +844,7 @@ namespace Dorrinor.Models.Compiled
             // Inverse collection on the event, sharing the same foreign key so both sides stay in
             // sync; lazy loading is enabled, so it loads on first access when a lazy-loading proxy
             // is in use.
-            var vascular_examinations0 = principalEntityType.AddNavigation("vascular_examinations",
+            var vascular_examinations = principalEntityType.AddNavigation("vascular_examinations",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.vascular_examinations>),
@@ -872,7 +872,7 @@ namespace Dorrinor.Models.Compiled
             // Navigation to the owning patient; the property and backing field are found by
             // reflection with DeclaredOnly, so they must be declared on the examination class
             // itself, not inherited.
-            var vascular_examinations = declaringEntityType.AddNavigation("patient",
+            var patient = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(global::Dorrinor.Models.patient),
@@ -884,7 +884,7 @@ namespace Dorrinor.Models.Compiled
 
             // Inverse collection on the patient, paired with the same foreign key as the
             // navigation above.
-            var vascular_examinations0 = principalEntityType.AddNavigation("vascular_examinations",
+            var vascular_examinations = principalEntityType.AddNavigation("vascular_examinations",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<global::Dorrinor.Models.vascular_examinations>),
