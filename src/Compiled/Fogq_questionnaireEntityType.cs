@@ -433,20 +433,19 @@ namespace Dorrinor.Models.Compiled
             var index = runtimeEntityType.AddIndex(
                 new[] { runtimeEntityType_PatientId });
 
-            // This index is not unique, whatever its variable name suggests. Duplicate
-            // (project_id, card_id, card_sub_id) combinations are allowed. It only speeds up
-            // lookups that start with project_id.
-            var unique_combination_name = runtimeEntityType.AddIndex(
+            // This index is not unique. Duplicate (project_id, card_id, card_sub_id) combinations
+            // are allowed. It only speeds up lookups that start with project_id.
+            var iX_fogq_questionnaire_pe_card = runtimeEntityType.AddIndex(
                 new[] { runtimeEntityType_ProjectId, runtimeEntityType_CardId, runtimeEntityType_CardSubId },
                 name: "IX_fogq_questionnaire_pe_card");
 
-            var patient_event_id_name = runtimeEntityType.AddIndex(
+            var iX_fogq_questionnaire_pe_id = runtimeEntityType.AddIndex(
                 new[] { runtimeEntityType_PatientEventId },
                 name: "IX_fogq_questionnaire_pe_id");
 
             // project_id alone is also covered as the leading column of the index above. This
             // index exists separately under its own name.
-            var project_id_name = runtimeEntityType.AddIndex(
+            var iX_fogq_questionnaire_pe_project_id = runtimeEntityType.AddIndex(
                 new[] { runtimeEntityType_ProjectId },
                 name: "IX_fogq_questionnaire_pe_project_id");
 

@@ -468,15 +468,15 @@ namespace Dorrinor.Models.Compiled
 
             // Column order matters. project_id leads, so this index serves filters on project
             // alone or on project plus card, but not on card_id without project_id.
-            var checkIndex = runtimeEntityType.AddIndex(
+            var index0 = runtimeEntityType.AddIndex(
                 new[] { project_id, card_id, card_sub_id },
                 name: "IX_glioma_surgery_info_pe_card");
 
-            var checkIndex0 = runtimeEntityType.AddIndex(
+            var index1 = runtimeEntityType.AddIndex(
                 new[] { patient_event_id },
                 name: "IX_glioma_surgery_info_pe_id");
 
-            var checkIndex1 = runtimeEntityType.AddIndex(
+            var index2 = runtimeEntityType.AddIndex(
                 new[] { project_id },
                 name: "IX_glioma_surgery_info_pe_project_id");
 
@@ -485,7 +485,7 @@ namespace Dorrinor.Models.Compiled
             // card_id but card_sub_id NULL in both do not conflict, so uniqueness only holds when
             // all three columns are non-null. A duplicate full triple fails the insert with a
             // unique violation.
-            var originalValueIndex = runtimeEntityType.AddIndex(
+            var index3 = runtimeEntityType.AddIndex(
                 new[] { patient_event_id, card_id, card_sub_id },
                 name: "UIX_glioma_surgery_info_unique",
                 unique: true);

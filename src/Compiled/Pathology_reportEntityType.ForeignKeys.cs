@@ -33,13 +33,13 @@ namespace Dorrinor.Models.Compiled
             var patient_event_id = runtimeEntityType.FindProperty("patient_event_id");
             // The principal side must already have a key on "id" before this runs, so the
             // principal entity type has to be built first.
-            var principalProperty = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") });
+            var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") });
 
             // ClientSetNull means deleting a patient event in the database does not cascade; the
             // context only sets patient_event_id to null on tracked reports, so reports not loaded
             // keep the key and the delete can fail on the constraint.
             var runtimeForeignKey = runtimeEntityType.AddForeignKey(new[] { patient_event_id },
-                principalProperty,
+                principalKey,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull);
 
@@ -78,13 +78,13 @@ namespace Dorrinor.Models.Compiled
             var runtimeEntityType = declaringEntityType;
 
             var patient_id = runtimeEntityType.FindProperty("patient_id");
-            var principalProperty = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") });
+            var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") });
 
             // Same rule as the patient event key: deleting a patient nulls patient_id only on
             // reports the context is tracking, and the database keeps its own behaviour for the
             // rest.
             var runtimeForeignKey = runtimeEntityType.AddForeignKey(new[] { patient_id },
-                principalProperty,
+                principalKey,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull);
 

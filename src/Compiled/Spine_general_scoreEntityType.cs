@@ -425,15 +425,15 @@ namespace Dorrinor.Models.Compiled
             var index = runtimeEntityType.AddIndex(
                 new[] { patient_id });
 
-            var fK_spine_general_score_pe_card = runtimeEntityType.AddIndex(
+            var iX_spine_general_score_pe_card = runtimeEntityType.AddIndex(
                 new[] { project_id, card_id, card_sub_id },
                 name: "IX_spine_general_score_pe_card");
 
-            var fK_spine_general_score_pe_id = runtimeEntityType.AddIndex(
+            var iX_spine_general_score_pe_id = runtimeEntityType.AddIndex(
                 new[] { patient_event_id },
                 name: "IX_spine_general_score_pe_id");
 
-            var fK_spine_general_score_pe_project_id = runtimeEntityType.AddIndex(
+            var iX_spine_general_score_pe_project_id = runtimeEntityType.AddIndex(
                 new[] { project_id },
                 name: "IX_spine_general_score_pe_project_id");
 
