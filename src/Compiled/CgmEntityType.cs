@@ -258,7 +258,7 @@ namespace Dorrinor.Models.Compiled
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             // Must stay equal to the sentinel above; otherwise an explicit true would be dropped
             // from the INSERT and replaced by whatever this default says.
-            is_valid.AddAnnotation("Relational:DefaultValue", (object)true);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
 
             var mage_glucose_fluctuation_amplitude = runtimeEntityType.AddProperty(
                 "mage_glucose_fluctuation_amplitude",

@@ -392,7 +392,7 @@ namespace Dorrinor.Models.Compiled
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             // This default applies only when the INSERT omits the column. Because of the sentinel
             // above, that happens only when the value is true.
-            is_valid.AddAnnotation("Relational:DefaultValue", (object)true);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
 
             var ivus_usage = runtimeEntityType.AddProperty(
                 "ivus_usage",

@@ -52,7 +52,7 @@ namespace Dorrinor.Models.Compiled
                 valueConverter: null,
                 beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Throw,
-                sentinel: (Guid?)new Guid("00000000-0000-0000-0000-000000000000"));
+                sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
             // The strategy is None, so no identity or serial column is involved. The key comes
             // only from the SQL default or from code.
             id.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
@@ -325,7 +325,7 @@ namespace Dorrinor.Models.Compiled
                 valueConverter: null,
                 beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save,
-                sentinel: (object)true);
+                sentinel: true);
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", global::Npgsql.EntityFrameworkCore.PostgreSQL.Metadata.NpgsqlValueGenerationStrategy.None);
             // This default must stay equal to the true sentinel above, so that leaving the column
             // out of an INSERT still stores true.

@@ -37,7 +37,7 @@ namespace Dorrinor.Models.Compiled
                 afterSaveBehavior: PropertySaveBehavior.Throw,
                 valueGenerated: ValueGenerated.OnAdd,
                 sentinel: new Guid("00000000-0000-0000-0000-000000000000"),
-                valueConverter: (ValueConverter)null);
+                valueConverter: null);
             id.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             id.AddAnnotation("Relational:DefaultValueSql", "uuid_generate_v4()");
 
@@ -409,12 +409,12 @@ namespace Dorrinor.Models.Compiled
 
         public static void CreateAnnotations(RuntimeEntityType runtimeEntityType)
         {
-            runtimeEntityType.AddAnnotation("Relational:FunctionName", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
             runtimeEntityType.AddAnnotation("Relational:Schema", "target");
-            runtimeEntityType.AddAnnotation("Relational:SqlQuery", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
             runtimeEntityType.AddAnnotation("Relational:TableName", "communication_rating_scheme");
-            runtimeEntityType.AddAnnotation("Relational:ViewName", (string)null);
-            runtimeEntityType.AddAnnotation("Relational:ViewSchema", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
         }
     }
 }

@@ -329,14 +329,14 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static void CreateAnnotations(RuntimeEntityType runtimeEntityType)
         {
-            runtimeEntityType.AddAnnotation("Relational:FunctionName", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
             // Queries are sent with the weaver schema on the table name, so that schema must exist
             // in the target database.
             runtimeEntityType.AddAnnotation("Relational:Schema", "weaver");
-            runtimeEntityType.AddAnnotation("Relational:SqlQuery", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
             runtimeEntityType.AddAnnotation("Relational:TableName", "dataset");
-            runtimeEntityType.AddAnnotation("Relational:ViewName", (string)null);
-            runtimeEntityType.AddAnnotation("Relational:ViewSchema", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
         }
     }
 }

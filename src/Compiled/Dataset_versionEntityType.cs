@@ -266,7 +266,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(dataset_version).GetProperty("status", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(dataset_version).GetField("<status>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
-                sentinel: (string)null);
+                sentinel: null);
             status.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var updated_at = runtimeEntityType.AddProperty(
@@ -295,7 +295,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(string),
                 propertyInfo: typeof(dataset_version).GetProperty("version_name", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(dataset_version).GetField("<version_name>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
-                sentinel: (string)null);
+                sentinel: null);
             version_name.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
 
             var version_number = runtimeEntityType.AddProperty(

@@ -384,7 +384,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(death_information).GetField("<is_valid>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)!,
                 PropertyAccessMode.PreferField,
                 nullable: false,
-                sentinel: (object)true,
+                sentinel: true,
                 valueGenerated: ValueGenerated.OnAdd);
             // Like the other columns, is_valid has no Npgsql identity strategy. Its generated
             // value comes only from the default value below.

@@ -405,7 +405,7 @@ namespace Dorrinor.Models.Compiled
                 valueGenerated: ValueGenerated.OnAdd,
                 sentinel: true);
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
-            is_valid.AddAnnotation("Relational:DefaultValue", (object)(true));
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
 
             var parent_table_id = runtimeEntityType.AddProperty(
                 "parent_table_id",

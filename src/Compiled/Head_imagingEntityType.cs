@@ -630,14 +630,14 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static void CreateAnnotations(RuntimeEntityType runtimeEntityType)
         {
-            runtimeEntityType.AddAnnotation("Relational:FunctionName", (object)null);
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
             // The schema is fixed to target. Queries and saves go to that schema regardless of the
             // connection's search_path.
             runtimeEntityType.AddAnnotation("Relational:Schema", "target");
-            runtimeEntityType.AddAnnotation("Relational:SqlQuery", (object)null);
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
             runtimeEntityType.AddAnnotation("Relational:TableName", "head_imaging");
-            runtimeEntityType.AddAnnotation("Relational:ViewName", (object)null);
-            runtimeEntityType.AddAnnotation("Relational:ViewSchema", (object)null);
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
 
             // Customize runs last, so anything it sets overrides the annotations above. If no
             // partial implementation exists, the call is removed by the language and nothing

@@ -318,7 +318,7 @@ namespace Dorrinor.Models.Compiled
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             // The default must agree with the sentinel above. Both are true, so omitting the
             // column on insert still stores true.
-            is_valid.AddAnnotation("Relational:DefaultValue", (object)true);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
 
             var parent_table_id = runtimeEntityType.AddProperty(
                 "parent_table_id",

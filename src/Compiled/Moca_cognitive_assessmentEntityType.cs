@@ -216,7 +216,7 @@ namespace Dorrinor.Models.Compiled
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 valueGenerated: ValueGenerated.OnAdd,
                 beforeSaveBehavior: PropertySaveBehavior.Save,
-                sentinel: (object)true);
+                sentinel: true);
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             // This literal default has to agree with the sentinel above for the reason given
             // there.

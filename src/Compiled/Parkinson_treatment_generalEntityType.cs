@@ -379,12 +379,12 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(parkinson_treatment_general).GetField("<is_valid>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 valueGenerated: ValueGenerated.OnAdd,
-                sentinel: (object)true);
+                sentinel: true);
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             // This default must stay equal to the sentinel above. If the two diverged, an entity
             // set to true would be left out of the INSERT and silently receive whatever the
             // default had become.
-            is_valid.AddAnnotation("Relational:DefaultValue", (object)true);
+            is_valid.AddAnnotation("Relational:DefaultValue", true);
 
             var microelectrode_impedance = runtimeEntityType.AddProperty(
                 "microelectrode_impedance",

@@ -35,7 +35,7 @@ namespace Dorrinor.Models.Compiled
                 typeof(stool_routine),
                 baseEntityType,
                 sharedClrType: false,
-                indexerPropertyInfo: (PropertyInfo)null,
+                indexerPropertyInfo: null,
                 propertyCount: 31,
                 complexPropertyCount: 0,
                 navigationCount: 2,

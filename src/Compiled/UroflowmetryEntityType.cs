@@ -189,7 +189,7 @@ namespace Dorrinor.Models.Compiled
                 fieldInfo: typeof(uroflowmetry).GetField("<is_valid>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 afterSaveBehavior: PropertySaveBehavior.Save,
                 valueGenerated: ValueGenerated.OnAdd,
-                sentinel: (object)true);
+                sentinel: true);
             is_valid.AddAnnotation("Npgsql:ValueGenerationStrategy", NpgsqlValueGenerationStrategy.None);
             is_valid.AddAnnotation("Relational:DefaultValue", true);
 
@@ -445,12 +445,12 @@ namespace Dorrinor.Models.Compiled
 
         public static void CreateAnnotations(RuntimeEntityType runtimeEntityType)
         {
-            runtimeEntityType.AddAnnotation("Relational:FunctionName", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:FunctionName", null);
             runtimeEntityType.AddAnnotation("Relational:Schema", "target");
-            runtimeEntityType.AddAnnotation("Relational:SqlQuery", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:SqlQuery", null);
             runtimeEntityType.AddAnnotation("Relational:TableName", "uroflowmetry");
-            runtimeEntityType.AddAnnotation("Relational:ViewName", (string)null);
-            runtimeEntityType.AddAnnotation("Relational:ViewSchema", (string)null);
+            runtimeEntityType.AddAnnotation("Relational:ViewName", null);
+            runtimeEntityType.AddAnnotation("Relational:ViewSchema", null);
         }
     }
 }
