@@ -245,17 +245,13 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var declaringEntityType0 = declaringEntityType;
-
-            var property = declaringEntityType0.FindProperty("doctor_id");
-
-            var principalEntityType0 = principalEntityType;
+            var property = declaringEntityType.FindProperty("doctor_id");
 
             // The principal must already have a key on its id property; FindKey returns null
             // otherwise and the foreign key cannot be built.
-            var principalKey = principalEntityType0.FindKey(new[] { principalEntityType0.FindProperty("id")! });
+            var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! });
 
-            var foreignKey = declaringEntityType0.AddForeignKey(new[] { property },
+            var foreignKey = declaringEntityType.AddForeignKey(new[] { property },
                 principalKey,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
@@ -289,15 +285,11 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var declaringEntityType0 = declaringEntityType;
+            var property = declaringEntityType.FindProperty("followup_referral_id");
 
-            var property = declaringEntityType0.FindProperty("followup_referral_id");
+            var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! });
 
-            var principalEntityType0 = principalEntityType;
-
-            var principalKey = principalEntityType0.FindKey(new[] { principalEntityType0.FindProperty("id")! });
-
-            var foreignKey = declaringEntityType0.AddForeignKey(new[] { property },
+            var foreignKey = declaringEntityType.AddForeignKey(new[] { property },
                 principalKey,
                 principalEntityType,
                 required: false,
@@ -327,15 +319,11 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey3(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var declaringEntityType0 = declaringEntityType;
+            var property = declaringEntityType.FindProperty("patient_event_id");
 
-            var property = declaringEntityType0.FindProperty("patient_event_id");
+            var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! });
 
-            var principalEntityType0 = principalEntityType;
-
-            var principalKey = principalEntityType0.FindKey(new[] { principalEntityType0.FindProperty("id")! });
-
-            var foreignKey = declaringEntityType0.AddForeignKey(new[] { property },
+            var foreignKey = declaringEntityType.AddForeignKey(new[] { property },
                 principalKey,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
@@ -366,15 +354,11 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey4(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var declaringEntityType0 = declaringEntityType;
+            var property = declaringEntityType.FindProperty("patient_id");
 
-            var property = declaringEntityType0.FindProperty("patient_id");
+            var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! });
 
-            var principalEntityType0 = principalEntityType;
-
-            var principalKey = principalEntityType0.FindKey(new[] { principalEntityType0.FindProperty("id")! });
-
-            var foreignKey = declaringEntityType0.AddForeignKey(new[] { property },
+            var foreignKey = declaringEntityType.AddForeignKey(new[] { property },
                 principalKey,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,

@@ -26,11 +26,9 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey1(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var runtimeEntityType = declaringEntityType;
-
             // The property name must match the column mapping built elsewhere in this class; a
             // mismatch yields null and the key cannot be built.
-            var patient_event_id = runtimeEntityType.FindProperty("patient_event_id");
+            var patient_event_id = declaringEntityType.FindProperty("patient_event_id");
             // The principal side must already have a key on "id" before this runs, so the
             // principal entity type has to be built first.
             var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") });
@@ -38,7 +36,7 @@ namespace Dorrinor.Models.Compiled
             // ClientSetNull means deleting a patient event in the database does not cascade; the
             // context only sets patient_event_id to null on tracked reports, so reports not loaded
             // keep the key and the delete can fail on the constraint.
-            var runtimeForeignKey = runtimeEntityType.AddForeignKey(new[] { patient_event_id },
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { patient_event_id },
                 principalKey,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull);
@@ -75,15 +73,13 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var runtimeEntityType = declaringEntityType;
-
-            var patient_id = runtimeEntityType.FindProperty("patient_id");
+            var patient_id = declaringEntityType.FindProperty("patient_id");
             var principalKey = principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id") });
 
             // Same rule as the patient event key: deleting a patient nulls patient_id only on
             // reports the context is tracking, and the database keeps its own behaviour for the
             // rest.
-            var runtimeForeignKey = runtimeEntityType.AddForeignKey(new[] { patient_id },
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { patient_id },
                 principalKey,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull);
