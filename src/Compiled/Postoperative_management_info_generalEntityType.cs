@@ -1017,7 +1017,7 @@ namespace Dorrinor.Models.Compiled
         {
             // Deleting a patient event that records still point to is not cascaded (NoAction), so
             // the database rejects it.
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { (RuntimeProperty)declaringEntityType.FindProperty("patient_event_id")! }, principalEntityType.FindKey(new[] { (RuntimeProperty)principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, required: false);
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_event_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, required: false);
 
             var patientEvent = declaringEntityType.AddNavigation("patient_event",
                 runtimeForeignKey,
@@ -1047,7 +1047,7 @@ namespace Dorrinor.Models.Compiled
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey2(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { (RuntimeProperty)declaringEntityType.FindProperty("patient_id")! }, principalEntityType.FindKey(new[] { (RuntimeProperty)principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, required: false);
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("patient_id")! }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("id")! })!, principalEntityType, deleteBehavior: DeleteBehavior.NoAction, required: false);
 
             var patient0 = declaringEntityType.AddNavigation("patient",
                 runtimeForeignKey,
