@@ -68,7 +68,7 @@ public partial class edc_randomization_sequence
 
     public virtual form_project form_project { get; set; }
 
-    public virtual edc_project_group group { get; set; }
+    public virtual edc_randomization_group group { get; set; }
 
     public virtual sys_hospital hospital { get; set; }
 
